@@ -1,0 +1,605 @@
+namespace Ixtefen.DegreesRegister.Reports
+{
+#region Active Reports .Net 12
+public partial class DegT
+{
+    #region ActiveReport Designer generated code
+
+    /// <summary>
+    /// Each row binds three cells, tagged m, r and k, to one DataField.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    private void InitializeComponentPart5()
+    {
+        this.Label84.Left = 2.151001F;
+        this.Label84.Name = "Label84";
+        this.Label84.RightToLeft = true;
+        this.Label84.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" + "ertical-align: middle; ddo-char-set: 178";
+        this.Label84.Tag = "r";
+        this.Label84.Text = "";
+        this.Label84.Top = 4.908F;
+        this.Label84.Width = 0.5989999F;
+        this.Label85.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label85.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label85.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label85.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label85.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label85.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label85.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label85.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label85.DataField = "2-9";
+        this.Label85.Height = 0.25F;
+        this.Label85.HyperLink = null;
+        this.Label85.Left = 0.8850018F;
+        this.Label85.Name = "Label85";
+        this.Label85.RightToLeft = true;
+        this.Label85.ShrinkToFit = true;
+        this.Label85.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" + "ertical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: true";
+        this.Label85.Tag = "k";
+        this.Label85.Text = "";
+        this.Label85.Top = 4.908F;
+        this.Label85.Width = 1.2665F;
+        this.TextBox33.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox33.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox33.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox33.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox33.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox33.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox33.DataField = "2-10";
+        this.TextBox33.Height = 0.25F;
+        this.TextBox33.Left = 2.749001F;
+        this.TextBox33.Name = "TextBox33";
+        this.TextBox33.RightToLeft = true;
+        this.TextBox33.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-ch" +
+            "ar-set: 178";
+        this.TextBox33.Tag = "m";
+        this.TextBox33.Top = 5.158F;
+        this.TextBox33.Width = 1.262F;
+        this.Label86.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label86.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label86.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label86.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label86.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label86.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label86.DataField = "2-10";
+        this.Label86.Height = 0.25F;
+        this.Label86.HyperLink = null;
+        this.Label86.Left = 2.150001F;
+        this.Label86.Name = "Label86";
+        this.Label86.RightToLeft = true;
+        this.Label86.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label86.Tag = "r";
+        this.Label86.Text = "";
+        this.Label86.Top = 5.158F;
+        this.Label86.Width = 0.5989999F;
+        this.Label87.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label87.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label87.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label87.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label87.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label87.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label87.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label87.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label87.DataField = "2-10";
+        this.Label87.Height = 0.25F;
+        this.Label87.HyperLink = null;
+        this.Label87.Left = 0.8840014F;
+        this.Label87.Name = "Label87";
+        this.Label87.RightToLeft = true;
+        this.Label87.ShrinkToFit = true;
+        this.Label87.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178; ddo-shrin" +
+            "k-to-fit: true";
+        this.Label87.Tag = "k";
+        this.Label87.Text = "";
+        this.Label87.Top = 5.158F;
+        this.Label87.Width = 1.2665F;
+        this.TextBox34.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox34.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox34.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox34.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox34.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox34.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox34.DataField = "2-11";
+        this.TextBox34.Height = 0.25F;
+        this.TextBox34.Left = 2.750002F;
+        this.TextBox34.Name = "TextBox34";
+        this.TextBox34.RightToLeft = true;
+        this.TextBox34.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; white-space: nowrap; ddo-char-set: 178";
+        this.TextBox34.Tag = "m";
+        this.TextBox34.Top = 5.408F;
+        this.TextBox34.Width = 1.262F;
+        this.Label88.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label88.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label88.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label88.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label88.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label88.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label88.DataField = "2-11";
+        this.Label88.Height = 0.25F;
+        this.Label88.HyperLink = null;
+        this.Label88.Left = 2.151001F;
+        this.Label88.Name = "Label88";
+        this.Label88.RightToLeft = true;
+        this.Label88.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178";
+        this.Label88.Tag = "r";
+        this.Label88.Text = "";
+        this.Label88.Top = 5.408F;
+        this.Label88.Width = 0.5989999F;
+        this.Label89.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label89.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label89.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label89.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label89.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label89.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label89.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label89.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label89.DataField = "2-11";
+        this.Label89.Height = 0.25F;
+        this.Label89.HyperLink = null;
+        this.Label89.Left = 0.8850018F;
+        this.Label89.Name = "Label89";
+        this.Label89.RightToLeft = true;
+        this.Label89.ShrinkToFit = true;
+        this.Label89.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: true";
+        this.Label89.Tag = "k";
+        this.Label89.Text = "";
+        this.Label89.Top = 5.408F;
+        this.Label89.Width = 1.2665F;
+        this.TextBox35.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox35.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox35.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox35.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox35.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox35.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox35.DataField = "2-12";
+        this.TextBox35.Height = 0.25F;
+        this.TextBox35.Left = 2.749001F;
+        this.TextBox35.Name = "TextBox35";
+        this.TextBox35.RightToLeft = true;
+        this.TextBox35.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-ch" +
+            "ar-set: 178";
+        this.TextBox35.Tag = "m";
+        this.TextBox35.Top = 5.658F;
+        this.TextBox35.Width = 1.262F;
+        this.Label90.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label90.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label90.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label90.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label90.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label90.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label90.DataField = "2-12";
+        this.Label90.Height = 0.25F;
+        this.Label90.HyperLink = null;
+        this.Label90.Left = 2.150001F;
+        this.Label90.Name = "Label90";
+        this.Label90.RightToLeft = true;
+        this.Label90.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label90.Tag = "r";
+        this.Label90.Text = "";
+        this.Label90.Top = 5.658F;
+        this.Label90.Width = 0.5989999F;
+        this.Label91.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label91.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label91.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label91.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label91.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label91.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label91.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label91.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label91.DataField = "2-12";
+        this.Label91.Height = 0.25F;
+        this.Label91.HyperLink = null;
+        this.Label91.Left = 0.8840014F;
+        this.Label91.Name = "Label91";
+        this.Label91.RightToLeft = true;
+        this.Label91.ShrinkToFit = true;
+        this.Label91.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178; ddo-shrin" +
+            "k-to-fit: true";
+        this.Label91.Tag = "k";
+        this.Label91.Text = "";
+        this.Label91.Top = 5.658F;
+        this.Label91.Width = 1.2665F;
+        this.TextBox36.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox36.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox36.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox36.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox36.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox36.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox36.DataField = "4-1";
+        this.TextBox36.Height = 0.25F;
+        this.TextBox36.Left = 2.749002F;
+        this.TextBox36.Name = "TextBox36";
+        this.TextBox36.RightToLeft = true;
+        this.TextBox36.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; white-space: nowrap; ddo-char-set: 178";
+        this.TextBox36.Tag = "m";
+        this.TextBox36.Top = 7.204001F;
+        this.TextBox36.Width = 1.262F;
+        this.Label92.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label92.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label92.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label92.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label92.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label92.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label92.DataField = "4-1";
+        this.Label92.Height = 0.25F;
+        this.Label92.HyperLink = null;
+        this.Label92.Left = 2.15F;
+        this.Label92.Name = "Label92";
+        this.Label92.RightToLeft = true;
+        this.Label92.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178";
+        this.Label92.Tag = "r";
+        this.Label92.Text = "";
+        this.Label92.Top = 7.204001F;
+        this.Label92.Width = 0.5989999F;
+        this.Label93.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label93.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label93.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label93.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label93.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label93.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label93.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label93.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label93.DataField = "4-1";
+        this.Label93.Height = 0.25F;
+        this.Label93.HyperLink = null;
+        this.Label93.Left = 0.884F;
+        this.Label93.Name = "Label93";
+        this.Label93.RightToLeft = true;
+        this.Label93.ShrinkToFit = true;
+        this.Label93.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: true";
+        this.Label93.Tag = "k";
+        this.Label93.Text = "";
+        this.Label93.Top = 7.204001F;
+        this.Label93.Width = 1.2665F;
+        this.Label94.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label94.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label94.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label94.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label94.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label94.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label94.Height = 0.717F;
+        this.Label94.HyperLink = null;
+        this.Label94.Left = 2.749002F;
+        this.Label94.Name = "Label94";
+        this.Label94.Style = "background-color: #F2F257; font-family: \'2015 Monta beIN\'; font-size: 12pt; text" +
+            "-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label94.Text = "المواد";
+        this.Label94.Top = 6.487F;
+        this.Label94.Width = 1.261F;
+        this.Label95.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label95.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label95.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label95.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label95.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label95.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label95.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label95.Height = 0.4710001F;
+        this.Label95.HyperLink = null;
+        this.Label95.Left = 0.884F;
+        this.Label95.Name = "Label95";
+        this.Label95.RightToLeft = true;
+        this.Label95.ShrinkToFit = true;
+        this.Label95.Style = "background-color: #F2F257; font-family: \'2015 Monta beIN\'; font-size: 10.8pt; t" +
+            "ext-align: center; vertical-align: middle; ddo-char-set: 178; ddo-shrink-to-fi" +
+            "t: true";
+        this.Label95.Tag = "t4";
+        this.Label95.Text = "";
+        this.Label95.Top = 6.487F;
+        this.Label95.Width = 1.865F;
+        this.Label96.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label96.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label96.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label96.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label96.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label96.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label96.Height = 0.2459998F;
+        this.Label96.HyperLink = null;
+        this.Label96.Left = 2.15F;
+        this.Label96.Name = "Label96";
+        this.Label96.Style = "background-color: #F2F257; font-family: \'2015 Monta beIN\'; font-size: 9pt; text" +
+            "-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label96.Text = "الدرجة رقماُ";
+        this.Label96.Top = 6.958001F;
+        this.Label96.Width = 0.5989999F;
+        this.Label97.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label97.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label97.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label97.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label97.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label97.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label97.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label97.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label97.Height = 0.2460003F;
+        this.Label97.HyperLink = null;
+        this.Label97.Left = 0.884F;
+        this.Label97.Name = "Label97";
+        this.Label97.Style = "background-color: #F2F257; font-family: \'2015 Monta beIN\'; font-size: 10.2pt; t" +
+            "ext-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label97.Text = "الدرجة كتابةً";
+        this.Label97.Top = 6.958001F;
+        this.Label97.Width = 1.266F;
+        this.TextBox37.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox37.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox37.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox37.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox37.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox37.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox37.DataField = "4-2";
+        this.TextBox37.Height = 0.25F;
+        this.TextBox37.Left = 2.748002F;
+        this.TextBox37.Name = "TextBox37";
+        this.TextBox37.RightToLeft = true;
+        this.TextBox37.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-ch" +
+            "ar-set: 178";
+        this.TextBox37.Tag = "m";
+        this.TextBox37.Top = 7.454001F;
+        this.TextBox37.Width = 1.262F;
+        this.Label98.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label98.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label98.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label98.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label98.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label98.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label98.DataField = "4-2";
+        this.Label98.Height = 0.25F;
+        this.Label98.HyperLink = null;
+        this.Label98.Left = 2.149F;
+        this.Label98.Name = "Label98";
+        this.Label98.RightToLeft = true;
+        this.Label98.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label98.Tag = "r";
+        this.Label98.Text = "";
+        this.Label98.Top = 7.454001F;
+        this.Label98.Width = 0.5989999F;
+        this.Label99.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label99.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label99.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label99.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label99.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label99.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label99.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label99.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label99.DataField = "4-2";
+        this.Label99.Height = 0.25F;
+        this.Label99.HyperLink = null;
+        this.Label99.Left = 0.8830006F;
+        this.Label99.Name = "Label99";
+        this.Label99.RightToLeft = true;
+        this.Label99.ShrinkToFit = true;
+        this.Label99.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178; ddo-shrin" +
+            "k-to-fit: true";
+        this.Label99.Tag = "k";
+        this.Label99.Text = "";
+        this.Label99.Top = 7.454001F;
+        this.Label99.Width = 1.2665F;
+        this.TextBox38.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox38.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox38.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox38.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox38.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox38.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox38.DataField = "4-3";
+        this.TextBox38.Height = 0.25F;
+        this.TextBox38.Left = 2.749002F;
+        this.TextBox38.Name = "TextBox38";
+        this.TextBox38.RightToLeft = true;
+        this.TextBox38.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; white-space: nowrap; ddo-char-set: 178";
+        this.TextBox38.Tag = "m";
+        this.TextBox38.Top = 7.704F;
+        this.TextBox38.Width = 1.262F;
+        this.Label100.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label100.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label100.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label100.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label100.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label100.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label100.DataField = "4-3";
+        this.Label100.Height = 0.25F;
+        this.Label100.HyperLink = null;
+        this.Label100.Left = 2.15F;
+        this.Label100.Name = "Label100";
+        this.Label100.RightToLeft = true;
+        this.Label100.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178";
+        this.Label100.Tag = "r";
+        this.Label100.Text = "";
+        this.Label100.Top = 7.704F;
+        this.Label100.Width = 0.5989999F;
+        this.Label101.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label101.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label101.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label101.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label101.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label101.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label101.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label101.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label101.DataField = "4-3";
+        this.Label101.Height = 0.25F;
+        this.Label101.HyperLink = null;
+        this.Label101.Left = 0.8840014F;
+        this.Label101.Name = "Label101";
+        this.Label101.RightToLeft = true;
+        this.Label101.ShrinkToFit = true;
+        this.Label101.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: true";
+        this.Label101.Tag = "k";
+        this.Label101.Text = "";
+        this.Label101.Top = 7.704F;
+        this.Label101.Width = 1.2665F;
+        this.TextBox39.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox39.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox39.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox39.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox39.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox39.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox39.DataField = "4-4";
+        this.TextBox39.Height = 0.25F;
+        this.TextBox39.Left = 2.748001F;
+        this.TextBox39.Name = "TextBox39";
+        this.TextBox39.RightToLeft = true;
+        this.TextBox39.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-ch" +
+            "ar-set: 178";
+        this.TextBox39.Tag = "m";
+        this.TextBox39.Top = 7.954F;
+        this.TextBox39.Width = 1.262F;
+        this.Label102.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label102.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label102.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label102.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label102.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label102.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label102.DataField = "4-4";
+        this.Label102.Height = 0.25F;
+        this.Label102.HyperLink = null;
+        this.Label102.Left = 2.149001F;
+        this.Label102.Name = "Label102";
+        this.Label102.RightToLeft = true;
+        this.Label102.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label102.Tag = "r";
+        this.Label102.Text = "";
+        this.Label102.Top = 7.954F;
+        this.Label102.Width = 0.5989999F;
+        this.Label103.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label103.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label103.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label103.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label103.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label103.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label103.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label103.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label103.DataField = "4-4";
+        this.Label103.Height = 0.25F;
+        this.Label103.HyperLink = null;
+        this.Label103.Left = 0.8830006F;
+        this.Label103.Name = "Label103";
+        this.Label103.RightToLeft = true;
+        this.Label103.ShrinkToFit = true;
+        this.Label103.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178; ddo-shrin" +
+            "k-to-fit: true";
+        this.Label103.Tag = "k";
+        this.Label103.Text = "";
+        this.Label103.Top = 7.954F;
+        this.Label103.Width = 1.2665F;
+        this.TextBox40.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox40.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox40.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox40.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox40.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox40.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox40.DataField = "4-5";
+        this.TextBox40.Height = 0.25F;
+        this.TextBox40.Left = 2.749002F;
+        this.TextBox40.Name = "TextBox40";
+        this.TextBox40.RightToLeft = true;
+        this.TextBox40.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; white-space: nowrap; ddo-char-set: 178";
+        this.TextBox40.Tag = "m";
+        this.TextBox40.Top = 8.204F;
+        this.TextBox40.Width = 1.262F;
+        this.Label104.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label104.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label104.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label104.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label104.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label104.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label104.DataField = "4-5";
+        this.Label104.Height = 0.25F;
+        this.Label104.HyperLink = null;
+        this.Label104.Left = 2.15F;
+        this.Label104.Name = "Label104";
+        this.Label104.RightToLeft = true;
+        this.Label104.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178";
+        this.Label104.Tag = "r";
+        this.Label104.Text = "";
+        this.Label104.Top = 8.204F;
+        this.Label104.Width = 0.5989999F;
+        this.Label105.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label105.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label105.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label105.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label105.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label105.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label105.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label105.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label105.DataField = "4-5";
+        this.Label105.Height = 0.25F;
+        this.Label105.HyperLink = null;
+        this.Label105.Left = 0.8840014F;
+        this.Label105.Name = "Label105";
+        this.Label105.RightToLeft = true;
+        this.Label105.ShrinkToFit = true;
+        this.Label105.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: center; v" +
+            "ertical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: true";
+        this.Label105.Tag = "k";
+        this.Label105.Text = "";
+        this.Label105.Top = 8.204F;
+        this.Label105.Width = 1.2665F;
+        this.TextBox41.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox41.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox41.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox41.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox41.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.TextBox41.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.TextBox41.DataField = "4-6";
+        this.TextBox41.Height = 0.25F;
+        this.TextBox41.Left = 2.748001F;
+        this.TextBox41.Name = "TextBox41";
+        this.TextBox41.RightToLeft = true;
+        this.TextBox41.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-ch" +
+            "ar-set: 178";
+        this.TextBox41.Tag = "m";
+        this.TextBox41.Top = 8.454F;
+        this.TextBox41.Width = 1.262F;
+        this.Label106.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label106.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label106.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label106.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label106.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label106.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label106.DataField = "4-6";
+        this.Label106.Height = 0.25F;
+        this.Label106.HyperLink = null;
+        this.Label106.Left = 2.149001F;
+        this.Label106.Name = "Label106";
+        this.Label106.RightToLeft = true;
+        this.Label106.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight:" +
+            " bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
+        this.Label106.Tag = "r";
+        this.Label106.Text = "";
+        this.Label106.Top = 8.454F;
+        this.Label106.Width = 0.5989999F;
+        this.Label107.Border.BottomColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label107.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label107.Border.LeftColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label107.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label107.Border.RightColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label107.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+        this.Label107.Border.TopColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        this.Label107.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+    }
+
+    #endregion
+}
+#endregion
+}

@@ -1,0 +1,445 @@
+namespace Ixtefen.DegreesRegister.Reports {
+    public partial class Rise1 {
+        [System.Diagnostics.DebuggerStepThrough]
+        private void InitializeComponentPart4() { 
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Rise1));
+            this.label17.Top = 0.4590001F;
+            this.label17.Width = 0.8020007F;
+            this.label18.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label18.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label18.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label18.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label18.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label18.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label18.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label18.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label18.Height = 0.3120002F;
+            this.label18.HyperLink = null;
+            this.label18.Left = 4.671F;
+            this.label18.Name = "label18";
+            this.label18.RightToLeft = true;
+            this.label18.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label18.Text = "نهاري";
+            this.label18.Top = 0.771F;
+            this.label18.Width = 0.802F;
+            this.label19.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label19.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label19.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label19.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label19.Height = 0.312F;
+            this.label19.HyperLink = null;
+            this.label19.Left = 3.869F;
+            this.label19.Name = "label19";
+            this.label19.RightToLeft = true;
+            this.label19.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight: " +
+    "bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-char" +
+    "-set: 178";
+            this.label19.Text = "المدينة";
+            this.label19.Top = 0.4590001F;
+            this.label19.Width = 0.8020007F;
+            this.label23.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label23.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label23.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label23.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label23.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label23.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label23.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label23.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label23.Height = 0.3120002F;
+            this.label23.HyperLink = null;
+            this.label23.Left = 3.869F;
+            this.label23.Name = "label23";
+            this.label23.RightToLeft = true;
+            this.label23.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label23.Text = "البصرة";
+            this.label23.Top = 0.771F;
+            this.label23.Width = 0.802F;
+            this.label24.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label24.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label24.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label24.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label24.Height = 0.312F;
+            this.label24.HyperLink = null;
+            this.label24.Left = 3.067F;
+            this.label24.Name = "label24";
+            this.label24.RightToLeft = true;
+            this.label24.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight: " +
+    "bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-char" +
+    "-set: 178";
+            this.label24.Text = "القضاء";
+            this.label24.Top = 0.4590001F;
+            this.label24.Width = 0.8020007F;
+            this.label25.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label25.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label25.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label25.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label25.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label25.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label25.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label25.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label25.Height = 0.3120002F;
+            this.label25.HyperLink = null;
+            this.label25.Left = 3.067F;
+            this.label25.Name = "label25";
+            this.label25.RightToLeft = true;
+            this.label25.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label25.Text = "";
+            this.label25.Top = 0.771F;
+            this.label25.Width = 0.802F;
+            this.label26.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label26.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label26.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label26.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label26.Height = 0.312F;
+            this.label26.HyperLink = null;
+            this.label26.Left = 2.478F;
+            this.label26.Name = "label26";
+            this.label26.RightToLeft = true;
+            this.label26.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight: " +
+    "bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-char" +
+    "-set: 178";
+            this.label26.Text = "الفرع";
+            this.label26.Top = 0.4590001F;
+            this.label26.Width = 0.5890007F;
+            this.label30.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label30.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label30.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label30.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label30.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label30.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label30.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label30.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label30.Height = 0.3120002F;
+            this.label30.HyperLink = null;
+            this.label30.Left = 2.478F;
+            this.label30.Name = "label30";
+            this.label30.RightToLeft = true;
+            this.label30.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label30.Text = "";
+            this.label30.Top = 0.771F;
+            this.label30.Width = 0.589F;
+            this.label31.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label31.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label31.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label31.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label31.Height = 0.312F;
+            this.label31.HyperLink = null;
+            this.label31.Left = 1.951F;
+            this.label31.Name = "label31";
+            this.label31.RightToLeft = true;
+            this.label31.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight: " +
+    "bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-char" +
+    "-set: 178";
+            this.label31.Text = "الجنس";
+            this.label31.Top = 0.4590001F;
+            this.label31.Width = 0.5270007F;
+            this.label32.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label32.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label32.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label32.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label32.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label32.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label32.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label32.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label32.Height = 0.3120002F;
+            this.label32.HyperLink = null;
+            this.label32.Left = 1.951F;
+            this.label32.Name = "label32";
+            this.label32.RightToLeft = true;
+            this.label32.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label32.Text = "";
+            this.label32.Top = 0.771F;
+            this.label32.Width = 0.527F;
+            this.label34.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label34.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label34.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label34.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label34.Height = 0.312F;
+            this.label34.HyperLink = null;
+            this.label34.Left = 0.348F;
+            this.label34.Name = "label34";
+            this.label34.RightToLeft = true;
+            this.label34.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight: " +
+    "bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-char" +
+    "-set: 178";
+            this.label34.Text = "لا يحق لهم";
+            this.label34.Top = 0.4590001F;
+            this.label34.Width = 0.8020007F;
+            this.label38.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label38.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label38.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label38.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label38.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label38.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label38.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label38.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label38.Height = 0.3120002F;
+            this.label38.HyperLink = null;
+            this.label38.Left = 0.348F;
+            this.label38.Name = "label38";
+            this.label38.RightToLeft = true;
+            this.label38.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label38.Text = " ";
+            this.label38.Top = 0.771F;
+            this.label38.Width = 0.802F;
+            this.label39.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label39.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label39.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label39.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label39.Height = 0.312F;
+            this.label39.HyperLink = null;
+            this.label39.Left = 1.15F;
+            this.label39.Name = "label39";
+            this.label39.RightToLeft = true;
+            this.label39.Style = "background-color: #FFFFC0; font-family: Arial-AN; font-size: 12pt; font-weight: " +
+    "bold; text-align: center; vertical-align: middle; white-space: nowrap; ddo-char" +
+    "-set: 178";
+            this.label39.Text = "العدد الكلي";
+            this.label39.Top = 0.4590001F;
+            this.label39.Width = 0.8020007F;
+            this.label40.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label40.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label40.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label40.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label40.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label40.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label40.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label40.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.label40.Height = 0.3120002F;
+            this.label40.HyperLink = null;
+            this.label40.Left = 1.15F;
+            this.label40.Name = "label40";
+            this.label40.RightToLeft = true;
+            this.label40.Style = "font-family: Arial; font-size: 10.8pt; font-weight: bold; text-align: center; ver" +
+    "tical-align: middle; ddo-char-set: 178; ddo-shrink-to-fit: none";
+            this.label40.Text = " ";
+            this.label40.Top = 0.771F;
+            this.label40.Width = 0.802F;
+            this.picture4.Height = 0.297F;
+            this.picture4.HyperLink = null;
+            this.picture4.ImageData = ((System.IO.Stream)(resources.GetObject("picture4.ImageData")));
+            this.picture4.Left = 10.735F;
+            this.picture4.Name = "picture4";
+            this.picture4.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
+            this.picture4.Top = 0.106F;
+            this.picture4.Width = 0.4513354F;
+            this.picture1.Height = 0.297F;
+            this.picture1.HyperLink = null;
+            this.picture1.ImageData = ((System.IO.Stream)(resources.GetObject("picture1.ImageData")));
+            this.picture1.Left = 0.5110002F;
+            this.picture1.Name = "picture1";
+            this.picture1.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
+            this.picture1.Top = 0.106F;
+            this.picture1.Width = 0.4513354F;
+            this.PageFooter.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.Moder,
+            this.label41,
+            this.label45,
+            this.label46,
+            this.label47,
+            this.reportInfo1});
+            this.PageFooter.Height = 0.783975F;
+            this.PageFooter.Name = "PageFooter";
+            this.PageFooter.Format += new System.EventHandler(this.PageFooter_Format);
+            this.Moder.Height = 0.2870001F;
+            this.Moder.HyperLink = null;
+            this.Moder.Left = 8.427F;
+            this.Moder.Name = "Moder";
+            this.Moder.RightToLeft = true;
+            this.Moder.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: justify; v" +
+    "ertical-align: middle; ddo-char-set: 178";
+            this.Moder.Text = "علي علي علي علي";
+            this.Moder.Top = 0.2460002F;
+            this.Moder.Width = 2.033F;
+            this.label41.Height = 0.308F;
+            this.label41.HyperLink = null;
+            this.label41.Left = 10.515F;
+            this.label41.LineSpacing = 1F;
+            this.label41.Name = "label41";
+            this.label41.RightToLeft = true;
+            this.label41.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: justify; " +
+    "vertical-align: middle; ddo-char-set: 178";
+            this.label41.Text = "مدير المدرسة:";
+            this.label41.Top = 0.225F;
+            this.label41.Width = 0.8201647F;
+            this.label45.Height = 0.2870001F;
+            this.label45.HyperLink = null;
+            this.label45.Left = 5.235F;
+            this.label45.Name = "label45";
+            this.label45.RightToLeft = true;
+            this.label45.Style = "font-family: Arial; font-size: 12pt; font-weight: bold; text-align: justify; ver" +
+    "tical-align: middle; ddo-char-set: 178";
+            this.label45.Text = "--------------------";
+            this.label45.Top = 0.2459999F;
+            this.label45.Width = 2.033F;
+            this.label46.Height = 0.308F;
+            this.label46.HyperLink = null;
+            this.label46.Left = 7.323F;
+            this.label46.LineSpacing = 1F;
+            this.label46.Name = "label46";
+            this.label46.RightToLeft = true;
+            this.label46.Style = "font-family: Arial-AN; font-size: 12pt; font-weight: bold; text-align: justify; " +
+    "vertical-align: middle; ddo-char-set: 178";
+            this.label46.Text = "رقم الهاتف:";
+            this.label46.Top = 0.225F;
+            this.label46.Width = 0.8201646F;
+            this.label47.Height = 0.2870001F;
+            this.label47.HyperLink = null;
+            this.label47.Left = 0.3189998F;
+            this.label47.Name = "label47";
+            this.label47.RightToLeft = true;
+            this.label47.Style = "font-family: Arial; font-size: 12pt; font-weight: bold; text-align: justify; ver" +
+    "tical-align: middle; ddo-char-set: 178";
+            this.label47.Text = "---------------";
+            this.label47.Top = 0.225F;
+            this.label47.Width = 1.133F;
+            this.reportInfo1.FormatString = "{PageNumber} >>> {PageCount}";
+            this.reportInfo1.Height = 0.287F;
+            this.reportInfo1.Left = 2.354F;
+            this.reportInfo1.Name = "reportInfo1";
+            this.reportInfo1.Style = "font-size: 11pt; font-weight: bold; ddo-char-set: 1";
+            this.reportInfo1.Top = 0.246F;
+            this.reportInfo1.Width = 1.662F;
+            // 
+            // Rise1
+            // 
+            this.MasterReport = false;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 11.69433F;
+            this.Script = "Sub ActiveReport_ReportStart\r\n   \r\nEnd Sub\r\n\r\n\r\n";
+   this.ScriptLanguage = "VB.NET";
+            this.Sections.Add(this.PageHeader);
+            this.Sections.Add(this.GroupHeader1);
+            this.Sections.Add(this.Detail);
+            this.Sections.Add(this.GroupFooter1);
+            this.Sections.Add(this.PageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: nor" +
+                        "mal; font-size: 10pt; color: Black; ddo-char-set: 204", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
+                        "lic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.ReportStart += new System.EventHandler(this.Report_Start);
+            ((System.ComponentModel.ISupportInitialize)(this.mmmm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Deg)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox43)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox44)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Branch)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Year)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.G)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label79)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label78)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label77)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label43)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label44)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picture4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picture1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Moder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label45)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label46)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label47)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfo1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+    }
+}
