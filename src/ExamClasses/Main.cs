@@ -2301,14 +2301,14 @@ namespace Ixtefen.ExamClasses
 
             var o = new OpenFileDialog() { Filter = "Ixtefen Degree Register File|*.sato", Title = "أختر ملفات الدرجات" };
             o.ShowDialog(this);
-            var _Connection = new System.Data.OleDb.OleDbConnection();
-            var _Adapter = new System.Data.OleDb.OleDbDataAdapter();
+            var _Connection = new OleDbConnection();
+            var _Adapter = new OleDbDataAdapter();
             var t = new DataTable();
             try
             {
                 _Connection.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + o.FileName + "; Jet OLEDB:Database Password='<DATABASE_PASSWORD>';";
                 _Connection.Open();
-                var tt = new System.Data.OleDb.OleDbDataAdapter("Select * from pupils", _Connection);
+                var tt = new OleDbDataAdapter("Select * from pupils", _Connection);
                 tt.Fill(t);
             }
             catch (Exception)

@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic.CompilerServices;
 using Ixtefen.DegreesRegister;
-using Ixtefen.DegreesRegister.Properties;
 using System;
 using System.Drawing.Printing;
 using System.Media;

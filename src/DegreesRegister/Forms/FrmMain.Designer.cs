@@ -35,14 +35,14 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 return;
             }
-            var connection = new global::System.Data.OleDb.OleDbConnection();
-            var da = new global::System.Data.OleDb.OleDbDataAdapter();
+            var connection = new OleDbConnection();
+            var da = new OleDbDataAdapter();
             var sheet = new global::System.Data.DataTable();
             try
             {
                 connection.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + openFileDialog1.FileName + "; Jet OLEDB:Database Password='REGISTER_DB_PASSWORD';";
                 connection.Open();
-                da = new global::System.Data.OleDb.OleDbDataAdapter("Select * from T1", connection);
+                da = new OleDbDataAdapter("Select * from T1", connection);
                 da.Fill(sheet);
             }
             catch (global::System.Exception ex)

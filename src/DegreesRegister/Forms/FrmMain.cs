@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using Microsoft.VisualBasic.CompilerServices;
 using AForge.Video;
 using AForge.Video.DirectShow;
-using AutoUpdaterDotNET;
 using GrapeCity.ActiveReports.Rendering.Tools;
 using System.Drawing.Text;
 using GrapeCity.ActiveReports.Export.Pdf.Section;

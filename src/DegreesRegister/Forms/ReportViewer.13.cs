@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using Ixtefen.DegreesRegister.My;
 using Ixtefen.DegreesRegister.Reports;
 
  namespace  Ixtefen.DegreesRegister.Forms

@@ -25,11 +25,11 @@ namespace Ixtefen.DegreesRegister.Forms
 	    if (ClassesCheckList.Count == 0)
 		return;
 
-	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
 	    {
-		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
-		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
-		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
+		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Forms.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Forms.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
 
 		if ((pupils.Count != 0) & ((terms.Count() != 0) & ((subj.Count() != 0) & (ClassesCheckList.FirstOrDefault((w => w.ToString() == pclass["namee"].ToString())) != null))))
 		{
@@ -67,8 +67,8 @@ namespace Ixtefen.DegreesRegister.Forms
 		}
 	    }
 
-	    (report.Sections["PageHeader"].Controls["School"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-	    (report.Sections["PageFooter"].Controls["Moder"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString();
+	    (report.Sections["PageHeader"].Controls["School"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+	    (report.Sections["PageFooter"].Controls["Moder"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString();
 
 	    dt.DefaultView.Sort = "g Desc";
 	    report.DataSource = dt.DefaultView;
@@ -103,11 +103,11 @@ namespace Ixtefen.DegreesRegister.Forms
 	    if (ClassesCheckList.Count == 0)
 		return;
 
-	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
 	    {
-		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
-		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
-		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
+		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Forms.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Forms.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
 
 		if ((pupils.Count != 0) & ((terms.Count() != 0) & ((subj.Count() != 0) & (ClassesCheckList.FirstOrDefault((w => w.ToString() == pclass["namee"].ToString())) != null))))
 		{
@@ -136,9 +136,9 @@ namespace Ixtefen.DegreesRegister.Forms
 			    }
 
 			    deg = deg.Replace("RḪ", "");
-			    deg = deg + ("Ṹxschoolḹ" + global::Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString());
-			    deg = deg + ("Ṹxyearḹ" + global::Ixtefen.DegreesRegister.Open.school_dr["Yeare"].ToString());
-			    deg = deg + ("Ṹxmanḹ" + global::Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString());
+			    deg = deg + ("Ṹxschoolḹ" + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString());
+			    deg = deg + ("Ṹxyearḹ" + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["Yeare"].ToString());
+			    deg = deg + ("Ṹxmanḹ" + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString());
 			    deg = deg + ("Ṹxnameḹ" + p["namee"].ToString());
 			    deg = deg + ("Ṹxclassḹ" + pclass["namee"].ToString());
 			    deg = deg + ("Ṹxqḹ" + p["q"].ToString());
@@ -212,18 +212,18 @@ namespace Ixtefen.DegreesRegister.Forms
 	    }
 
 
-	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
 	    {
-		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
-		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
-		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
+		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Forms.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Forms.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
 
 		if ((pupils.Count != 0) & ((terms.Count() != 0) & ((subj.Count() != 0) & (ClassesCheckList.FirstOrDefault((w => w.ToString() == pclass["namee"].ToString())) != null))))
 		{
 		    foreach (System.Data.DataRow p in pupils)
 		    {
 			System.Data.DataRow[] gg = dt1.Select("[q] = '" + p["q"].ToString() + "'");
-			System.Data.DataRow[] gg2 = global::Ixtefen.DegreesRegister.Open.pupils_dt.Select("[q] = '" + (p["q"].ToString() + ("'   and [cid] = '" + (pclass["id2"].ToString() + "'"))));
+			System.Data.DataRow[] gg2 = global::Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select("[q] = '" + (p["q"].ToString() + ("'   and [cid] = '" + (pclass["id2"].ToString() + "'"))));
 			string deg = "";
 			if (gg.Any())
 			{
@@ -288,13 +288,13 @@ namespace Ixtefen.DegreesRegister.Forms
 		}
 	    }
 
-	    (report.Sections["PageHeader"].Controls["School"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-	    (report.Sections["PageHeader"].Controls["G"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["moderia"].ToString();
-	    (report.Sections["PageHeader"].Controls["Year"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["Yeare"].ToString();
-	    (report.Sections["PageHeader"].Controls["Site"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["ssite"].ToString();
+	    (report.Sections["PageHeader"].Controls["School"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+	    (report.Sections["PageHeader"].Controls["G"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["moderia"].ToString();
+	    (report.Sections["PageHeader"].Controls["Year"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["Yeare"].ToString();
+	    (report.Sections["PageHeader"].Controls["Site"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["ssite"].ToString();
 	    (report.Sections["PageHeader"].Controls["Sum"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = dt.Rows.Count.ToString();
 
-	    (report.Sections["PageFooter"].Controls["Moder"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString();
+	    (report.Sections["PageFooter"].Controls["Moder"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString();
 	    (report.Sections["PageHeader"].Controls["Branch"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = "السادس العلمي التطبيقي";
 	    (report.Sections["PageHeader"].Controls["MainTitle"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = "استمارة الدرجات لطلبة السادس الإعدادي";
 
@@ -357,11 +357,11 @@ namespace Ixtefen.DegreesRegister.Forms
 		return;
 	    }
 
-	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+	    foreach (System.Data.DataRowView pclass in global::Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
 	    {
-		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
-		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
-		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Collections.Generic.List<System.Data.DataRow> pupils = global::Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'"))).OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
+		System.Data.DataRow[] terms = global::Ixtefen.DegreesRegister.Forms.Open.terms_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
+		System.Data.DataRow[] subj = global::Ixtefen.DegreesRegister.Forms.Open.subj_dt.Select(("sid = " + global::Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString()) + (" and cid = '" + (pclass["id2"].ToString() + "'")));
 
 		if ((pupils.Count != 0) & ((terms.Count() != 0) & ((subj.Count() != 0) & (ClassesCheckList.FirstOrDefault((w => w.ToString() == pclass["namee"].ToString())) != null))))
 		{
@@ -369,7 +369,7 @@ namespace Ixtefen.DegreesRegister.Forms
 		    {
 			System.Data.DataRow[] gg = dt1.Select("[q] = '" + p["q"].ToString() + "'");
 
-			System.Data.DataRow[] gg2 = global::Ixtefen.DegreesRegister.Open.pupils_dt.Select("[q] = '" + (p["q"].ToString() + ("'   and [cid] = '" + (pclass["id2"].ToString() + "'"))));
+			System.Data.DataRow[] gg2 = global::Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select("[q] = '" + (p["q"].ToString() + ("'   and [cid] = '" + (pclass["id2"].ToString() + "'"))));
 			string deg = "";
 			if (gg.Any())
 			{
@@ -440,13 +440,13 @@ namespace Ixtefen.DegreesRegister.Forms
 		}
 	    }
 
-	    (report.Sections["PageHeader"].Controls["School"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-	    (report.Sections["PageHeader"].Controls["G"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["moderia"].ToString();
-	    (report.Sections["PageHeader"].Controls["Year"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["Yeare"].ToString();
-	    (report.Sections["PageHeader"].Controls["Site"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["ssite"].ToString();
+	    (report.Sections["PageHeader"].Controls["School"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+	    (report.Sections["PageHeader"].Controls["G"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["moderia"].ToString();
+	    (report.Sections["PageHeader"].Controls["Year"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["Yeare"].ToString();
+	    (report.Sections["PageHeader"].Controls["Site"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["ssite"].ToString();
 	    (report.Sections["PageHeader"].Controls["Sum"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = dt.Rows.Count.ToString();
 
-	    (report.Sections["PageFooter"].Controls["Moder"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString();
+	    (report.Sections["PageFooter"].Controls["Moder"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = global::Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString();
 	    (report.Sections["PageHeader"].Controls["Branch"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = "السادس العلمي الأحيائي";
 	    (report.Sections["PageHeader"].Controls["MainTitle"] as global::GrapeCity.ActiveReports.SectionReportModel.Label).Text = "استمارة الدرجات لطلبة السادس الإعدادي";
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Ixtefen.DegreesRegister.Exam_Open;
 using Ixtefen.DegreesRegister.Reports;
 
 namespace Ixtefen.DegreesRegister.Forms
@@ -28,12 +27,12 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 return;
             }
-            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
 			{
 
-                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
-                System.Data.DataRow[] array = Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
-                System.Data.DataRow[] array2 = Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
+                System.Data.DataRow[] array = Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                System.Data.DataRow[] array2 = Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
                 if (list.Count != 0 && array.Count<System.Data.DataRow>() != 0 && array2.Count<System.Data.DataRow>() != 0)
                 {
                     List<string> classesCheckList = ClassesCheckList;
@@ -62,9 +61,9 @@ namespace Ixtefen.DegreesRegister.Forms
                                     text = text.Replace("Ḫ" + array[k - 1]["namee"].ToString(), "-" + k.ToString());
                                 }
                                 text = text.Replace("RḪ", "");
-                                text = text + "Ṹxschoolḹ" + Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-                                text = text + "Ṹxyearḹ" + Ixtefen.DegreesRegister.Open.school_dr["Yeare"].ToString();
-                                text = text + "Ṹxmanḹ" + Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString();
+                                text = text + "Ṹxschoolḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+                                text = text + "Ṹxyearḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["Yeare"].ToString();
+                                text = text + "Ṹxmanḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString();
                                 text = text + "Ṹxnameḹ" + dataRow["namee"].ToString();
                                 text = text + "Ṹxclassḹ" + dataRowView["namee"].ToString();
                                 text = text + "Ṹxqḹ" + dataRow["q"].ToString();
@@ -131,12 +130,12 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 return;
             }
-            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
             {
 
-                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
-                System.Data.DataRow[] array = Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
-                System.Data.DataRow[] array2 = Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
+                System.Data.DataRow[] array = Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                System.Data.DataRow[] array2 = Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
                 if (list.Count != 0 && array.Count<System.Data.DataRow>() != 0 && array2.Count<System.Data.DataRow>() != 0)
                 {
                     List<string> classesCheckList = ClassesCheckList;
@@ -165,9 +164,9 @@ namespace Ixtefen.DegreesRegister.Forms
                                     text = text.Replace("Ḫ" + array[k - 1]["namee"].ToString(), "-" + k.ToString());
                                 }
                                 text = text.Replace("RḪ", "");
-                                text = text + "Ṹxschoolḹ" + Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-                                text = text + "Ṹxyearḹ" + Ixtefen.DegreesRegister.Open.school_dr["Yeare"].ToString();
-                                text = text + "Ṹxmanḹ" + Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString();
+                                text = text + "Ṹxschoolḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+                                text = text + "Ṹxyearḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["Yeare"].ToString();
+                                text = text + "Ṹxmanḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString();
                                 text = text + "Ṹxnameḹ" + dataRow["namee"].ToString();
                                 text = text + "Ṹxclassḹ" + dataRowView["namee"].ToString();
                                 text = text + "Ṹxqḹ" + dataRow["q"].ToString();
@@ -210,12 +209,12 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 return;
             }
-            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
             {
 
-                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
-                System.Data.DataRow[] array = Ixtefen.DegreesRegister.Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
-                System.Data.DataRow[] array2 = Ixtefen.DegreesRegister.Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
+                System.Data.DataRow[] array = Ixtefen.DegreesRegister.Forms.Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                System.Data.DataRow[] array2 = Ixtefen.DegreesRegister.Forms.Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
                 if (list.Count != 0 && array.Count<System.Data.DataRow>() != 0 && array2.Count<System.Data.DataRow>() != 0)
                 {
                     List<string> classesCheckList = ClassesCheckList;
@@ -235,8 +234,8 @@ namespace Ixtefen.DegreesRegister.Forms
                     }
                 }
             }
-            ((GrapeCity.ActiveReports.SectionReportModel.Label)rpt.Sections["PageHeader"].Controls["label4"]).Text = Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-            ((GrapeCity.ActiveReports.SectionReportModel.Label)rpt.Sections["PageHeader"].Controls["label2"]).Text = Ixtefen.DegreesRegister.Open.school_dr["moderia"].ToString();
+            ((GrapeCity.ActiveReports.SectionReportModel.Label)rpt.Sections["PageHeader"].Controls["label4"]).Text = Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+            ((GrapeCity.ActiveReports.SectionReportModel.Label)rpt.Sections["PageHeader"].Controls["label2"]).Text = Ixtefen.DegreesRegister.Forms.Open.school_dr["moderia"].ToString();
             dataTable.DefaultView.Sort = "en ASC";
             rpt.DataSource = dataTable.DefaultView;
             Viewer1.LoadDocument(rpt);
@@ -369,12 +368,12 @@ namespace Ixtefen.DegreesRegister.Forms
                 return;
             }
 
-            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Open.classes_dt.DefaultView)
+            foreach (System.Data.DataRowView dataRowView in Ixtefen.DegreesRegister.Forms.Open.classes_dt.DefaultView)
             {
 
-                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
-                System.Data.DataRow[] array = Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
-                System.Data.DataRow[] array2 = Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                List<System.Data.DataRow> list = Ixtefen.DegreesRegister.Forms.Open.pupils_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'").OrderBy((System.Data.DataRow w) => w["gender"].ToString()).ThenBy((System.Data.DataRow w) => w["namee"].ToString()).ToList<System.Data.DataRow>();
+                System.Data.DataRow[] array = Open.terms_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
+                System.Data.DataRow[] array2 = Open.subj_dt.Select("sid = " + Ixtefen.DegreesRegister.Forms.Open.school_dr["id"].ToString() + " and cid = '" + dataRowView["id2"].ToString() + "'");
                 if (list.Count != 0 && array.Count<System.Data.DataRow>() != 0 && array2.Count<System.Data.DataRow>() != 0)
                 {
                     List<string> classesCheckList = ClassesCheckList;
@@ -404,9 +403,9 @@ namespace Ixtefen.DegreesRegister.Forms
                                     text = text.Replace("Ḫ" + array[k - 1]["namee"].ToString(), "-" + k.ToString());
                                 }
                                 text = text.Replace("RḪ", "");
-                                text = text + "Ṹxschoolḹ" + Ixtefen.DegreesRegister.Open.school_dr["namee"].ToString();
-                                text = text + "Ṹxyearḹ" + Ixtefen.DegreesRegister.Open.school_dr["Yeare"].ToString() + " الدور الأول";
-                                text = text + "Ṹxmanḹ" + Ixtefen.DegreesRegister.Open.school_dr["MN"].ToString();
+                                text = text + "Ṹxschoolḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["namee"].ToString();
+                                text = text + "Ṹxyearḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["Yeare"].ToString() + " الدور الأول";
+                                text = text + "Ṹxmanḹ" + Ixtefen.DegreesRegister.Forms.Open.school_dr["MN"].ToString();
                                 text = text + "Ṹxnameḹ" + dataRow["namee"].ToString();
                                 text = text + "Ṹxclassḹ" + dataRowView["namee"].ToString();
                                 text = text + "Ṹxqḹ" + dataRow["q"].ToString();

@@ -3,8 +3,6 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Microsoft.VisualBasic.CompilerServices;
 using Ixtefen.DegreesRegister.Forms;
-using Ixtefen.DegreesRegister.Frms;
-using Ixtefen.DegreesRegister.Properties;
 using Ixtefen.DegreesRegister.Reports;
 using System;
 using System.CodeDom.Compiler;

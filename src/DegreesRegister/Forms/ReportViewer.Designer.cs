@@ -11,8 +11,6 @@ using System.Linq;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Document.Section;
-using Ixtefen.My;
-using Ixtefen.My.Resources;
 using Ixtefen.DegreesRegister.Reports;
 
 

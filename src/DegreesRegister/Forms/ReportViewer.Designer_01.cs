@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Ixtefen.DegreesRegister.My;
 namespace Ixtefen.DegreesRegister.Forms
 {
 	public partial class ReportViewer : Form
@@ -162,7 +161,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			OpenFileDialog.ShowDialog(this);
 			if (string.IsNullOrEmpty(OpenFileDialog.FileName))
 				return;
-			var con = new System.Data.OleDb.OleDbConnection();
+			var con = new OleDbConnection();
 			var regt = new System.Data.DataTable();
 			try
 			{
@@ -170,7 +169,7 @@ namespace Ixtefen.DegreesRegister.Forms
 				// or read it ends the action after showing a message.
 				con.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + OpenFileDialog.FileName + "; Jet OLEDB:Database Password='DATABASE_PASSWORD_PLACEHOLDER';";
 				con.Open();
-				var command1 = new System.Data.OleDb.OleDbDataAdapter("Select * from T1", con);
+				var command1 = new OleDbDataAdapter("Select * from T1", con);
 				command1.Fill(regt);
 			}
 			catch (Exception ex)
@@ -301,13 +300,13 @@ namespace Ixtefen.DegreesRegister.Forms
 			OpenFileDialog.ShowDialog(this);
 			if (string.IsNullOrEmpty(OpenFileDialog.FileName))
 				return;
-			var con = new System.Data.OleDb.OleDbConnection();
+			var con = new OleDbConnection();
 			var regt = new System.Data.DataTable();
 			try
 			{
 				con.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + OpenFileDialog.FileName + "; Jet OLEDB:Database Password='DATABASE_PASSWORD_PLACEHOLDER';";
 				con.Open();
-				var command1 = new System.Data.OleDb.OleDbDataAdapter("Select * from T1", con);
+				var command1 = new OleDbDataAdapter("Select * from T1", con);
 				command1.Fill(regt);
 			}
 			catch (Exception ex)

@@ -1,6 +1,5 @@
 #pragma warning disable CA1416
 using Ixtefen.DegreesRegister.Reports;
-using Ixtefen.Features.Settings.General;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -60,19 +60,19 @@ namespace Ixtefen.DegreesRegister.Reports
                             else
                             {
                                 
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = y[1].ToString();
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = y[2].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = y[1].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = y[2].ToString();
                                 // "Blue" only turns automatic colour off and keeps the box's
                                 // current Color. "Black" also forces black. Any other value leaves
                                 // AutoColor as it was.
                                 if (Forms.ReportViewer.dColor == "Blue")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
                                 }
                             else if (Forms.ReportViewer.dColor == "Black")
                             {
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
                             }
                             }
                         }
@@ -117,16 +117,16 @@ namespace Ixtefen.DegreesRegister.Reports
                             }
                             else
                             {
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = y[1].ToString();
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = y[2].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = y[1].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = y[2].ToString();
                                 if (Forms.ReportViewer.dColor == "Blue")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
                                 }
                             else if (Forms.ReportViewer.dColor == "Black")
                             {
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
                             }
                             }
                         }
@@ -164,16 +164,16 @@ namespace Ixtefen.DegreesRegister.Reports
                             }
                             else
                             {
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = y[1].ToString();
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = y[2].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = y[1].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = y[2].ToString();
                                 if (Forms.ReportViewer.dColor == "Blue")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
                                 }
                             else if (Forms.ReportViewer.dColor == "Black")
                             {
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
                             }
                             }
                         }

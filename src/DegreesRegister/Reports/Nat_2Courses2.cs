@@ -6,7 +6,6 @@ using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Microsoft.VisualBasic;
 using Ixtefen.DegreesRegister.Forms;
-using Ixtefen.DegreesRegister.UserControls;
 
 namespace Ixtefen.DegreesRegister.Reports
 {

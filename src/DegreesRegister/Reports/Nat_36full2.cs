@@ -227,8 +227,8 @@ namespace Ixtefen.DegreesRegister.Reports
                             }
                             else
                             {
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).D=qq[1];
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).Q=qq[2];
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).D=qq[1];
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).Q=qq[2];
 
                                 // The colour choice is read from a static setting on ReportViewer,
                                 // so it applies to every grade box on every page. "Blue" only
@@ -237,12 +237,12 @@ namespace Ixtefen.DegreesRegister.Reports
                                 // AutoColor and Color untouched.
                                 if (Ixtefen.DegreesRegister.Forms.ReportViewer.dColor=="Blue")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).AutoColor = false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).AutoColor = false;
                                 }
                                 else if (Ixtefen.DegreesRegister.Forms.ReportViewer.dColor == "Black")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).AutoColor =false;
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).Color = System.Drawing.Color.Black;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).AutoColor =false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)x).Control).Color = System.Drawing.Color.Black;
                                 }
                             }
                         }

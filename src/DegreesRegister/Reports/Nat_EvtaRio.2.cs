@@ -479,7 +479,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl131.Name = "CustomControl131";
             this.CustomControl131.Tag = "";
             this.CustomControl131.Top = 1.66575F;
-            this.CustomControl131.Type = typeof(Ixtefen.DegreesRegister.DegBox);
+            this.CustomControl131.Type = typeof(Ixtefen.DegBox);
             this.CustomControl131.Width = 0.5000011F;
             // 
             // School
@@ -870,7 +870,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl1.Name = "CustomControl1";
             this.CustomControl1.Tag = "1";
             this.CustomControl1.Top = 2.084748F;
-            this.CustomControl1.Type = typeof(Ixtefen.DegreesRegister.DegBox);
+            this.CustomControl1.Type = typeof(Ixtefen.DegBox);
             this.CustomControl1.Width = 0.5000011F;
             // 
             // CustomControl31
@@ -885,7 +885,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl31.Name = "CustomControl31";
             this.CustomControl31.Tag = "1";
             this.CustomControl31.Top = 3.170874F;
-            this.CustomControl31.Type = typeof(Ixtefen.DegreesRegister.DegBox);
+            this.CustomControl31.Type = typeof(Ixtefen.DegBox);
             this.CustomControl31.Width = 0.5F;
             // 
             // CustomControl51
@@ -900,7 +900,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl51.Name = "CustomControl51";
             this.CustomControl51.Tag = "1";
             this.CustomControl51.Top = 3.89675F;
-            this.CustomControl51.Type = typeof(Ixtefen.DegreesRegister.DegBox);
+            this.CustomControl51.Type = typeof(Ixtefen.DegBox);
             this.CustomControl51.Width = 0.5000001F;
             // 
             // CustomControl61

@@ -13,7 +13,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl76.Name = "CustomControl76";
 			this.CustomControl76.Tag = "8";
 			this.CustomControl76.Top = 3.171875F;
-			this.CustomControl76.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl76.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl76.Width = 0.5F;
 			this.CustomControl77.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl77.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -25,7 +25,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl77.Name = "CustomControl77";
 			this.CustomControl77.Tag = "8";
 			this.CustomControl77.Top = 3.89775F;
-			this.CustomControl77.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl77.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl77.Width = 0.5000003F;
 			this.CustomControl78.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl78.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -37,7 +37,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl78.Name = "CustomControl78";
 			this.CustomControl78.Tag = "8";
 			this.CustomControl78.Top = 4.244751F;
-			this.CustomControl78.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl78.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl78.Width = 0.5000003F;
 			this.CustomControl79.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl79.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -49,7 +49,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl79.Name = "CustomControl79";
 			this.CustomControl79.Tag = "8";
 			this.CustomControl79.Top = 4.613874F;
-			this.CustomControl79.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl79.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl79.Width = 0.5F;
 			this.CustomControl80.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl80.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -61,7 +61,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl80.Name = "CustomControl80";
 			this.CustomControl80.Tag = "8";
 			this.CustomControl80.Top = 4.977749F;
-			this.CustomControl80.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl80.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl80.Width = 0.5F;
 			this.CustomControl82.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl82.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -73,7 +73,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl82.Name = "CustomControl82";
 			this.CustomControl82.Tag = "8";
 			this.CustomControl82.Top = 5.350749F;
-			this.CustomControl82.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl82.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl82.Width = 0.5F;
 			this.CustomControl83.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl83.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -85,7 +85,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl83.Name = "CustomControl83";
 			this.CustomControl83.Tag = "8";
 			this.CustomControl83.Top = 5.721751F;
-			this.CustomControl83.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl83.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl83.Width = 0.5F;
 			this.CustomControl84.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl84.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -97,7 +97,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl84.Name = "CustomControl84";
 			this.CustomControl84.Tag = "8";
 			this.CustomControl84.Top = 2.46975F;
-			this.CustomControl84.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl84.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl84.Width = 0.5000003F;
 			this.CustomControl85.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl85.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -109,7 +109,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl85.Name = "CustomControl85";
 			this.CustomControl85.Tag = "8";
 			this.CustomControl85.Top = 2.804875F;
-			this.CustomControl85.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl85.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl85.Width = 0.5000003F;
 			this.CustomControl86.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.CustomControl86.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -121,7 +121,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.CustomControl86.Name = "CustomControl86";
 			this.CustomControl86.Tag = "8";
 			this.CustomControl86.Top = 3.520874F;
-			this.CustomControl86.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.CustomControl86.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.CustomControl86.Width = 0.5000003F;
 			this.textBox2.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.textBox2.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -163,7 +163,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl87.Name = "customControl87";
 			this.customControl87.Tag = "1";
 			this.customControl87.Top = 6.08775F;
-			this.customControl87.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl87.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl87.Width = 0.5F;
 			this.customControl88.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl88.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -175,7 +175,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl88.Name = "customControl88";
 			this.customControl88.Tag = "1";
 			this.customControl88.Top = 6.45875F;
-			this.customControl88.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl88.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl88.Width = 0.5F;
 			this.customControl89.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl89.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -187,7 +187,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl89.Name = "customControl89";
 			this.customControl89.Tag = "2";
 			this.customControl89.Top = 6.08875F;
-			this.customControl89.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl89.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl89.Width = 0.5F;
 			this.customControl90.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl90.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -199,7 +199,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl90.Name = "customControl90";
 			this.customControl90.Tag = "2";
 			this.customControl90.Top = 6.459752F;
-			this.customControl90.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl90.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl90.Width = 0.5F;
 			this.customControl92.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl92.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -211,7 +211,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl92.Name = "customControl92";
 			this.customControl92.Tag = "3";
 			this.customControl92.Top = 6.08875F;
-			this.customControl92.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl92.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl92.Width = 0.5F;
 			this.customControl93.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl93.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -223,7 +223,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl93.Name = "customControl93";
 			this.customControl93.Tag = "3";
 			this.customControl93.Top = 6.459752F;
-			this.customControl93.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl93.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl93.Width = 0.5F;
 			this.customControl94.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl94.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -235,7 +235,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl94.Name = "customControl94";
 			this.customControl94.Tag = "4";
 			this.customControl94.Top = 6.08875F;
-			this.customControl94.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl94.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl94.Width = 0.5F;
 			this.customControl95.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl95.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -247,7 +247,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl95.Name = "customControl95";
 			this.customControl95.Tag = "4";
 			this.customControl95.Top = 6.459752F;
-			this.customControl95.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl95.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl95.Width = 0.5F;
 			this.customControl96.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl96.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -259,7 +259,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl96.Name = "customControl96";
 			this.customControl96.Tag = "5";
 			this.customControl96.Top = 6.092749F;
-			this.customControl96.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl96.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl96.Width = 0.5F;
 			this.customControl97.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl97.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -271,7 +271,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl97.Name = "customControl97";
 			this.customControl97.Tag = "5";
 			this.customControl97.Top = 6.45875F;
-			this.customControl97.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl97.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl97.Width = 0.5F;
 			this.customControl98.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl98.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -283,7 +283,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl98.Name = "customControl98";
 			this.customControl98.Tag = "6";
 			this.customControl98.Top = 6.08775F;
-			this.customControl98.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl98.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl98.Width = 0.5F;
 			this.customControl99.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl99.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -295,7 +295,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl99.Name = "customControl99";
 			this.customControl99.Tag = "6";
 			this.customControl99.Top = 6.458753F;
-			this.customControl99.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl99.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl99.Width = 0.5F;
 			this.customControl100.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl100.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -307,7 +307,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl100.Name = "customControl100";
 			this.customControl100.Tag = "7";
 			this.customControl100.Top = 6.08775F;
-			this.customControl100.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl100.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl100.Width = 0.5F;
 			this.customControl102.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl102.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -319,7 +319,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl102.Name = "customControl102";
 			this.customControl102.Tag = "7";
 			this.customControl102.Top = 6.458753F;
-			this.customControl102.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl102.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl102.Width = 0.5F;
 			this.customControl103.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl103.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -331,7 +331,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl103.Name = "customControl103";
 			this.customControl103.Tag = "8";
 			this.customControl103.Top = 6.08875F;
-			this.customControl103.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl103.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl103.Width = 0.5F;
 			this.customControl104.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.customControl104.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -343,7 +343,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			this.customControl104.Name = "customControl104";
 			this.customControl104.Tag = "8";
 			this.customControl104.Top = 6.459753F;
-			this.customControl104.Type = (System.Type)(typeof(Ixtefen.DegreesRegister.Reports.DegBox));
+			this.customControl104.Type = (System.Type)(typeof(Ixtefen.DegBox));
 			this.customControl104.Width = 0.5F;
 			this.picture1.Height = 10.949F;
 			this.picture1.ImageData = ((System.IO.Stream)(resources.GetObject("picture1.ImageData")));

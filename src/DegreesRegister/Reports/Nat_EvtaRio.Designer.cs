@@ -19,7 +19,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl61.Name = "CustomControl61";
             this.CustomControl61.Tag = "1";
             this.CustomControl61.Top = 4.243748F;
-            this.CustomControl61.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl61.Type = typeof(Ixtefen.DegBox);
             this.CustomControl61.Width = 0.5000001F;
             this.CustomControl71.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl71.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -31,7 +31,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl71.Name = "CustomControl71";
             this.CustomControl71.Tag = "1";
             this.CustomControl71.Top = 4.612875F;
-            this.CustomControl71.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl71.Type = typeof(Ixtefen.DegBox);
             this.CustomControl71.Width = 0.5F;
             this.CustomControl81.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl81.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -43,7 +43,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl81.Name = "CustomControl81";
             this.CustomControl81.Tag = "1";
             this.CustomControl81.Top = 4.976749F;
-            this.CustomControl81.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl81.Type = typeof(Ixtefen.DegBox);
             this.CustomControl81.Width = 0.5F;
             this.CustomControl91.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl91.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -55,7 +55,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl91.Name = "CustomControl91";
             this.CustomControl91.Tag = "1";
             this.CustomControl91.Top = 5.349749F;
-            this.CustomControl91.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl91.Type = typeof(Ixtefen.DegBox);
             this.CustomControl91.Width = 0.5F;
             this.CustomControl101.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl101.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -67,7 +67,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl101.Name = "CustomControl101";
             this.CustomControl101.Tag = "1";
             this.CustomControl101.Top = 5.720748F;
-            this.CustomControl101.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl101.Type = typeof(Ixtefen.DegBox);
             this.CustomControl101.Width = 0.5F;
             this.Moder.Height = 0.3125F;
             this.Moder.HyperLink = null;
@@ -238,7 +238,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl11.Name = "CustomControl11";
             this.CustomControl11.Tag = "1";
             this.CustomControl11.Top = 2.46875F;
-            this.CustomControl11.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl11.Type = typeof(Ixtefen.DegBox);
             this.CustomControl11.Width = 0.5000001F;
             this.Mad3.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.Mad3.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -265,7 +265,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl21.Name = "CustomControl21";
             this.CustomControl21.Tag = "1";
             this.CustomControl21.Top = 2.803875F;
-            this.CustomControl21.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl21.Type = typeof(Ixtefen.DegBox);
             this.CustomControl21.Width = 0.5000001F;
             this.Mad5.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.Mad5.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -292,7 +292,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl41.Name = "CustomControl41";
             this.CustomControl41.Tag = "1";
             this.CustomControl41.Top = 3.519874F;
-            this.CustomControl41.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl41.Type = typeof(Ixtefen.DegBox);
             this.CustomControl41.Width = 0.5000001F;
             this.CustomControl2.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl2.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -304,7 +304,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl2.Name = "CustomControl2";
             this.CustomControl2.Tag = "2";
             this.CustomControl2.Top = 2.08575F;
-            this.CustomControl2.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl2.Type = typeof(Ixtefen.DegBox);
             this.CustomControl2.Width = 0.5000009F;
             this.CustomControl3.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl3.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -316,7 +316,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl3.Name = "CustomControl3";
             this.CustomControl3.Tag = "2";
             this.CustomControl3.Top = 3.171875F;
-            this.CustomControl3.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl3.Type = typeof(Ixtefen.DegBox);
             this.CustomControl3.Width = 0.5F;
             this.CustomControl4.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl4.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -328,7 +328,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl4.Name = "CustomControl4";
             this.CustomControl4.Tag = "2";
             this.CustomControl4.Top = 3.89775F;
-            this.CustomControl4.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl4.Type = typeof(Ixtefen.DegBox);
             this.CustomControl4.Width = 0.5000003F;
             this.CustomControl5.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl5.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -340,7 +340,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl5.Name = "CustomControl5";
             this.CustomControl5.Tag = "2";
             this.CustomControl5.Top = 4.24475F;
-            this.CustomControl5.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl5.Type = typeof(Ixtefen.DegBox);
             this.CustomControl5.Width = 0.5000003F;
             this.CustomControl6.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl6.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -352,7 +352,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl6.Name = "CustomControl6";
             this.CustomControl6.Tag = "2";
             this.CustomControl6.Top = 4.613874F;
-            this.CustomControl6.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl6.Type = typeof(Ixtefen.DegBox);
             this.CustomControl6.Width = 0.5F;
             this.CustomControl7.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl7.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -364,7 +364,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl7.Name = "CustomControl7";
             this.CustomControl7.Tag = "2";
             this.CustomControl7.Top = 4.977749F;
-            this.CustomControl7.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl7.Type = typeof(Ixtefen.DegBox);
             this.CustomControl7.Width = 0.5F;
             this.CustomControl8.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl8.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -376,7 +376,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl8.Name = "CustomControl8";
             this.CustomControl8.Tag = "2";
             this.CustomControl8.Top = 5.350749F;
-            this.CustomControl8.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl8.Type = typeof(Ixtefen.DegBox);
             this.CustomControl8.Width = 0.5F;
             this.CustomControl9.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl9.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -388,7 +388,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl9.Name = "CustomControl9";
             this.CustomControl9.Tag = "2";
             this.CustomControl9.Top = 5.721749F;
-            this.CustomControl9.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl9.Type = typeof(Ixtefen.DegBox);
             this.CustomControl9.Width = 0.5F;
             this.CustomControl10.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl10.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -400,7 +400,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl10.Name = "CustomControl10";
             this.CustomControl10.Tag = "2";
             this.CustomControl10.Top = 2.46975F;
-            this.CustomControl10.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl10.Type = typeof(Ixtefen.DegBox);
             this.CustomControl10.Width = 0.5000003F;
             this.CustomControl12.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl12.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -412,7 +412,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl12.Name = "CustomControl12";
             this.CustomControl12.Tag = "2";
             this.CustomControl12.Top = 2.804875F;
-            this.CustomControl12.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl12.Type = typeof(Ixtefen.DegBox);
             this.CustomControl12.Width = 0.5000003F;
             this.CustomControl13.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl13.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -424,7 +424,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl13.Name = "CustomControl13";
             this.CustomControl13.Tag = "2";
             this.CustomControl13.Top = 3.520874F;
-            this.CustomControl13.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl13.Type = typeof(Ixtefen.DegBox);
             this.CustomControl13.Width = 0.5000003F;
             this.CustomControl14.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl14.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -436,7 +436,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl14.Name = "CustomControl14";
             this.CustomControl14.Tag = "3";
             this.CustomControl14.Top = 2.08575F;
-            this.CustomControl14.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl14.Type = typeof(Ixtefen.DegBox);
             this.CustomControl14.Width = 0.5000009F;
             this.CustomControl15.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl15.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -448,7 +448,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl15.Name = "CustomControl15";
             this.CustomControl15.Tag = "3";
             this.CustomControl15.Top = 3.171875F;
-            this.CustomControl15.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl15.Type = typeof(Ixtefen.DegBox);
             this.CustomControl15.Width = 0.5F;
             this.CustomControl16.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl16.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -460,7 +460,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl16.Name = "CustomControl16";
             this.CustomControl16.Tag = "3";
             this.CustomControl16.Top = 3.89775F;
-            this.CustomControl16.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl16.Type = typeof(Ixtefen.DegBox);
             this.CustomControl16.Width = 0.5000003F;
             this.CustomControl17.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl17.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -472,7 +472,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl17.Name = "CustomControl17";
             this.CustomControl17.Tag = "3";
             this.CustomControl17.Top = 4.24475F;
-            this.CustomControl17.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl17.Type = typeof(Ixtefen.DegBox);
             this.CustomControl17.Width = 0.5000003F;
             this.CustomControl18.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl18.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -484,7 +484,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl18.Name = "CustomControl18";
             this.CustomControl18.Tag = "3";
             this.CustomControl18.Top = 4.613874F;
-            this.CustomControl18.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl18.Type = typeof(Ixtefen.DegBox);
             this.CustomControl18.Width = 0.5F;
             this.CustomControl19.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl19.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -496,7 +496,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl19.Name = "CustomControl19";
             this.CustomControl19.Tag = "3";
             this.CustomControl19.Top = 4.977749F;
-            this.CustomControl19.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl19.Type = typeof(Ixtefen.DegBox);
             this.CustomControl19.Width = 0.5F;
             this.CustomControl20.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl20.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -508,7 +508,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl20.Name = "CustomControl20";
             this.CustomControl20.Tag = "3";
             this.CustomControl20.Top = 5.350749F;
-            this.CustomControl20.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl20.Type = typeof(Ixtefen.DegBox);
             this.CustomControl20.Width = 0.5F;
             this.CustomControl22.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl22.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -520,7 +520,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl22.Name = "CustomControl22";
             this.CustomControl22.Tag = "3";
             this.CustomControl22.Top = 5.721749F;
-            this.CustomControl22.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl22.Type = typeof(Ixtefen.DegBox);
             this.CustomControl22.Width = 0.5F;
             this.CustomControl23.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl23.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -532,7 +532,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl23.Name = "CustomControl23";
             this.CustomControl23.Tag = "3";
             this.CustomControl23.Top = 2.46975F;
-            this.CustomControl23.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl23.Type = typeof(Ixtefen.DegBox);
             this.CustomControl23.Width = 0.5000003F;
             this.CustomControl24.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl24.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -544,7 +544,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl24.Name = "CustomControl24";
             this.CustomControl24.Tag = "3";
             this.CustomControl24.Top = 2.804875F;
-            this.CustomControl24.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl24.Type = typeof(Ixtefen.DegBox);
             this.CustomControl24.Width = 0.5000003F;
             this.CustomControl25.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl25.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -556,7 +556,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl25.Name = "CustomControl25";
             this.CustomControl25.Tag = "3";
             this.CustomControl25.Top = 3.520874F;
-            this.CustomControl25.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl25.Type = typeof(Ixtefen.DegBox);
             this.CustomControl25.Width = 0.5000003F;
             this.CustomControl26.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl26.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
@@ -568,7 +568,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl26.Name = "CustomControl26";
             this.CustomControl26.Tag = "4";
             this.CustomControl26.Top = 2.08575F;
-            this.CustomControl26.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl26.Type = typeof(Ixtefen.DegBox);
             this.CustomControl26.Width = 0.5000009F;
             this.CustomControl27.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.CustomControl27.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;

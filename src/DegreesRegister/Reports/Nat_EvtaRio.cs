@@ -7,8 +7,6 @@ using GrapeCity.ActiveReports.Extensibility.DataProvider;
 using GrapeCity.ActiveReports.Extensibility.FileSystem;
 using GrapeCity.ActiveReports.Extensibility.Rendering;
 using MySql.Data.MySqlClient;
-using Ixtefen.DegreesRegister.My;
-using Ixtefen.DegreesRegister.Modules;
 
 namespace Ixtefen.DegreesRegister.Reports
 {

@@ -1,7 +1,6 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using Microsoft.VisualBasic;
-using SharedProg;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,10 +1,7 @@
-using AutoUpdaterDotNET;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Ixtefen.My;
-using Ixtefen.My.Resources;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;

@@ -486,7 +486,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl6.Name = "CustomControl6";
             this.CustomControl6.Tag = "6";
             this.CustomControl6.Top = 0F;
-            this.CustomControl6.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl6.Type = typeof(Ixtefen.DegBox);
             this.CustomControl6.Width = 0.500001F;
             // 
             // CustomControl16
@@ -501,7 +501,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl16.Name = "CustomControl16";
             this.CustomControl16.Tag = "6";
             this.CustomControl16.Top = 0F;
-            this.CustomControl16.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl16.Type = typeof(Ixtefen.DegBox);
             this.CustomControl16.Width = 0.500001F;
             // 
             // CustomControl26
@@ -516,7 +516,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl26.Name = "CustomControl26";
             this.CustomControl26.Tag = "6";
             this.CustomControl26.Top = 0F;
-            this.CustomControl26.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl26.Type = typeof(Ixtefen.DegBox);
             this.CustomControl26.Width = 0.5000009F;
             // 
             // CustomControl36
@@ -531,7 +531,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl36.Name = "CustomControl36";
             this.CustomControl36.Tag = "6";
             this.CustomControl36.Top = 0F;
-            this.CustomControl36.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl36.Type = typeof(Ixtefen.DegBox);
             this.CustomControl36.Width = 0.5000009F;
             // 
             // CustomControl46
@@ -546,7 +546,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl46.Name = "CustomControl46";
             this.CustomControl46.Tag = "6";
             this.CustomControl46.Top = 0F;
-            this.CustomControl46.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl46.Type = typeof(Ixtefen.DegBox);
             this.CustomControl46.Width = 0.5000009F;
             // 
             // CustomControl56
@@ -561,7 +561,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl56.Name = "CustomControl56";
             this.CustomControl56.Tag = "6";
             this.CustomControl56.Top = 0F;
-            this.CustomControl56.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl56.Type = typeof(Ixtefen.DegBox);
             this.CustomControl56.Width = 0.500001F;
             // 
             // CustomControl66
@@ -576,7 +576,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl66.Name = "CustomControl66";
             this.CustomControl66.Tag = "6";
             this.CustomControl66.Top = 0F;
-            this.CustomControl66.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl66.Type = typeof(Ixtefen.DegBox);
             this.CustomControl66.Width = 0.5000009F;
             // 
             // CustomControl76
@@ -591,7 +591,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl76.Name = "CustomControl76";
             this.CustomControl76.Tag = "6";
             this.CustomControl76.Top = 0F;
-            this.CustomControl76.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl76.Type = typeof(Ixtefen.DegBox);
             this.CustomControl76.Width = 0.5000009F;
             // 
             // CustomControl86
@@ -606,7 +606,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl86.Name = "CustomControl86";
             this.CustomControl86.Tag = "6";
             this.CustomControl86.Top = 0F;
-            this.CustomControl86.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl86.Type = typeof(Ixtefen.DegBox);
             this.CustomControl86.Width = 0.5000009F;
             // 
             // CustomControl96
@@ -621,7 +621,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl96.Name = "CustomControl96";
             this.CustomControl96.Tag = "6";
             this.CustomControl96.Top = 0F;
-            this.CustomControl96.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl96.Type = typeof(Ixtefen.DegBox);
             this.CustomControl96.Width = 0.5000009F;
             // 
             // CustomControl106
@@ -636,7 +636,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl106.Name = "CustomControl106";
             this.CustomControl106.Tag = "6";
             this.CustomControl106.Top = 0F;
-            this.CustomControl106.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl106.Type = typeof(Ixtefen.DegBox);
             this.CustomControl106.Width = 0.5000009F;
             // 
             // CustomControl116
@@ -651,7 +651,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl116.Name = "CustomControl116";
             this.CustomControl116.Tag = "6";
             this.CustomControl116.Top = 0F;
-            this.CustomControl116.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl116.Type = typeof(Ixtefen.DegBox);
             this.CustomControl116.Width = 0.5000009F;
             // 
             // CustomControl126
@@ -666,7 +666,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.CustomControl126.Name = "CustomControl126";
             this.CustomControl126.Tag = "6";
             this.CustomControl126.Top = 0F;
-            this.CustomControl126.Type = typeof(Ixtefen.DegreesRegister.Reports.DegBox);
+            this.CustomControl126.Type = typeof(Ixtefen.DegBox);
             this.CustomControl126.Width = 0.500001F;
             // 
             // Deg

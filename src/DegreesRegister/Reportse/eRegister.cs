@@ -154,7 +154,7 @@ namespace Ixtefen.DegreesRegister.Reportse
                                     ((DegBox)((CustomControl)xc).Control).AutoColor = false;
                                     ((DegBox)((CustomControl)xc).Control).Color = System.Drawing.Color.Black;
                                 }
-                                DegFont xf = ((DegBox)((CustomControl)xc).Control).DFont;
+                                Font xf = ((DegBox)((CustomControl)xc).Control).DFont;
                             }
                         }
                         else if (parts[0] == xc.Tag.ToString())

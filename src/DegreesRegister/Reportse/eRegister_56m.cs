@@ -539,16 +539,16 @@ namespace Ixtefen.DegreesRegister.Reportse
                                 // raises InvalidCastException.
                                 if (Ixtefen.DegreesRegister.Forms.ReportViewer.dColor == "Blue")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
                                 }
                                 else if (Ixtefen.DegreesRegister.Forms.ReportViewer.dColor == "Black")
                                 {
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
-                                    ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false;
+                                    ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = System.Drawing.Color.Black;
                                 }
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = el[1].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).D = el[1].ToString();
 
-                                ((Ixtefen.DegreesRegister.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = el[2].ToString();
+                                ((Ixtefen.DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Q = el[2].ToString();
                             }
                         }
                         else if (el[0] == c.Tag.ToString())
