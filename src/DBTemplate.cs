@@ -21,7 +21,7 @@ namespace Ixtefen
 
         public static DataTable GetDataSet(string table)
         {
-            connection.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + System.Windows.Forms.Application.StartupPath + @"\template.sato; Jet OLEDB:Database Password='YOUR_DB_PASSWORD';";
+            connection.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "template.sato") + "; Jet OLEDB:Database Password='YOUR_DB_PASSWORD';";
 
             try
             {

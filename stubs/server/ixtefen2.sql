@@ -1,0 +1,17 @@
+-- Stand-in for the remote server database ixtefen2 (run on a local MariaDB). No activation codes:
+-- the schools table starts empty.
+CREATE TABLE schools (ssid INT AUTO_INCREMENT PRIMARY KEY, namee VARCHAR(255), passworde VARCHAR(100), MN VARCHAR(255),
+  Yeare VARCHAR(50), Moderia VARCHAR(255), ssite VARCHAR(255), mobile VARCHAR(100), about TEXT, activation VARCHAR(100),
+  photosloc VARCHAR(500), active VARCHAR(10) DEFAULT 'Yes') DEFAULT CHARSET=utf8mb4;
+CREATE TABLE classes (namee VARCHAR(255), subj TEXT, t INT, id INT AUTO_INCREMENT PRIMARY KEY, id2 VARCHAR(100), sid INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE subj (namee VARCHAR(255), teacher VARCHAR(255), cid VARCHAR(100), id INT AUTO_INCREMENT PRIMARY KEY, id2 VARCHAR(100), sid INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE teacher (namee VARCHAR(255), passworde VARCHAR(100), id INT AUTO_INCREMENT PRIMARY KEY, id2 VARCHAR(100), sid INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE terms (namee VARCHAR(255), cid VARCHAR(100), symp VARCHAR(50), func TEXT, deg INT NOT NULL DEFAULT 100,
+  qarar INT NULL, qarar2 VARCHAR(255), ek VARCHAR(20), result VARCHAR(255), prio VARCHAR(50), rest TEXT,
+  qararForAll TINYINT(1) NOT NULL DEFAULT 0, id INT AUTO_INCREMENT PRIMARY KEY, id2 VARCHAR(100), sid INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE pupils (namee VARCHAR(255), q VARCHAR(50), gender VARCHAR(10), birth VARCHAR(50), mother VARCHAR(255),
+  fmobile VARCHAR(100), num VARCHAR(50), datee VARCHAR(50), ssite VARCHAR(255), way VARCHAR(255), money VARCHAR(100),
+  cid VARCHAR(100), others TEXT, g TEXT, m TEXT, deg LONGTEXT, passworde VARCHAR(20),
+  id INT AUTO_INCREMENT PRIMARY KEY, sid INT, photo LONGBLOB) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE updates (id INT AUTO_INCREMENT PRIMARY KEY, sid INT, ukey VARCHAR(255), value LONGTEXT, title VARCHAR(255),
+  datetime DATETIME) DEFAULT CHARSET=utf8mb4;

@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Ixtefen.DegreesRegister.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Ixtefen.Tests
+{
+    /// <summary>Registers made from the shipped templates, in a folder of their own.</summary>
+    public static class Register
+    {
+        public static string Folder = Path.Combine(Path.GetTempPath(), "ixtefen-tests-" + Guid.NewGuid().ToString("N"));
+
+        public static string CopyTemplate(string ext)
+        {
+            Directory.CreateDirectory(Folder);
+            string file = Path.Combine(Folder, Guid.NewGuid().ToString("N") + ext);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template" + ext), file);
+            return file;
+        }
+
+        /// <summary>A new degrees register, loaded into Open as the start does.</summary>
+        public static string NewDegrees()
+        {
+            string file = CopyTemplate(".sato");
+            Open.LoadDegreesRegister(file);
+            return file;
+        }
+
+        /// <summary>A new general register, loaded into Open as the start does.</summary>
+        public static string NewGeneral()
+        {
+            string file = CopyTemplate(".sator");
+            Open.LoadGeneralRegister(file);
+            return file;
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows that a job opens (MessageBox, InputBox, pickers): while the action
+    /// runs, each new modal form is handed to the answer, then closed with the result it set.
+    /// </summary>
+    public static class Dialogs
+    {
+        public static void Answer(Action action, Action<Form> answer)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            var handled = new System.Collections.Generic.HashSet<Form>(before);
+            using (var timer = new System.Threading.Timer(_ =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (handled.Contains(f) || !f.Modal || !f.IsHandleCreated) continue;
+                    handled.Add(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        answer(f);
+                        if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.OK;
+                    }));
+                }
+            }, null, 300, 300))
+            {
+                action();
+            }
+        }
+
+        /// <summary>Every modal window is closed with this result (e.g. Yes to a question).</summary>
+        public static void Answer(Action action, DialogResult result)
+        {
+            Answer(action, f => f.DialogResult = result);
+        }
+    }
+}
