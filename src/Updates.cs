@@ -390,7 +390,7 @@ namespace Ixtefen
                         //Check if server is working
                         try
                         {
-                            mcon.ConnectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=ixtefen2;User Id=<db-user>;password=<db-password>;CharacterSet=utf8;Connect Timeout = 1000";
+                            mcon.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["ixtefen2"].ConnectionString;
                             mcon.Open();
                         }
                         catch (Exception ex)
@@ -466,7 +466,7 @@ namespace Ixtefen
                                 // A newly accepted code is written back to the local school record
                                 // and saved, so it is tried first next time.
                                 Open.school_dr["activation"] = actv;
-                                FrmMain.DefaultInstance.BindingContext["school_dt"].EndCurrentEdit();
+                                FrmMain.DefaultInstance.BindingContext[Open.school_dt].EndCurrentEdit();
                                 Open.SaveChanges(Open.school_sda, Open.school_dt);
                                 return true;
                             }

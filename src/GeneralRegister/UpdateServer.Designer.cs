@@ -158,7 +158,7 @@ namespace Ixtefen.GeneralRegister
 				  string activation;
 				  bool NewID = false;
 				  activation = "";
-				  mcon.ConnectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=ixtefen2;User Id=<db-user>;password=<db-password>;CharacterSet=utf8;Connect Timeout=1000;default command timeout=1000;";
+				  mcon.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["ixtefen2"].ConnectionString;
 				  if (!string.IsNullOrEmpty(Ixtefen.DegreesRegister.Forms.Open.school_dr["activation"].ToString()))
 				  {
 					activation = Ixtefen.DegreesRegister.Forms.Open.school_dr["activation"].ToString();
@@ -218,7 +218,7 @@ namespace Ixtefen.GeneralRegister
 					  {
 						  mschool_dr = mschool_dt.Rows[0];
 						  Ixtefen.DegreesRegister.Forms.Open.school_dr["activation"] = activation;
-						  Ixtefen.DegreesRegister.Forms.FrmMain.DefaultInstance.BindingContext["school_dt"].EndCurrentEdit();
+						  Ixtefen.DegreesRegister.Forms.Open.school_dr.EndEdit();
 						Ixtefen.DegreesRegister.Forms.Open.SaveChanges(Ixtefen.DegreesRegister.Forms.Open.school_sda, Ixtefen.DegreesRegister.Forms.Open.school_dt);
 						  return true;
 					  }
@@ -256,7 +256,7 @@ namespace Ixtefen.GeneralRegister
 						var client = new WebClient();
 						ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 						client.Headers.Add("Content-Type", "binary/octet-stream");
-						var result = client.UploadFile("https://files.example/ixtefen/grupload.php", "POST", mpath);
+						var result = client.UploadFile(System.Configuration.ConfigurationManager.AppSettings["GRUploadUrl"], "POST", mpath);
 						return Encoding.UTF8.GetString(result, 0, result.Length) == "done";
 					}
 					catch (Exception ex2)

@@ -12,3 +12,7 @@ if ! mysql -e "use ixtefen2" 2>/dev/null; then
   mysql -e "CREATE DATABASE ixtefen2 CHARACTER SET utf8mb4; CREATE USER IF NOT EXISTS 'ixtefen'@'localhost' IDENTIFIED BY 'ixtefen'; CREATE USER IF NOT EXISTS 'ixtefen'@'127.0.0.1' IDENTIFIED BY 'ixtefen'; GRANT ALL ON ixtefen2.* TO 'ixtefen'@'localhost'; GRANT ALL ON ixtefen2.* TO 'ixtefen'@'127.0.0.1';"
   mysql ixtefen2 < ixtefen2.sql
 fi
+# The upload endpoint of the general register (GRUploadUrl in App.config).
+if ! (exec 3<>/dev/tcp/127.0.0.1/8765) 2>/dev/null; then
+  (nohup python3 upload.py 8765 >/dev/null 2>&1 &)
+fi

@@ -185,6 +185,7 @@ namespace Ixtefen.DegreesRegister.Forms
         public Task<bool> CheckServerLogin()
         {
            
+            mschool_dt.Clear();
             return Task.Factory.StartNew(() => {
                 string activation = "";
 
@@ -192,7 +193,7 @@ namespace Ixtefen.DegreesRegister.Forms
 
                 // The adapter opens the closed connection itself during Fill and closes it again
                 // afterwards.
-                mcon.ConnectionString = "Data Source=203.0.113.10;port=3306;Initial Catalog=ixtefen2;User Id=DB_USER;password=DB_PASSWORD;CharacterSet=utf8;Connect Timeout=1000;default command timeout=1000;";
+                mcon.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["ixtefen2"].ConnectionString;
                 if (!(Open.school_dr["activation"].ToString().ToString() == string.Empty))
                 {
                     activation = Open.school_dr["activation"].ToString();
@@ -263,7 +264,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         Open.school_dr["activation"] = activation;
                         // Commits any pending edit in the main form's bound school row before it
                         // is saved.
-                        FrmMain.DefaultInstance.BindingContext["school_dt"].EndCurrentEdit();
+                        FrmMain.DefaultInstance.BindingContext[Open.school_dt].EndCurrentEdit();
                         Open.SaveChanges(Open.school_sda, Open.school_dt);
                         return true;
                     }
@@ -288,6 +289,8 @@ namespace Ixtefen.DegreesRegister.Forms
             return Task.Factory.StartNew(() => {
                 try
                 {
+                    // The server tables are static: a sync starts from what the server holds now.
+                    mpupils_dt.Clear(); mclasses_dt.Clear(); msubj_dt.Clear(); mteacher_dt.Clear(); mterms_dt.Clear();
                     mpupils_sda = new MySqlDataAdapter("Select * from pupils where sid = @sid", mcon);
                     mpupils_sda.SelectCommand.Parameters.AddWithValue("@sid", mschool_dr["ssid"].ToString());
                     mpupils_sda.Fill(mpupils_dt);
@@ -578,22 +581,22 @@ namespace Ixtefen.DegreesRegister.Forms
                 {
                     if (!SaveChanges(mpupils_sda, mpupils_dt))
                         return false;
-                    DefaultInstance.ProgressBar1.Value = 20;
+                    ProgressBar1.Value = 20;
                     if (!SaveChanges(mclasses_sda, mclasses_dt))
                         return false;
-                    DefaultInstance.ProgressBar1.Value = 40;
+                    ProgressBar1.Value = 40;
                     if (!SaveChanges(msubj_sda, msubj_dt))
                         return false;
-                    DefaultInstance.ProgressBar1.Value = 60;
+                    ProgressBar1.Value = 60;
                     if (!SaveChanges(mteacher_sda, mteacher_dt))
                         return false;
-                    DefaultInstance.ProgressBar1.Value = 80;
+                    ProgressBar1.Value = 80;
                     if (!SaveChanges(mterms_sda, mterms_dt))
                         return false;
-                    DefaultInstance.ProgressBar1.Value = 95;
+                    ProgressBar1.Value = 95;
                     if (!SaveChanges(mschool_sda, mschool_dt))
                         return false;
-                    DefaultInstance.ProgressBar1.Value = 100;
+                    ProgressBar1.Value = 100;
                     return true;
                 }
                 catch (Exception ex)
@@ -643,7 +646,7 @@ namespace Ixtefen.DegreesRegister.Forms
         private static UpdateServer _DefaultInstance;
 
         /// <summary>
-        /// Created on first access. mSaveAll moves the progress bar of this instance.
+        /// Created on first access.
         /// </summary>
         public static UpdateServer DefaultInstance
         {
