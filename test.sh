@@ -3,5 +3,5 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build Ixtefen.sln -nologo -v q
-MONO_IOMAP=all xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+MONO_IOMAP=all xvfb-run -a mono tests/Ixtefen.Tests/bin/Debug/net48/xunit.console.exe \
   tests/Ixtefen.Tests/bin/Debug/net48/Ixtefen.Tests.dll -noshadow "$@"
