@@ -22,32 +22,43 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         public virtual string DataField { get; set; }
     }
 
+    // Alignment, colours and font not set in code come from the Style string.
     public class Label : ARControl
     {
+        TextAlignment? alignment;
+        VerticalTextAlignment? verticalAlignment;
+        Color? backColor;
+        Font font;
+
         public string Text { get; set; }
         public string Style { get; set; }
         public string HyperLink { get; set; }
         public bool RightToLeft { get; set; }
         public bool ShrinkToFit { get; set; }
         public int Angle { get; set; }
-        public TextAlignment Alignment { get; set; }
-        public VerticalTextAlignment VerticalAlignment { get; set; }
-        public Color BackColor { get; set; } = Color.Transparent;
-        public Font Font { get; set; } = new Font("Arial", 10f);
+        public TextAlignment Alignment { get { return alignment ?? Css.Alignment(Style); } set { alignment = value; } }
+        public VerticalTextAlignment VerticalAlignment { get { return verticalAlignment ?? Css.VerticalAlignment(Style); } set { verticalAlignment = value; } }
+        public Color BackColor { get { return backColor ?? Css.Color(Style, "background-color", Color.Transparent); } set { backColor = value; } }
+        public Font Font { get { return font ?? Css.Font(Style); } set { font = value; } }
         public float LineSpacing { get; set; }
         public bool MultiLine { get; set; } = true;
     }
 
     public class TextBox : ARControl
     {
+        TextAlignment? alignment;
+        Color? backColor;
+        Color? foreColor;
+        Font font;
+
         public string Text { get; set; }
         public string Style { get; set; }
         public bool RightToLeft { get; set; }
         public bool ShrinkToFit { get; set; }
-        public TextAlignment Alignment { get; set; }
-        public Color BackColor { get; set; } = Color.Transparent;
-        public Color ForeColor { get; set; } = Color.Black;
-        public Font Font { get; set; } = new Font("Arial", 10f);
+        public TextAlignment Alignment { get { return alignment ?? Css.Alignment(Style); } set { alignment = value; } }
+        public Color BackColor { get { return backColor ?? Css.Color(Style, "background-color", Color.Transparent); } set { backColor = value; } }
+        public Color ForeColor { get { return foreColor ?? Css.Color(Style, "color", Color.Black); } set { foreColor = value; } }
+        public Font Font { get { return font ?? Css.Font(Style); } set { font = value; } }
         public bool MultiLine { get; set; } = true;
         public bool CanGrow { get; set; } = true;
         public PaddingEx Padding { get; set; }
@@ -55,6 +66,9 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         public string SummaryGroup { get; set; }
         public SummaryRunning SummaryRunning { get; set; }
         public SummaryType SummaryType { get; set; }
+
+        // A running summary (every use in the program is a row counter) shows the record number.
+        internal bool IsSummary { get { return SummaryType != SummaryType.None; } }
     }
 
     public class CustomControl : ARControl

@@ -30,11 +30,18 @@ namespace GrapeCity.ActiveReports
         public event EventHandler ReportStart;
         public event EventHandler ReportEnd;
 
+        internal bool HasRun { get; private set; }
+
+        // Runs the report's own event handlers record by record and records the pages (Engine.cs).
         public void Run()
         {
-            ReportStart?.Invoke(this, EventArgs.Empty);
-            ReportEnd?.Invoke(this, EventArgs.Empty);
+            HasRun = true;
+            Document.Pages.Clear();
+            new ReportEngine(this).Run();
         }
+
+        internal void RaiseReportStart() { ReportStart?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseReportEnd() { ReportEnd?.Invoke(this, EventArgs.Empty); }
     }
 
     public class PageSettings
@@ -63,6 +70,12 @@ namespace GrapeCity.ActiveReports
                 return f;
             }
         }
+
+        internal void SetRecord(System.Data.DataRow record)
+        {
+            if (record == null) return;
+            foreach (System.Data.DataColumn column in record.Table.Columns) this[column.ColumnName].Value = record[column];
+        }
     }
 
     public class StyleSheet
@@ -85,6 +98,13 @@ namespace GrapeCity.ActiveReports
             get { return TopStyle; }
             set { TopStyle = BottomStyle = LeftStyle = RightStyle = value; }
         }
+
+        internal bool IsEmpty
+        {
+            get { return TopStyle == BorderLineStyle.None && BottomStyle == BorderLineStyle.None && LeftStyle == BorderLineStyle.None && RightStyle == BorderLineStyle.None; }
+        }
+
+        internal Border Copy() { return (Border)MemberwiseClone(); }
     }
 
     public enum BorderLineStyle { None, Solid, ThickSolid, ThickDouble }
