@@ -174,16 +174,16 @@ namespace Ixtefen.DegreesRegister.Reports
                                 if (Forms.ReportViewer.dColor == "Blue") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false; }
                                 else if (Forms.ReportViewer.dColor == "Black") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false; ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = Color.Black; }
                             
-                                // Max depends only on the cell's Tag. Tags 1 and 6 give 40, tags
+                                // Max depends only on the cell's Tag. Tags 1 and 6 give 50, tags
                                 // 2, 4, 7 and 9 give 60, and tags 3, 5, 8 and 10 to 15 give 100.
                                 // Every grade cell in this report has Tag "6", so they all get Max
-                                // 40. A Tag outside 1 to 15 leaves Max unchanged.
-                                if ((c.Tag).ToString() == "1") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 40; }
+                                // 50, the course mark out of 50 that the heading names. A Tag outside 1 to 15 leaves Max unchanged.
+                                if ((c.Tag).ToString() == "1") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 50; }
                                 if ((c.Tag).ToString() == "2") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "3") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
                                 if ((c.Tag).ToString() == "4") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "5") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
-                                if ((c.Tag).ToString() == "6") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 40; }
+                                if ((c.Tag).ToString() == "6") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 50; }
                                 if ((c.Tag).ToString() == "7") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "8") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
                                 if ((c.Tag).ToString() == "9") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
@@ -245,12 +245,12 @@ namespace Ixtefen.DegreesRegister.Reports
                                 if (Forms.ReportViewer.dColor == "Blue") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false; }
                                 else if (Forms.ReportViewer.dColor == "Black") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false; ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = Color.Black; }
                             
-                                if ((c.Tag).ToString() == "1") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 40; }
+                                if ((c.Tag).ToString() == "1") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 50; }
                                 if ((c.Tag).ToString() == "2") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "3") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
                                 if ((c.Tag).ToString() == "4") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "5") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
-                                if ((c.Tag).ToString() == "6") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 40; }
+                                if ((c.Tag).ToString() == "6") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 50; }
                                 if ((c.Tag).ToString() == "7") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "8") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
                                 if ((c.Tag).ToString() == "9") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
@@ -308,12 +308,12 @@ namespace Ixtefen.DegreesRegister.Reports
                                 if (Forms.ReportViewer.dColor == "Blue") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false; }
                                 else if (Forms.ReportViewer.dColor == "Black") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).AutoColor = false; ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Color = Color.Black; }
                             
-                                if ((c.Tag).ToString() == "1") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 40; }
+                                if ((c.Tag).ToString() == "1") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 50; }
                                 if ((c.Tag).ToString() == "2") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "3") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
                                 if ((c.Tag).ToString() == "4") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "5") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
-                                if ((c.Tag).ToString() == "6") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 40; }
+                                if ((c.Tag).ToString() == "6") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 50; }
                                 if ((c.Tag).ToString() == "7") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
                                 if ((c.Tag).ToString() == "8") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 100; }
                                 if ((c.Tag).ToString() == "9") { ((DegBox)((GrapeCity.ActiveReports.SectionReportModel.CustomControl)c).Control).Max = 60; }
