@@ -30,7 +30,7 @@ namespace Ixtefen.DegreesRegister.Reports
 		public static string GetResumFromOthers(string subj, string term, string others)
 		{
 			string resumID = "رزم|" + subj + "|" + term + "=";
-			string line = others.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries).FirstOrDefault(x => x.StartsWith(resumID));
+			string line = others.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries).FirstOrDefault(x => x.StartsWith(resumID));
 			return line == null ? "" : line.Substring(resumID.Length);
 		}
 
