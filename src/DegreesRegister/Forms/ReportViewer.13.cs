@@ -14,6 +14,7 @@ using Ixtefen.DegreesRegister.Reports;
         private void دورأولToolStripMenuItem8_Click(object sender, EventArgs e)
         {
             var doc = new Nat_Courses();
+            Nat_Courses.tour2 = false;
             doc.PageSettings.PaperKind = PaperKind.A4;
             doc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
             // Zero margins give the report layout the whole A4 landscape page.
@@ -228,6 +229,13 @@ using Ixtefen.DegreesRegister.Reports;
 
         private void دورأولToolStripMenuItem3_Click_1(object sender, EventArgs e)
         {
+            ColoredSheet(false);
+        }
+
+        // The second round, as the other second-round sheets: its title, result n2, and only the
+        // pupils whose first result is مكمل.
+        private void ColoredSheet(bool secondRound)
+        {
             var doc = new Nat_Fasli_Colored();
             // The colour-coded sheet is printed on A5 portrait, one pupil per sheet layout.
             doc.PageSettings.PaperKind = PaperKind.A5;
@@ -323,12 +331,14 @@ using Ixtefen.DegreesRegister.Reports;
                         sn = sn + "Ṹxbirthḹ" + pupil["birth"].ToString();
                         numt = numt + 1;
                         sn = sn + "Ṹxnumḹ" + numt.ToString();
+                        if (secondRound)
+                            sn = sn + "Ṹxtitleḹ" + "الدور الثاني";
                         // With efaaOnly set, only fully exempt pupils are kept. Without it, fully
                         // exempt pupils are left out. Each run therefore prints one group or the
                         // other, never both.
                         if (!(ReportViewer.efaaOnly && !hasefaa))
                         {
-                            if (!(!ReportViewer.efaaOnly && hasefaa))
+                            if (!(!ReportViewer.efaaOnly && hasefaa) && (!secondRound || sn.Contains("n1ḹمكمل")))
                             {
                                 var newRow = TextDataTable.NewRow();
                                 newRow["Deg"] = sn;
@@ -341,6 +351,10 @@ using Ixtefen.DegreesRegister.Reports;
                 }
             }
 
+            if (secondRound)
+                foreach (GrapeCity.ActiveReports.SectionReportModel.ARControl ccontrol in doc.Sections["Detail"].Controls)
+                    if ((string)ccontrol.Tag == "n1")
+                        ccontrol.Tag = "n2";
             PartialPrinting(TextDataTable, doc, 4);
         }
 
@@ -350,6 +364,7 @@ using Ixtefen.DegreesRegister.Reports;
 
         private void دورثانيToolStripMenuItem3_Click_1(object sender, EventArgs e)
         {
+            ColoredSheet(true);
         }
 
         /// <summary>

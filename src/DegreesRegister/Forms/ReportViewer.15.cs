@@ -21,6 +21,13 @@ namespace Ixtefen.DegreesRegister.Forms
 	{
 		private void السادسالعلميToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
+			Rise1Qualified("التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الأحياء@الرياضيات@الكيمياء@الفيزياء", "الرابع العلمي-الكورس الأول", "الرابع العلمي التطبيقي-الكورس الأول", "الرابع العلمي", "الرابع العلمي الأحيائي-الكورس الأول", "الخامس العلمي-الكورس الأول", "الخامس العلمي التطبيقي-الكورس الأول", "الخامس العلمي", "الخامس العلمي الأحيائي-الكورس الأول", "العلمي");
+		}
+
+		// The qualified/unqualified sheet of a branch: its subjects, the fourth- and fifth-year class
+		// names looked up in the general register, and the branch title.
+		private void Rise1Qualified(string subjLine, string c41, string c42, string c43, string c44, string c51, string c52, string c53, string c54, string branch)
+		{
 			Rise1 rise1Obj = new Rise1();
 			rise1Obj.PageSettings.Margins = new Margins(0f, 0f, 0f, 0f);
 			rise1Obj.PageSettings.PaperKind = PaperKind.A4;
@@ -67,7 +74,6 @@ namespace Ixtefen.DegreesRegister.Forms
 				return;
 			}
 
-			string subjLine = "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الأحياء@الرياضيات@الكيمياء@الفيزياء";
 			foreach (DataRowView item in Open.classes_dt.DefaultView)
 			{
 				DataRowView @class = item;
@@ -106,13 +112,13 @@ namespace Ixtefen.DegreesRegister.Forms
 								tmpDegList2 += "@";
 							}
 
-							tmpDegList2 += DegFromDegs(genPupilArray.First()["deg"].ToString(), "الرابع العلمي-الكورس الأول", "الرابع العلمي التطبيقي-الكورس الأول", "الرابع العلمي", "الرابع العلمي الأحيائي-الكورس الأول", subj);
+							tmpDegList2 += DegFromDegs(genPupilArray.First()["deg"].ToString(), c41, c42, c43, c44, subj);
 							if (!string.IsNullOrEmpty(tmpDegList2))
 							{
 								tmpDegList2 += "@";
 							}
 
-							tmpDegList2 += DegFromDegs(genPupilArray.First()["deg"].ToString(), "الخامس العلمي-الكورس الأول", "الخامس العلمي التطبيقي-الكورس الأول", "الخامس العلمي", "الخامس العلمي الأحيائي-الكورس الأول", subj);
+							tmpDegList2 += DegFromDegs(genPupilArray.First()["deg"].ToString(), c51, c52, c53, c54, subj);
 							if (!string.IsNullOrEmpty(tmpDegList2))
 							{
 								tmpDegList2 += "@";
@@ -210,7 +216,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			// The header shows how many pupils were listed across all chosen classes.
 			_ = ((Label)rise1Obj.Sections["PageHeader"].Controls["label40"]).Text = rise1Table.Rows.Count.ToString();
 			((Label)rise1Obj.Sections["PageFooter"].Controls["label45"]).Text = Open.school_dr["Mobile"].ToString();
-			((Label)rise1Obj.Sections["PageHeader"].Controls["Branch"]).Text = "العلمي";
+			((Label)rise1Obj.Sections["PageHeader"].Controls["Branch"]).Text = branch;
 			// Header columns are named m1, m2, … to match subjLine's order; adding a subject needs
 			// a matching m control in the report.
 			int k2 = 0;

@@ -87,6 +87,7 @@ namespace Ixtefen.DegreesRegister.Forms
             this.كورساتToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.فصليToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.قوائمالشفويToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.باركودToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.بورددرجاتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.درجتينToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ثلاثدرجاتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -325,6 +326,7 @@ namespace Ixtefen.DegreesRegister.Forms
             this.نتائجToolStripMenuItem,
             this.سجلاتالمدرسينToolStripMenuItem,
             this.قوائمالشفويToolStripMenuItem,
+            this.باركودToolStripMenuItem,
             this.بورددرجاتToolStripMenuItem,
             this.سادسToolStripMenuItem,
             this.ثالثToolStripMenuItem,
@@ -803,6 +805,13 @@ namespace Ixtefen.DegreesRegister.Forms
             this.قوائمالشفويToolStripMenuItem.Size = new System.Drawing.Size(258, 26);
             this.قوائمالشفويToolStripMenuItem.Text = "قوائم الشفوي";
             this.قوائمالشفويToolStripMenuItem.Click += new System.EventHandler(this.قوائمالشفويToolStripMenuItem_Click);
+            // 
+            // باركودToolStripMenuItem
+            // 
+            this.باركودToolStripMenuItem.Name = "باركودToolStripMenuItem";
+            this.باركودToolStripMenuItem.Size = new System.Drawing.Size(258, 26);
+            this.باركودToolStripMenuItem.Text = "باركود";
+            this.باركودToolStripMenuItem.Click += new System.EventHandler(this.باركودToolStripMenuItem_Click);
             // 
             // بورددرجاتToolStripMenuItem
             // 

@@ -135,6 +135,7 @@ namespace Ixtefen.DegreesRegister.Forms
         private void دورأولToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             var nat_courses = new Nat_Courses();
+            Nat_Courses.tour2 = false;
             nat_courses.PageSettings.PaperKind = PaperKind.A4;
             nat_courses.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
             nat_courses.PageSettings.Margins = new GrapeCity.ActiveReports.Document.Section.Margins(0, 0, 0, 0);
@@ -321,6 +322,7 @@ namespace Ixtefen.DegreesRegister.Forms
         private void دورأولToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             var nat_courses = new Nat_Courses();
+            Nat_Courses.tour2 = false;
             nat_courses.PageSettings.PaperKind = PaperKind.A4;
             nat_courses.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
             nat_courses.PageSettings.Margins = new GrapeCity.ActiveReports.Document.Section.Margins(0, 0, 0, 0);

@@ -92,7 +92,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                         }
                                         if (ARControl.Tag.ToString() == "n1")
                                         {
-                                            ARControl.Tag = "n2";
+                                            ARControl.Tag = "n3";
                                         }
                                     }
                                 }

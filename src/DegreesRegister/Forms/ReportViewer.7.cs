@@ -16,6 +16,12 @@ namespace Ixtefen.DegreesRegister.Forms
             // The dialog fills ClassesCheckList. An empty list means nothing was chosen, and no
             // report is built.
             if (ClassesCheckList.Count == 0) return;
+            SumPages(false);
+        }
+
+        // The statistics of the ticked classes: one sheet for them all, or one sheet per class.
+        private void SumPages(bool perClass)
+        {
             var total_Report = new GrapeCity.ActiveReports.SectionReport();
             total_Report.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             total_Report.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
@@ -36,7 +42,7 @@ namespace Ixtefen.DegreesRegister.Forms
 
             foreach (DataRowView pclass in Open.classes_dt.DefaultView)
             {
-                
+                if (perClass) sel_classes_ = "-" + pclass["id2"].ToString();
                 var pclassdt = new DataTable();
                 pclassdt.Columns.Add("deg");
                 var Report_ = new Sum();
@@ -257,7 +263,7 @@ namespace Ixtefen.DegreesRegister.Forms
                     // Each class report is run on its own, and its pages are appended to one
                     // zero-margin A4 document, so the viewer shows a single combined document.
                     total_Report.Document.Pages.AddRange(Report_.Document.Pages);
-                    break;
+                    if (!perClass) break;
                 }
             }
 

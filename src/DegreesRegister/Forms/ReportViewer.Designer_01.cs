@@ -150,6 +150,8 @@ namespace Ixtefen.DegreesRegister.Forms
 			data_t.Columns.Add("name", typeof(string));
 			data_t.Columns.Add("q", typeof(string));
 			data_t.Columns.Add("Deg", typeof(string));
+			data_t.Columns.Add("qaid", typeof(string));
+			data_t.Columns.Add("Nat", typeof(string));
 			Forms.ReportViewer_ClassesList cl = new Forms.ReportViewer_ClassesList();
 			cl.ShowDialog(this);
 			if (ClassesCheckList.Count == 0)
@@ -251,16 +253,17 @@ namespace Ixtefen.DegreesRegister.Forms
 							qararsstr = "";
 						}
 
-						data_t.Rows.Add(pupil["namee"].ToString(), pupil["num"].ToString(), qararsstr);
+						// As السادس العلمي: the first result ناجح or مكمل counts as passed.
+						string nat = Func.NatFromTxt(pupil["deg"].ToString(), terms.Select(w => w["result"].ToString()).FirstOrDefault(w => w != ""));
+						data_t.Rows.Add(pupil["namee"].ToString(), pupil["num"].ToString(), qararsstr, pupil["q"].ToString(), nat.Contains("ناجح") || nat.Contains("مكمل") ? "passed" : "failed");
 					}
 				}
 			}
 
-			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["School"]).Text = Open.school_dr["namee"].ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["G"]).Text = Open.school_dr["moderia"].ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Year"]).Text = Open.school_dr["Yeare"].ToString();
-			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Site"]).Text = Open.school_dr["ssite"].ToString();
-			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Sum"]).Text = data_t.Rows.Count.ToString();
+			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageFooter"].Controls["label45"]).Text = Open.school_dr["Mobile"].ToString();
+			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["label40"]).Text = data_t.Rows.Count.ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageFooter"].Controls["Moder"]).Text = Open.school_dr["MN"].ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Branch"]).Text = "السادس العلمي التطبيقي";
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["MainTitle"]).Text = "استمارة الدرجات لطلبة السادس الإعدادي";
@@ -289,6 +292,8 @@ namespace Ixtefen.DegreesRegister.Forms
 			data_t.Columns.Add("name", typeof(string));
 			data_t.Columns.Add("q", typeof(string));
 			data_t.Columns.Add("Deg", typeof(string));
+			data_t.Columns.Add("qaid", typeof(string));
+			data_t.Columns.Add("Nat", typeof(string));
 			Forms.ReportViewer_ClassesList cl = new Forms.ReportViewer_ClassesList();
 			cl.ShowDialog(this);
 			if (ClassesCheckList.Count == 0)
@@ -377,16 +382,17 @@ namespace Ixtefen.DegreesRegister.Forms
 							qararsstr = "";
 						}
 
-						data_t.Rows.Add(pupil["namee"].ToString(), pupil["num"].ToString(), qararsstr);
+						// As السادس العلمي: the first result ناجح or مكمل counts as passed.
+						string nat = Func.NatFromTxt(pupil["deg"].ToString(), terms.Select(w => w["result"].ToString()).FirstOrDefault(w => w != ""));
+						data_t.Rows.Add(pupil["namee"].ToString(), pupil["num"].ToString(), qararsstr, pupil["q"].ToString(), nat.Contains("ناجح") || nat.Contains("مكمل") ? "passed" : "failed");
 					}
 				}
 			}
 
-			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["School"]).Text = Open.school_dr["namee"].ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["G"]).Text = Open.school_dr["moderia"].ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Year"]).Text = Open.school_dr["Yeare"].ToString();
-			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Site"]).Text = Open.school_dr["ssite"].ToString();
-			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Sum"]).Text = data_t.Rows.Count.ToString();
+			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageFooter"].Controls["label45"]).Text = Open.school_dr["Mobile"].ToString();
+			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["label40"]).Text = data_t.Rows.Count.ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageFooter"].Controls["Moder"]).Text = Open.school_dr["MN"].ToString();
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["Branch"]).Text = "السادس العلمي الأحيائي";
 			((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["PageHeader"].Controls["MainTitle"]).Text = "استمارة الدرجات لطلبة السادس الإعدادي";

@@ -114,6 +114,7 @@ namespace Ixtefen.DegreesRegister.Forms
         internal ToolStripMenuItem دورثانيToolStripMenuItem6;
         internal ToolStripMenuItem دورينطالبواحدToolStripMenuItem;
         internal ToolStripMenuItem قوائمالشفويToolStripMenuItem;
+        internal ToolStripMenuItem باركودToolStripMenuItem;
         internal Label Label43;
         internal ToolStripMenuItem قائمةمنحالقراراتToolStripMenuItem;
         internal ToolStripMenuItem سادسToolStripMenuItem;
