@@ -1,0 +1,195 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GrapeCity.ActiveReports.Document.Section;
+using Ixtefen.DegreesRegister.Forms;
+using Xunit;
+
+namespace Ixtefen.Tests
+{
+    // Jobs of the report window on a register made from the template: a fasli class (copy of 1#e)
+    // and a course class (copy of 4#e), each with pupils whose marks and results are set here.
+    public class ReportViewerTests
+    {
+        const string Fasli = "الأول أ", Course = "الرابع أ";
+
+        static string Mark(string subj, string term, string deg, string q = "") { return "dḪ" + subj + "Ḫ" + term + "ḹ" + deg + "ḹ" + q; }
+        static string Result(string name, string text) { return "RḪ" + name + "ḹ" + text + "ḹ"; }
+
+        static void AddClass(string from, string name, string id2)
+        {
+            var c = Open.classes_dt.Select("id2 = '" + from + "'")[0];
+            Open.classes_dt.Rows.Add(name, "", c["t"], null, id2, 1);
+            foreach (var table in new[] { Open.terms_dt, Open.subj_dt })
+                foreach (var r in table.Select("cid = '" + from + "'"))
+                {
+                    var n = table.NewRow();
+                    n.ItemArray = r.ItemArray;
+                    n["id"] = DBNull.Value;
+                    n["cid"] = id2;
+                    table.Rows.Add(n);
+                }
+        }
+
+        static void AddPupil(string cid, string name, string q, string deg)
+        {
+            var p = Open.pupils_dt.NewRow();
+            p["namee"] = name; p["q"] = q; p["num"] = q; p["gender"] = "1"; p["mother"] = "أم " + name;
+            p["cid"] = cid; p["sid"] = 1; p["deg"] = deg; p["passworde"] = "pw" + q; p["others"] = "";
+            Open.pupils_dt.Rows.Add(p);
+        }
+
+        static ReportViewer NewViewer()
+        {
+            Register.NewDegrees();
+            AddClass("1#e", Fasli, "f1");
+            AddClass("4#e", Course, "c1");
+            AddPupil("f1", "علي حسن", "11", Mark("الرياضيات", "الفصل الأول", "88") + "Ṹ" + Mark("الرياضيات", "الدور الأول", "77") + "Ṹ" + Result("النتيجة - الدور الأول", "ناجح"));
+            AddPupil("f1", "عمر خالد", "12", Mark("الرياضيات", "الفصل الأول", "41") + "Ṹ" + Mark("الرياضيات", "الدور الأول", "44") + "Ṹ" + Result("النتيجة - الدور الأول", "مكمل"));
+            AddPupil("c1", "زيد كريم", "21", Mark("الرياضيات", "الكورس الأول - السعي", "66") + "Ṹ" + Mark("الرياضيات", "الكورس الثاني - السعي", "35")
+                + "Ṹ" + Result("الكورس الأول - الدور الأول", "مكمل") + "Ṹ" + Result("الكورس الأول - الدور الثاني", "ناجح"));
+            var rv = new ReportViewer();
+            rv.Show();
+            return rv;
+        }
+
+        // Clicks the menu item with the class picker answered (the given classes ticked), the colour
+        // picker given its first theme and any other window answered with answer; waits for the pages.
+        static string Run(ReportViewer rv, string item, DialogResult answer, params string[] classes)
+        {
+            var menu = (ToolStripMenuItem)typeof(ReportViewer).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rv);
+            Dialogs.Answer(menu.PerformClick, f =>
+            {
+                if (f is ReportViewer_ClassesList cl)
+                {
+                    for (int i = 0; i < cl.CheckedListBox1.Items.Count; i++)
+                        cl.CheckedListBox1.SetItemChecked(i, classes.Contains(cl.CheckedListBox1.Items[i].ToString()));
+                    cl.Button1.PerformClick();
+                }
+                else if (f is Nat_Colored_ColorChoose cc) cc.Button1.PerformClick();
+                else f.DialogResult = answer;
+            });
+            for (int i = 0; i < 200 && rv.Panel1.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            Assert.False(rv.Panel1.Visible, "the batches did not finish");
+            return string.Join("\n", rv.Viewer1.Document.Pages.Cast<Page>().Select(p => p.Text));
+        }
+
+        [Fact]
+        public void Window_opens_with_its_menus_and_prints_barcode_labels()
+        {
+            var rv = NewViewer();
+            Assert.NotNull(rv.Icon);
+            Assert.Contains(rv.ToolStrip1.Items.Cast<ToolStripItem>(), w => w.Text == "ثانوية");
+            string pages = Run(rv, "باركودToolStripMenuItem", DialogResult.OK, Fasli);
+            Assert.Contains("علي حسن", pages);
+            Assert.Contains("pw11", pages);
+            Assert.Contains("الحاسوب", pages);
+        }
+
+        [Fact]
+        public void First_grades_register_prints_every_pupil_with_marks()
+        {
+            var rv = NewViewer();
+            string pages = Run(rv, "للصفوفالأوليةToolStripMenuItem", DialogResult.OK, Fasli);
+            Assert.Contains("علي حسن", pages);
+            Assert.Contains("عمر خالد", pages);
+            Assert.Contains("88", pages);
+            Assert.DoesNotContain("زيد كريم", pages);
+        }
+
+        [Fact]
+        public void Primary_second_round_cards_list_only_resit_pupils()
+        {
+            var rv = NewViewer();
+            string pages = Run(rv, "دورثانيToolStripMenuItem7", DialogResult.OK, Fasli);
+            Assert.Contains("عمر خالد", pages);
+            Assert.DoesNotContain("علي حسن", pages);
+        }
+
+        [Fact]
+        public void Course_first_round_after_a_second_round_prints_without_the_resit_overlay()
+        {
+            var rv = NewViewer();
+            Assert.Contains("زيد كريم", Run(rv, "دورثانيToolStripMenuItem", DialogResult.OK, Course));
+            Assert.True(DegreesRegister.Reports.Nat_Courses.tour2);
+            Assert.Contains("66", Run(rv, "دورأولToolStripMenuItem", DialogResult.OK, Course));
+            Assert.False(DegreesRegister.Reports.Nat_Courses.tour2);
+        }
+
+        [Fact]
+        public void Course_two_out_of_fifty_and_ministerial_sheets_print_their_sibling_reports()
+        {
+            var rv = NewViewer();
+            Assert.Contains("35", Run(rv, "درجةالكورسمن50ToolStripMenuItem", DialogResult.OK, Course));
+            string pages = Run(rv, "أحيائيToolStripMenuItem1", DialogResult.OK, Fasli);
+            Assert.Contains("علي حسن", pages);
+        }
+
+        [Fact]
+        public void Coloured_second_round_needs_a_colour_and_lists_resit_pupils()
+        {
+            var rv = NewViewer();
+            string pages = Run(rv, "دورثانيToolStripMenuItem3", DialogResult.OK, Fasli);
+            Assert.NotNull(ReportViewer.ColorArray);
+            Assert.Contains("عمر خالد", pages);
+            Assert.DoesNotContain("علي حسن", pages);
+            Assert.Contains("الدور الثاني", pages);
+            // Cancelling the colour choice prints nothing, even after an earlier choice.
+            rv.Viewer1.Document = new GrapeCity.ActiveReports.Document.SectionDocument();
+            var menu = (ToolStripMenuItem)typeof(ReportViewer).GetField("دورأولToolStripMenuItem3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rv);
+            Dialogs.Answer(menu.PerformClick, f =>
+            {
+                if (f is ReportViewer_ClassesList cl) { cl.CheckedListBox1.SetItemChecked(0, true); cl.Button1.PerformClick(); }
+                else if (f is Nat_Colored_ColorChoose cc) cc.Button2.PerformClick();
+            });
+            Assert.Null(ReportViewer.ColorArray);
+            Assert.Empty(rv.Viewer1.Document.Pages);
+        }
+
+        [Fact]
+        public void Statistics_per_class_give_a_sheet_for_each_class()
+        {
+            var rv = NewViewer();
+            AddClass("1#e", "الأول ب", "f2");
+            AddPupil("f2", "سعد علي", "13", Mark("الرياضيات", "الفصل الأول", "30"));
+            string pages = Run(rv, "لكلشعبةToolStripMenuItem", DialogResult.OK, Fasli, "الأول ب");
+            Assert.Contains("(2 طالب)", pages);
+            Assert.Contains("(1 طالب)", pages);
+        }
+
+        [Fact]
+        public void Third_year_electronic_book_lists_the_pupils_and_fills_the_excel_text()
+        {
+            var rv = NewViewer();
+            string pages = Run(rv, "الثالثالمتوسطToolStripMenuItem1", DialogResult.OK, Fasli);
+            Assert.Contains("أم علي حسن", pages);
+            Assert.Contains("عمر", ReportViewer.ExpString);
+        }
+
+        [Fact]
+        public void Pupil_picker_lists_pupils_by_class_and_returns_the_ticked_ones()
+        {
+            NewViewer();
+            var picker = new ReportViewer_ClassesList2();
+            picker.Show();
+            Assert.Contains("زيد كريم-" + Course, picker.CheckedListBox1.Items.Cast<string>());
+            picker.CheckedListBox1.SetItemChecked(picker.CheckedListBox1.Items.IndexOf("علي حسن-" + Fasli), true);
+            picker.Button1.PerformClick();
+            Assert.Equal(new[] { "علي حسن-" + Fasli }, ReportViewer.PupilsCheckList);
+        }
+
+        [Fact]
+        public void Marks_are_read_from_a_general_register_text()
+        {
+            var rv = new ReportViewer();
+            string deg = "@الرابع العلمي$2024-2025$|الرياضيات-71|الكيمياء-60$ناجح$الدور الأول"
+                + "@الخامس العلمي-الكورس الأول$2025-2026$|الرياضيات-82$ناجح$الدور الأول";
+            Assert.Equal("71-", rv.DegFromDegs(deg, "الرابع العلمي-الكورس الأول", "AAAA", "الرابع العلمي", "AAAA", "الرياضيات"));
+            Assert.Equal("82", rv.DegFromDegs(deg, "الخامس العلمي-الكورس الأول", "AAAA", "الخامس العلمي", "AAAA", "الرياضيات"));
+            Assert.Equal("", rv.DegFromDegs(deg, "السادس العلمي", "AAAA", "AAAA", "AAAA", "الرياضيات"));
+            Assert.Equal("44", ReportViewer.InBetweenText(Mark("الرياضيات", "الدور الأول", "44", "مكمل"), "الدور الأولḹ", "ḹ"));
+        }
+    }
+}
