@@ -289,7 +289,7 @@ namespace Ixtefen.DegreesRegister.Forms
         /// </summary>
         private void كورساتToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var rep = new Register_C();
+            var rep = new Register_C11();
             rep.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             rep.PageSettings.Margins = new GrapeCity.ActiveReports.Document.Section.Margins(0, 0, 0, 0);
 
