@@ -197,17 +197,17 @@ namespace Ixtefen.DegreesRegister.Forms
                         // Unlike the literary form, these grades come only from the school's
                         // current-year pupil table, so no register file is opened.
                         var pup = Open.pupils_dt.Select("[q] = '" + item["q"].ToString() + "'   and [cid] = '" + pclass["id2"].ToString() + "'");
-                        string f = "";
+                        string f = null;
                         foreach (var item2 in "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الأحياء@الرياضيات@الكيمياء@الفيزياء".Split('@'))
                         {
-                            if (!string.IsNullOrEmpty(f))
+                            if (f != null)
                             {
                                 f += "@";
                             }
                             // Each subject adds two fields: the annual effort, then the exam
                             // result.
                             f += Func.DegFromTxt(pup.First()["deg"].ToString(), item2, "السعي السنوي");
-                            if (!string.IsNullOrEmpty(f))
+                            if (f != null)
                             {
                                 f += "@";
                             }
@@ -311,17 +311,17 @@ namespace Ixtefen.DegreesRegister.Forms
                         // The applied form uses the same row lookup as the biology form, and
                         // First() below throws if the student has no row for this class.
                         var pup = Open.pupils_dt.Select("[q] = '" + item["q"].ToString() + "'   and [cid] = '" + pclass["id2"].ToString() + "'");
-                        string f = "";
+                        string f = null;
                         // Economics replaces biology here; the header loop at the end must use the
                         // same list in the same order.
                         foreach (var item2 in "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الإقتصاد@الرياضيات@الكيمياء@الفيزياء".Split('@'))
                         {
-                            if (!string.IsNullOrEmpty(f))
+                            if (f != null)
                             {
                                 f += "@";
                             }
                             f += Func.DegFromTxt(pup.First()["deg"].ToString(), item2, "السعي السنوي");
-                            if (!string.IsNullOrEmpty(f))
+                            if (f != null)
                             {
                                 f += "@";
                             }

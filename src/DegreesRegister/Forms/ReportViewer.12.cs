@@ -45,18 +45,18 @@ namespace Ixtefen.DegreesRegister.Forms
                     {
                         // First() throws if no pupil row matches this q within the class.
                         DataRow[] pupil = Open.pupils_dt.Select($"[q] = '{StF["q"]}'   and [cid] = '{_item["id2"]}'");
-                        string mm = "";
+                        string mm = null;
                         // This subject order must match the header boxes m1 to m7 set further
                         // down. Each subject adds two '@'-separated values: the yearly effort
                         // grade, then the final grade.
                         foreach (string S in "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@التاريخ@الرياضيات@الجغرافية@الإقتصاد".Split('@'))
                         {
-                            if (mm != "")
+                            if (mm != null)
                                 mm += "@";
                             string g = Func.DegFromTxt(pupil.First()["deg"].ToString(), S, "السعي السنوي");
                             mm += g;
 
-                            if (mm != "")
+                            if (mm != null)
                                 mm += "@";
                             string g2 = Func.DegorQFromTxt(pupil.First()["deg"].ToString(), S, "الدور الأول");
                             string g3 = Func.DegorQFromTxt(pupil.First()["deg"].ToString(), S, "الدور الثاني");

@@ -485,11 +485,11 @@ public partial class ReportViewer : Form
 
                     foreach (var subj_name in subjarr.Split('@'))
                     {
-                        // A separator goes before every subject except the first. When no pupil
-                        // matches the "q" lookup, Deg still gets the separators with empty values
-                        // between them, for example "@@@@@@@" for eight subjects, which keeps the
-                        // column positions intact.
-                        if (Deg != "")
+                        // A separator goes before every subject except the first, also after an
+                        // empty mark, which keeps the column positions intact. When no pupil
+                        // matches the "q" lookup, Deg gets only the separators, "@@@@@@@" for
+                        // eight subjects.
+                        if (subj_name != subjarr.Split('@')[0])
                         {
                             Deg += "@";
                         }
