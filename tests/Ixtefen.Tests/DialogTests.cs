@@ -154,7 +154,7 @@ namespace Ixtefen.Tests
         public void Exam_numbers_come_in_from_a_general_register()
         {
             DataRow byQ = Pupil("علي حسن", q: "101");
-            DataRow byName = Pupil("محمد جاسم");
+            DataRow byName = Pupil("محمد جاسم", q: "999");
             DataRow missing = Pupil("زينب كاظم");
             string general = Register.CopyTemplate(".sator");
             using (var connection = new SqliteConnection("Data Source=" + general))

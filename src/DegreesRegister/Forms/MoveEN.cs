@@ -63,7 +63,7 @@ namespace Ixtefen.DegreesRegister.Forms
 				{
 					string q = pupil["q"].ToString().Trim();
 					string name = Func.CleanNameForComparision(pupil["namee"].ToString());
-					DataRow generalRow = sheet.Rows.Cast<DataRow>().FirstOrDefault(x => q != "" ? x["q"].ToString().Trim() == q : Func.CleanNameForComparision(x["namee"].ToString()) == name);
+					DataRow generalRow = sheet.Rows.Cast<DataRow>().FirstOrDefault(x => q != "" && x["q"].ToString().Trim() == q) ?? sheet.Rows.Cast<DataRow>().FirstOrDefault(x => Func.CleanNameForComparision(x["namee"].ToString()) == name);
 					if (generalRow != null && generalRow["en"].ToString().Trim() != "")
 					{
 						pupil["num"] = generalRow["en"].ToString().Trim();
