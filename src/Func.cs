@@ -315,7 +315,7 @@ namespace Ixtefen
             if (dtClass == "4ع")
                 return "الرابع العلمي";
             if (dtClass == "4ا")
-                return "الخامس الأدبي";
+                return "الرابع الأدبي";
             if (dtClass == "5عا")
                 return "الخامس العلمي الأحيائي";
             if (dtClass == "5عت")

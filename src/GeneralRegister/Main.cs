@@ -583,7 +583,7 @@ namespace Ixtefen.GeneralRegister
             if (addClass.Text == "2م") addClass.Text = "الثاني المتوسط";
             if (addClass.Text == "3م") addClass.Text = "الثالث المتوسط";
             if (addClass.Text == "4ع") addClass.Text = "الرابع العلمي";
-            if (addClass.Text == "4ا") addClass.Text = "الخامس الأدبي";
+            if (addClass.Text == "4ا") addClass.Text = "الرابع الأدبي";
             if (addClass.Text == "5عا") addClass.Text = "الخامس العلمي الأحيائي";
             if (addClass.Text == "5عت") addClass.Text = "الخامس العلمي التطبيقي";
             if (addClass.Text == "5ا") addClass.Text = "الخامس الأدبي";
