@@ -203,7 +203,7 @@ namespace Ixtefen.GeneralRegister {
                         Visible = false}};
             v.Show();
             v.Viewer1.LoadDocument((GrapeCity.ActiveReports.SectionReport)(r));
-            this.dt.Visible = false;
+            this.wstate.Visible = false;
         }
 
         private void wsc_TextChanged(object sender, global::System.EventArgs e) {
@@ -360,13 +360,13 @@ namespace Ixtefen.GeneralRegister {
             dt.Columns.Add("q", typeof(string));
             string bb = "";
             int n = 1;
-            var ddd2 = Ixtefen.DegreesRegister.Forms.Open.T1_dt.Select("namee <> ''").OrderBy(w => w["namee"].ToString());
+            var ddd2 = Ixtefen.DegreesRegister.Forms.Open.T1_dt.Select("namee <> ''").OrderBy(w => w["namee"].ToString()).Append(null); // null closes the last group
             int i = 0;
             int count1 = ddd2.Count();
             foreach (global::System.Data.DataRow rr in ddd2)
             {
                 i++;
-                string aa = rr["namee"].ToString();
+                string aa = rr == null ? "-" : rr["namee"].ToString();
                 if (((aa.Trim().Substring(0, 1).Replace("أ", "ا") != bb)
                             || (count1 == i))) {
                     if ((bb != "")) {
@@ -409,6 +409,7 @@ namespace Ixtefen.GeneralRegister {
                         dtd.Rows.Clear();
                     }
                 }
+                if (rr == null) break;
                 dt.Rows.Add(rr["namee"].ToString(), rr["q"].ToString());
                 bb = aa.Trim().Substring(0, 1).Replace("أ", "ا");
             }

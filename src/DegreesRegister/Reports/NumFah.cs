@@ -79,7 +79,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.LabelQ1.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.LabelQ1.Height = 0.3F;
             this.LabelQ1.HyperLink = null;
-            this.LabelQ1.Left = 7.17F;
+            this.LabelQ1.Left = 7.27F;
             this.LabelQ1.Name = "LabelQ1";
             this.LabelQ1.RightToLeft = true;
             this.LabelQ1.Style = "font-family: Tahoma; font-size: 11pt; font-weight: bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
@@ -95,7 +95,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.LabelName1.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.LabelName1.Height = 0.3F;
             this.LabelName1.HyperLink = null;
-            this.LabelName1.Left = 4.234999999999999F;
+            this.LabelName1.Left = 4.335F;
             this.LabelName1.Name = "LabelName1";
             this.LabelName1.RightToLeft = true;
             this.LabelName1.Style = "font-family: Tahoma; font-size: 11pt; font-weight: bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
@@ -111,7 +111,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.LabelQ2.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.LabelQ2.Height = 0.3F;
             this.LabelQ2.HyperLink = null;
-            this.LabelQ2.Left = 3.035F;
+            this.LabelQ2.Left = 3.135F;
             this.LabelQ2.Name = "LabelQ2";
             this.LabelQ2.RightToLeft = true;
             this.LabelQ2.Style = "font-family: Tahoma; font-size: 11pt; font-weight: bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
@@ -127,7 +127,7 @@ namespace Ixtefen.DegreesRegister.Reports
             this.LabelName2.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
             this.LabelName2.Height = 0.3F;
             this.LabelName2.HyperLink = null;
-            this.LabelName2.Left = 0.1F;
+            this.LabelName2.Left = 0.2F;
             this.LabelName2.Name = "LabelName2";
             this.LabelName2.RightToLeft = true;
             this.LabelName2.Style = "font-family: Tahoma; font-size: 11pt; font-weight: bold; text-align: center; vertical-align: middle; ddo-char-set: 178";
