@@ -73,6 +73,8 @@ namespace Ixtefen.GeneralRegister {
         }
 
         private void GReg_Closing(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            BindingContext[Ixtefen.DegreesRegister.Forms.Open.school_dt.DefaultView].EndCurrentEdit();
+            BindingContext[Ixtefen.DegreesRegister.Forms.Open.T1_dt.DefaultView].EndCurrentEdit();
             bool changes = true;
             if (Ixtefen.DegreesRegister.Forms.Open.school_dt.GetChanges() != null) {
                 changes = false;
@@ -84,8 +86,6 @@ namespace Ixtefen.GeneralRegister {
                 global::System.Windows.Forms.DialogResult x = global::System.Windows.Forms.MessageBox.Show("هل تريد حفظ التغيرات", string.Empty, global::System.Windows.Forms.MessageBoxButtons.YesNoCancel, global::System.Windows.Forms.MessageBoxIcon.Question);
                 if ((x == global::System.Windows.Forms.DialogResult.Yes)) {
                     try {
-                        BindingContext[Ixtefen.DegreesRegister.Forms.Open.school_dt].EndCurrentEdit();
-                        BindingContext[Ixtefen.DegreesRegister.Forms.Open.T1_dt].EndCurrentEdit();
                         Ixtefen.DegreesRegister.Forms.Open.SaveChanges(Ixtefen.DegreesRegister.Forms.Open.school_sda, Ixtefen.DegreesRegister.Forms.Open.school_dt);
                         Ixtefen.DegreesRegister.Forms.Open.SaveChanges(Ixtefen.DegreesRegister.Forms.Open.T1_sda, Ixtefen.DegreesRegister.Forms.Open.T1_dt);
                         global::System.Windows.Forms.MessageBox.Show("تم الحفظ");
@@ -443,7 +443,7 @@ namespace Ixtefen.GeneralRegister {
                 return;
             }
             string[] lines = global::System.IO.File.ReadAllText(op.FileName).Split(
-                System.Environment.NewLine.ToCharArray(), 
+                "\r\n".ToCharArray(), 
                 global::System.StringSplitOptions.RemoveEmptyEntries);
             foreach (string line in lines) {
                 string[] ss = line.Split(",\t".ToCharArray());

@@ -2,9 +2,9 @@ namespace Ixtefen.GeneralRegister
 {
     public partial class Main
     {
-        // Required by the Windows Form Designer; designer state not kept by the first commit:
-        // the subject lists of mth/meb are those the degrees register names for the third
-        // intermediate and the sixth scientific (biology) classes (guess).
+        // The designer state is not in the first commit. The subject lists of mth/meb are those the
+        // degrees register names for the third intermediate and the sixth scientific (biology)
+        // classes (guess), one a line as the add-marks panel reads them.
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
@@ -924,7 +924,7 @@ namespace Ixtefen.GeneralRegister
             this.mth.Name = "mth";
             this.mth.Size = new System.Drawing.Size(100, 28);
             this.mth.TabIndex = 17;
-            this.mth.Text = "التربية الإسلامية\r\nاللغة العربية\r\nاللغة الإنكليزية\r\nالرياضيات\r\nالإجتماعيات\r\nالأحياء\r\nالكيمياء\r\nالفيزياء";
+            this.mth.Text = "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الرياضيات@الإجتماعيات@الأحياء@الكيمياء@الفيزياء".Replace("@", System.Environment.NewLine);
             this.mth.Visible = false;
             // 
             // meb
@@ -933,7 +933,7 @@ namespace Ixtefen.GeneralRegister
             this.meb.Name = "meb";
             this.meb.Size = new System.Drawing.Size(100, 28);
             this.meb.TabIndex = 18;
-            this.meb.Text = "التربية الإسلامية\r\nاللغة العربية\r\nاللغة الإنكليزية\r\nالأحياء\r\nالرياضيات\r\nالكيمياء\r\nالفيزياء";
+            this.meb.Text = "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الأحياء@الرياضيات@الكيمياء@الفيزياء".Replace("@", System.Environment.NewLine);
             this.meb.Visible = false;
             // 
             // Button3

@@ -238,8 +238,8 @@ namespace Ixtefen.GeneralRegister
                 // Pending edits in the bound controls are committed to their rows first; without
                 // this, the last edit typed would not be saved. The school table is saved before
                 // the students.
-                BindingContext[Open.school_dt].EndCurrentEdit();
-                BindingContext[Open.T1_dt].EndCurrentEdit();
+                BindingContext[Open.school_dt.DefaultView].EndCurrentEdit();
+                BindingContext[Open.T1_dt.DefaultView].EndCurrentEdit();
                 Open.SaveChanges(Open.school_sda, Open.school_dt);
                 Open.SaveChanges(Open.T1_sda, Open.T1_dt);
                 MessageBox.Show("تم الحفظ");
@@ -486,9 +486,10 @@ namespace Ixtefen.GeneralRegister
             {
                 foreach (DataGridViewCell cell in SearchDataGridView.SelectedCells)
                 {
-                    // Removing a row through the grid removes it from the bound view. With several
-                    // cells selected in one row, that row is reached more than once.
-                    SearchDataGridView.Rows.Remove(cell.OwningRow);
+                    // The row is deleted from the bound view itself (Mono's grid does not pass
+                    // Rows.Remove on to it). With several cells selected in one row, that row is
+                    // reached more than once.
+                    (cell.OwningRow.DataBoundItem as DataRowView)?.Delete();
                 }
             }
             if (e.KeyCode == System.Windows.Forms.Keys.V && e.Control)
@@ -502,7 +503,7 @@ namespace Ixtefen.GeneralRegister
             string[] rows = null;
             // Clipboard lines are split on '\r' after removing '\n', so CRLF text from
             // spreadsheets gives one entry per row.
-            rows = Clipboard.GetText(TextDataFormat.Text).Replace("\n", "").Split('\r');
+            rows = Clipboard.GetText(TextDataFormat.UnicodeText).Replace("\n", "").Split('\r');
 
             // Pasting adds rows only when the selection is on the grid's new-row line. It needs at
             // least one selected cell.
