@@ -501,9 +501,9 @@ namespace Ixtefen.GeneralRegister
         private void PasteToClasspupils()
         {
             string[] rows = null;
-            // Clipboard lines are split on '\r' after removing '\n', so CRLF text from
-            // spreadsheets gives one entry per row.
-            rows = Clipboard.GetText(TextDataFormat.UnicodeText).Replace("\n", "").Split('\r');
+            // Clipboard lines are split on '\n' after CRLF is made LF, so text from spreadsheets
+            // gives one entry per row on Windows and on Linux.
+            rows = Clipboard.GetText(TextDataFormat.UnicodeText).Replace("\r\n", "\n").Split('\n');
 
             // Pasting adds rows only when the selection is on the grid's new-row line. It needs at
             // least one selected cell.
