@@ -73,6 +73,8 @@ namespace Ixtefen.GeneralRegister {
         }
 
         private void GReg_Closing(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            BindingContext[Ixtefen.DegreesRegister.Forms.Open.school_dt.DefaultView].EndCurrentEdit();
+            BindingContext[Ixtefen.DegreesRegister.Forms.Open.T1_dt.DefaultView].EndCurrentEdit();
             bool changes = true;
             if (Ixtefen.DegreesRegister.Forms.Open.school_dt.GetChanges() != null) {
                 changes = false;
@@ -84,8 +86,6 @@ namespace Ixtefen.GeneralRegister {
                 global::System.Windows.Forms.DialogResult x = global::System.Windows.Forms.MessageBox.Show("هل تريد حفظ التغيرات", string.Empty, global::System.Windows.Forms.MessageBoxButtons.YesNoCancel, global::System.Windows.Forms.MessageBoxIcon.Question);
                 if ((x == global::System.Windows.Forms.DialogResult.Yes)) {
                     try {
-                        BindingContext[Ixtefen.DegreesRegister.Forms.Open.school_dt].EndCurrentEdit();
-                        BindingContext[Ixtefen.DegreesRegister.Forms.Open.T1_dt].EndCurrentEdit();
                         Ixtefen.DegreesRegister.Forms.Open.SaveChanges(Ixtefen.DegreesRegister.Forms.Open.school_sda, Ixtefen.DegreesRegister.Forms.Open.school_dt);
                         Ixtefen.DegreesRegister.Forms.Open.SaveChanges(Ixtefen.DegreesRegister.Forms.Open.T1_sda, Ixtefen.DegreesRegister.Forms.Open.T1_dt);
                         global::System.Windows.Forms.MessageBox.Show("تم الحفظ");
@@ -203,7 +203,7 @@ namespace Ixtefen.GeneralRegister {
                         Visible = false}};
             v.Show();
             v.Viewer1.LoadDocument((GrapeCity.ActiveReports.SectionReport)(r));
-            this.dt.Visible = false;
+            this.wstate.Visible = false;
         }
 
         private void wsc_TextChanged(object sender, global::System.EventArgs e) {
@@ -360,13 +360,13 @@ namespace Ixtefen.GeneralRegister {
             dt.Columns.Add("q", typeof(string));
             string bb = "";
             int n = 1;
-            var ddd2 = Ixtefen.DegreesRegister.Forms.Open.T1_dt.Select("namee <> ''").OrderBy(w => w["namee"].ToString());
+            var ddd2 = Ixtefen.DegreesRegister.Forms.Open.T1_dt.Select("namee <> ''").OrderBy(w => w["namee"].ToString()).Append(null); // null closes the last group
             int i = 0;
             int count1 = ddd2.Count();
             foreach (global::System.Data.DataRow rr in ddd2)
             {
                 i++;
-                string aa = rr["namee"].ToString();
+                string aa = rr == null ? "-" : rr["namee"].ToString();
                 if (((aa.Trim().Substring(0, 1).Replace("أ", "ا") != bb)
                             || (count1 == i))) {
                     if ((bb != "")) {
@@ -409,6 +409,7 @@ namespace Ixtefen.GeneralRegister {
                         dtd.Rows.Clear();
                     }
                 }
+                if (rr == null) break;
                 dt.Rows.Add(rr["namee"].ToString(), rr["q"].ToString());
                 bb = aa.Trim().Substring(0, 1).Replace("أ", "ا");
             }
@@ -442,7 +443,7 @@ namespace Ixtefen.GeneralRegister {
                 return;
             }
             string[] lines = global::System.IO.File.ReadAllText(op.FileName).Split(
-                System.Environment.NewLine.ToCharArray(), 
+                "\r\n".ToCharArray(), 
                 global::System.StringSplitOptions.RemoveEmptyEntries);
             foreach (string line in lines) {
                 string[] ss = line.Split(",\t".ToCharArray());
