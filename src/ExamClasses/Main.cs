@@ -97,11 +97,10 @@ namespace Ixtefen.ExamClasses
         /// </summary>
         private void FileTextToDataTable()
         {
-            string FileText = "";
+            FileText = "";
             try
             {
-                // This local FileText hides the field of the same name. The field is never set
-                // here, so EC_Closing compares against a null field.
+                // The field keeps the text as read, so EC_Closing asks only when it changed.
                 FileText = File.ReadAllText(FileLocation);
             }
             catch (Exception)
@@ -172,7 +171,7 @@ namespace Ixtefen.ExamClasses
 
         private void Savebutton_Click(object sender, EventArgs e)
         {
-            System.IO.File.WriteAllText(FileLocation, GetNewText());
+            System.IO.File.WriteAllText(FileLocation, FileText = GetNewText());
             _ = MessageBox.Show("تم الحفظ");
         }
 
@@ -573,9 +572,9 @@ namespace Ixtefen.ExamClasses
                     var roomS = roomS0.Split("Ä".ToCharArray());
                     if (roomS[0] == "s" && roomS[1] == ((Label)sender).Tag.ToString() && RoomsText.Text.Contains(roomS0))
                     {
-                        // Removes the section together with its leading "Ç". This relies on the
-                        // section not being the first part of the text.
-                        string newtext = RoomsText.Text.Replace("Ç" + roomS0.ToString(), "");
+                        // Removes the section together with its leading "Ç"; a first section has
+                        // one in front of the text for this, trimmed off again.
+                        string newtext = ("Ç" + RoomsText.Text).Replace("Ç" + roomS0.ToString(), "").TrimStart('Ç');
                         Rooms_dt.DefaultView[BindingContext[Rooms_dt.DefaultView].Position].Row["txt"] = newtext;
                         break;
                     }
@@ -600,8 +599,7 @@ namespace Ixtefen.ExamClasses
         }
 
         /// <summary>
-        /// The drop writes dtText.Text into the target seat, not the dragged text. The dragged text
-        /// is only checked for presence in SeatMouseEnter.
+        /// The drop writes the dragged seat text into the target seat.
         /// </summary>
         private void SeatMouseUp(object sender, DragEventArgs e)
         {
@@ -614,7 +612,7 @@ namespace Ixtefen.ExamClasses
                     string strowx = roomS0;
                     string ssn0 = roomS[5];
                     var seats = roomS[5].Split("Ð".ToCharArray());
-                    seats[Convert.ToInt32(SeatDblCTg.Tag.ToString().Split("Ð".ToCharArray())[1])] = dtText.Text;
+                    seats[Convert.ToInt32(SeatDblCTg.Tag.ToString().Split("Ð".ToCharArray())[1])] = e.Data.GetData(DataFormats.Text).ToString();
                     string ssn1 = "";
                     foreach (string seatText in seats)
                         ssn1 = ssn1 + "Ð" + seatText;
@@ -624,7 +622,7 @@ namespace Ixtefen.ExamClasses
                     RoomTextCancel = true;
                     RoomsText.Text = RoomsText.Text.Replace(roomS0, strowx);
                     RoomTextCancel = false;
-                    SeatDblCTg.Text = dtText.Text;
+                    SeatDblCTg.Text = e.Data.GetData(DataFormats.Text).ToString();
                     dt.Visible = false;
                 }
             }
@@ -729,8 +727,7 @@ namespace Ixtefen.ExamClasses
         }
 
         /// <summary>
-        /// Despite its name, this moves Rooms rows. It swaps only "namee" and "txt", and "txt2"
-        /// stays with the row position.
+        /// Despite its name, this moves Rooms rows. It swaps "namee", "txt" and "txt2".
         /// </summary>
         private void btnClassUp_Click(object sender, EventArgs e)
         {
@@ -743,10 +740,14 @@ namespace Ixtefen.ExamClasses
                 var t2_cell = moveGrid.Rows[index].Cells["txt"].Value;
                 var c_cell = moveGrid.Rows[index - 1].Cells["namee"].Value;
                 var c2_cell = moveGrid.Rows[index - 1].Cells["txt"].Value;
+                var ttxt2_cell = moveGrid.Rows[index].Cells["txt2"].Value;
+                var ctxt2_cell = moveGrid.Rows[index - 1].Cells["txt2"].Value;
                 moveGrid.Rows[index].Cells["namee"].Value = c_cell;
                 moveGrid.Rows[index].Cells["txt"].Value = c2_cell;
                 moveGrid.Rows[index - 1].Cells["namee"].Value = t_cell;
                 moveGrid.Rows[index - 1].Cells["txt"].Value = t2_cell;
+                moveGrid.Rows[index].Cells["txt2"].Value = ctxt2_cell;
+                moveGrid.Rows[index - 1].Cells["txt2"].Value = ttxt2_cell;
                 moveGrid.CurrentCell = moveGrid.Rows[index - 1].Cells["namee"];
                 RoomTextCancel = false;
             }
@@ -763,17 +764,21 @@ namespace Ixtefen.ExamClasses
                 var t2_cell = moveGrid.Rows[index].Cells["txt"].Value;
                 var c_cell = moveGrid.Rows[index + 1].Cells["namee"].Value;
                 var c2_cell = moveGrid.Rows[index + 1].Cells["txt"].Value;
+                var ttxt2_cell = moveGrid.Rows[index].Cells["txt2"].Value;
+                var ctxt2_cell = moveGrid.Rows[index + 1].Cells["txt2"].Value;
                 moveGrid.Rows[index].Cells["namee"].Value = c_cell;
                 moveGrid.Rows[index].Cells["txt"].Value = c2_cell;
                 moveGrid.Rows[index + 1].Cells["namee"].Value = t_cell;
                 moveGrid.Rows[index + 1].Cells["txt"].Value = t2_cell;
+                moveGrid.Rows[index].Cells["txt2"].Value = ctxt2_cell;
+                moveGrid.Rows[index + 1].Cells["txt2"].Value = ttxt2_cell;
                 moveGrid.CurrentCell = moveGrid.Rows[index + 1].Cells["namee"];
                 RoomTextCancel = false;
             }
         }
 
         /// <summary>
-        /// Swaps "namee" and "txt" of Classes rows. "oth" and "startn" stay at their positions.
+        /// Swaps "namee", "txt", "oth" and "startn" of Classes rows.
         /// </summary>
         private void Button3_Click(object sender, EventArgs e)
         {
@@ -785,10 +790,18 @@ namespace Ixtefen.ExamClasses
                 var t2_cell = moveGrid.Rows[index].Cells["txt"].Value;
                 var c_cell = moveGrid.Rows[index - 1].Cells["namee"].Value;
                 var c2_cell = moveGrid.Rows[index - 1].Cells["txt"].Value;
+                var toth_cell = moveGrid.Rows[index].Cells["oth"].Value;
+                var coth_cell = moveGrid.Rows[index - 1].Cells["oth"].Value;
+                var tstartn_cell = moveGrid.Rows[index].Cells["startn"].Value;
+                var cstartn_cell = moveGrid.Rows[index - 1].Cells["startn"].Value;
                 moveGrid.Rows[index].Cells["namee"].Value = c_cell;
                 moveGrid.Rows[index].Cells["txt"].Value = c2_cell;
                 moveGrid.Rows[index - 1].Cells["namee"].Value = t_cell;
                 moveGrid.Rows[index - 1].Cells["txt"].Value = t2_cell;
+                moveGrid.Rows[index].Cells["oth"].Value = coth_cell;
+                moveGrid.Rows[index - 1].Cells["oth"].Value = toth_cell;
+                moveGrid.Rows[index].Cells["startn"].Value = cstartn_cell;
+                moveGrid.Rows[index - 1].Cells["startn"].Value = tstartn_cell;
                 moveGrid.CurrentCell = moveGrid.Rows[index - 1].Cells["namee"];
             }
         }
@@ -803,10 +816,18 @@ namespace Ixtefen.ExamClasses
                 var t2_cell = moveGrid.Rows[index].Cells["txt"].Value;
                 var c_cell = moveGrid.Rows[index + 1].Cells["namee"].Value;
                 var c2_cell = moveGrid.Rows[index + 1].Cells["txt"].Value;
+                var toth_cell = moveGrid.Rows[index].Cells["oth"].Value;
+                var coth_cell = moveGrid.Rows[index + 1].Cells["oth"].Value;
+                var tstartn_cell = moveGrid.Rows[index].Cells["startn"].Value;
+                var cstartn_cell = moveGrid.Rows[index + 1].Cells["startn"].Value;
                 moveGrid.Rows[index].Cells["namee"].Value = c_cell;
                 moveGrid.Rows[index].Cells["txt"].Value = c2_cell;
                 moveGrid.Rows[index + 1].Cells["namee"].Value = t_cell;
                 moveGrid.Rows[index + 1].Cells["txt"].Value = t2_cell;
+                moveGrid.Rows[index].Cells["oth"].Value = coth_cell;
+                moveGrid.Rows[index + 1].Cells["oth"].Value = toth_cell;
+                moveGrid.Rows[index].Cells["startn"].Value = cstartn_cell;
+                moveGrid.Rows[index + 1].Cells["startn"].Value = tstartn_cell;
                 moveGrid.CurrentCell = moveGrid.Rows[index + 1].Cells["namee"];
             }
         }
@@ -975,17 +996,15 @@ namespace Ixtefen.ExamClasses
             }
 
             Viewer1.LoadDocument(finalReport.Document);
-            // By this point classesTable has lost every placed student, so this compares what is
-            // left against what was placed. The counts below subtract placed students from those
-            // left.
-            if (rep.Rows.Count < classesTable.Rows.Count)
+            // By this point classesTable has lost every placed student, so it holds those left.
+            if (classesTable.Rows.Count > 0)
             {
                 string cdorfor = null;
                 foreach (DataRow cr in Classes_dt.Rows)
                 {
                     if (cr.RowState != DataRowState.Deleted)
                     {
-                        int cdif = classesTable.Select("class = '" + cr["namee"].ToString() + "'").Count() - rep.Select("class = '" + cr["namee"].ToString() + "'").Count();
+                        int cdif = classesTable.Select("class = '" + cr["namee"].ToString() + "'").Count();
                         if (cdif > 0)
                         {
                             if (string.IsNullOrEmpty(cdorfor))
@@ -1104,6 +1123,9 @@ namespace Ixtefen.ExamClasses
                 Control.CheckForIllegalCrossThreadCalls = false;
                 waiting.ProgressBar1.Value = mlistIn * 100 / mlist.Count;
                 waiting.Label43.Text = "جاري إختبار الإحتمالات (" + mlistIn + " من " + mlist.Count + ")";
+                // The search runs on the window's thread: this lets the Waiting window repaint and
+                // its cancel be clicked between orders.
+                Application.DoEvents();
                 // DistCancel is static and is reset by Button8_Click. Setting it ends the search
                 // without writing anything back.
                 if (DistCancel)
@@ -1112,13 +1134,15 @@ namespace Ixtefen.ExamClasses
                 int notin = 0;
                 foreach (var ssss in sss)
                 {
-                    // Clears every seat placed by the previous order and leaves "X" and locked
-                    // seats. Because sss is reused across orders, skipping this would let one
-                    // order's placements block the next.
+                    // Clears every seat placed by the previous order, leaves "X", and turns locked
+                    // seats back into their " 🔒@" form. Because sss is reused across orders,
+                    // skipping this would let one order's placements block the next.
                     for (int i = 0, loopTo3 = ssss.Count - 1; i <= loopTo3; i++)
                     {
                         if (ssss[i] != "X" && !ssss[i].Contains(" 🔒"))
                             ssss[i] = "";
+                        else if (ssss[i].EndsWith(" 🔒"))
+                            ssss[i] += "@";
                     }
                 }
 
@@ -1166,12 +1190,15 @@ namespace Ixtefen.ExamClasses
                                                 // "oth" mentions it. The neighbour checks use
                                                 // Contains on this text, so a class name that is a
                                                 // substring of another also counts as a match.
+                                                // Each name is followed by " 🔒@", so a seat locked
+                                                // to it (" 🔒" or " 🔒@") matches too.
                                                 string theclassToChoose = clN + Environment.NewLine + Classes_dt.Select("namee = '" + clN + "'").First()["oth"].ToString();
                                                 foreach (DataRow srow in Classes_dt.Select("oth Like '%" + clN + "%'"))
                                                 {
                                                     theclassToChoose = theclassToChoose + Environment.NewLine + srow["namee"];
                                                     theclassToChoose = theclassToChoose + Environment.NewLine + srow["oth"];
                                                 }
+                                                theclassToChoose = theclassToChoose.Replace(Environment.NewLine, " 🔒@" + Environment.NewLine) + " 🔒@";
                                                 int v = 0;
                                                 // Each flag turns a rule off: when checked, the
                                                 // matching neighbour direction is not tested.
@@ -2178,14 +2205,14 @@ namespace Ixtefen.ExamClasses
             }
 
             Viewer1.LoadDocument(finalReport.Document);
-            if (rep.Rows.Count < classesTable.Rows.Count)
+            if (classesTable.Rows.Count > 0)
             {
                 string cdorfor = null;
                 foreach (DataRow cr in Classes_dt.Rows)
                 {
                     if (cr.RowState != DataRowState.Deleted)
                     {
-                        int cdif = classesTable.Select("class = '" + cr["namee"].ToString() + "'").Count() - rep.Select("class = '" + cr["namee"].ToString() + "'").Count();
+                        int cdif = classesTable.Select("class = '" + cr["namee"].ToString() + "'").Count();
                         if (cdif > 0)
                         {
                             if (string.IsNullOrEmpty(cdorfor))
