@@ -233,6 +233,8 @@ namespace Ixtefen.ExamClasses
                 Rooms_dt.DefaultView[BindingContext[Rooms_dt.DefaultView].Position].Row["txt"] = "sÄ" + atc.Text + "Ä" + asc.Text + "Ä" + asr.Text + "Ä" + asp.Text + "Ä" + welt;
             else
                 Rooms_dt.DefaultView[BindingContext[Rooms_dt.DefaultView].Position].Row["txt"] = RoomsText.Text + "ÇsÄ" + atc.Text + "Ä" + asc.Text + "Ä" + asr.Text + "Ä" + asp.Text + "Ä" + welt;
+            // Mono does not push a change of the current row to its bound text box by itself.
+            RoomsText.DataBindings["Text"].ReadValue();
         }
 
         /// <summary>
@@ -576,6 +578,7 @@ namespace Ixtefen.ExamClasses
                         // one in front of the text for this, trimmed off again.
                         string newtext = ("Ç" + RoomsText.Text).Replace("Ç" + roomS0.ToString(), "").TrimStart('Ç');
                         Rooms_dt.DefaultView[BindingContext[Rooms_dt.DefaultView].Position].Row["txt"] = newtext;
+                        RoomsText.DataBindings["Text"].ReadValue();
                         break;
                     }
                 }
@@ -1047,6 +1050,7 @@ namespace Ixtefen.ExamClasses
             waiting.Show(this);
             DistCancel = false;
             await Distrbute(waiting);
+            RoomsText.DataBindings["Text"].ReadValue();
             waiting.Close();
         }
 
