@@ -201,9 +201,9 @@ namespace Ixtefen.Tests
             var messages = new System.Collections.Generic.List<string>();
             Dialogs.Answer(() => form.Button5.PerformClick(), Pick("", messages));
             string pages = Pages(form);
-            Assert.Contains("علي حسن101", pages);
-            Assert.Contains("محمد كريم102", pages);
-            Assert.Contains("حسين علي202", pages);
+            Assert.Contains("علي حسن  101", pages);
+            Assert.Contains("محمد كريم  102", pages);
+            Assert.Contains("حسين علي  202", pages);
             Assert.DoesNotContain("زيد علي", pages);
             Assert.Equal("الطلاب المتبقين\n\n" + A + ": 1", messages.Single().Replace(Environment.NewLine, "\n"));
 

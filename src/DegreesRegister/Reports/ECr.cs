@@ -304,7 +304,7 @@ namespace Ixtefen.DegreesRegister.Reports
                                 // longer matches.
                                 if (L1.Text == DataC[1] + "Ð" + v)
                                 {
-                                    L1.Text = textt[v].Replace("\n", "");
+                                    L1.Text = textt[v].Replace("\r\n", "\n");
                                 }
                             }
                             catch (Exception ex)

@@ -134,7 +134,7 @@ namespace Ixtefen.DegreesRegister.Reports
                                 GrapeCity.ActiveReports.SectionReportModel.Label ax = (GrapeCity.ActiveReports.SectionReportModel.Label)ctrl;
                                 if (ax.Text == prop[1] + "Ð" + i.ToString())
                                 {
-                                    ax.Text = prop2[i].ToString().Replace("\n", "");
+                                    ax.Text = prop2[i].ToString().Replace("\r\n", "\n");
 
                                 }
 
