@@ -2195,7 +2195,7 @@ namespace Ixtefen.ExamClasses
                             string[] stu = sec[5].Split("Ð".ToCharArray());
                             for (int i = 0, loopTo1 = stu.Count() - 1; i <= loopTo1; i++)
                             {
-                                string stu1 = stu[i].ToString().Replace("\n", "");
+                                string stu1 = stu[i].ToString().Replace("\r\n", "\n");
                                 if (stu1.Trim() != "")
                                     finalnT.Rows.Add(stu1);
                             }
