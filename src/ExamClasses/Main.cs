@@ -100,8 +100,9 @@ namespace Ixtefen.ExamClasses
             FileText = "";
             try
             {
-                // The field keeps the text as read, so EC_Closing asks only when it changed.
-                FileText = File.ReadAllText(FileLocation);
+                // The field keeps the text as read, so EC_Closing asks only when it changed. Line ends
+                // are this system's, as the lists are split on Environment.NewLine.
+                FileText = File.ReadAllText(FileLocation).Replace("\r\n", Environment.NewLine);
             }
             catch (Exception)
             {
