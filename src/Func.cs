@@ -156,10 +156,9 @@ namespace Ixtefen
 
             Cleaner2 = Text;
             Cleaner2 = Cleaner2.Replace("%", "");
-            Cleaner2 = Cleaner2.Replace("غ", "");
-            // "غ" has already been removed on the line above, so this replacement never matches
-            // and "غش" is left as "ش".
+            // "غش" goes before "غ" is stripped, otherwise its "ش" would be left over.
             Cleaner2 = Cleaner2.Replace("غش", "");
+            Cleaner2 = Cleaner2.Replace("غ", "");
             // "معفو" must be replaced before "م" is stripped, otherwise its "م" would be removed
             // first and the word would not match.
             Cleaner2 = Cleaner2.Replace("معفو", "50");
@@ -457,24 +456,24 @@ namespace Ixtefen
         }
         /// <summary>
         /// Replaces the grade field of the matching record while keeping its key and third field.
-        /// Returns "" when no record matches, not the original text.
+        /// Returns the text unchanged when no record matches.
         /// </summary>
         public static string DegToTxt(string txt, string subj, string term, string NewDeg)
         {
-            if (string.IsNullOrEmpty(subj) || string.IsNullOrEmpty(term)) return "";
+            if (string.IsNullOrEmpty(subj) || string.IsNullOrEmpty(term)) return txt;
             var records = txt.Split('Ṹ');
             for (int k = 0; k < records.Count(); k++)
             {
                 var data = records[k].Split('\u1E39');
                 var col_text = data[0].Split('\u1E2A');
-                if (col_text[1].Trim() == subj.Trim() && col_text[2].Trim() == term.Trim())
+                if (col_text.Length > 2 && col_text[1].Trim() == subj.Trim() && col_text[2].Trim() == term.Trim())
                 {
                     // String.Replace rewrites every identical copy of the record text, not just
                     // the one at index k.
                     return (txt.Replace(records[k], data[0] + '\u1E39' + NewDeg + '\u1E39' + data[2]));
                 }
             }
-            return "";
+            return txt;
         }
         public static string NatFromTxt(string txt, string title)
         {

@@ -102,6 +102,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			catch (Exception)
 			{
 			}
+			PreparepDegTextBox(pupil);
 			pupil["deg"] = Func.DegToTxt(pupil["deg"].ToString(), BCComboBox2.Text, BCComboBox3.Text, deg);
 			string RusmID = "رزم|" + BCComboBox2.Text + "|" + BCComboBox3.Text + "=";
 			string others = pupil["others"].ToString();
@@ -415,7 +416,7 @@ namespace Ixtefen.DegreesRegister.Forms
 				if (item.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(item["Deg"].ToString()))
 				{
 					string jrest = "";
-					item["Deg"] = AnalyseDegTxt(item["Deg"].ToString(), item["cid"].ToString(), out jrest);
+					item["Deg"] = AnalyseDegTxt(item["Deg"].ToString(), item["cid"].ToString(), out jrest, item);
 				}
 			}
 		}
@@ -567,6 +568,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			foreach (DataRow student in Func.GetStudentsByClassName(BCComboBox1.Text))
 			{
 				int deg = Func.Random.Next(Convert.ToInt32(maxDeg * 0.9), Convert.ToInt32(maxDeg * 0.95));
+				PreparepDegTextBox(student);
 				student["deg"] = Func.DegToTxt(student["deg"].ToString(), BCComboBox2.Text, BCComboBox3.Text, deg.ToString());
 			}
 			MessageBox.Show("تم");

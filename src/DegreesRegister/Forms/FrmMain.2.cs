@@ -225,7 +225,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         Label DB = (Label)ctrl;
 
                         if (string.IsNullOrEmpty(res))
-                            res = (DB.Name + "ḹ" + DB.Text + "ḹ");
+                            res = (DB.Name + "ḹḹ");
                         else
                             res += ("Ṹ" + DB.Name + "ḹḹ");
                     }

@@ -23,9 +23,10 @@ namespace Ixtefen.DegreesRegister.Forms
 		/// then result wording. Entries are separated by 'Ṹ' and each entry holds key 'ḹ' grade 'ḹ'
 		/// bonus; grade keys look like "dḪ&lt;subject&gt;Ḫ&lt;term&gt;" and result keys like
 		/// "RḪ&lt;result&gt;". QararStatus returns one line per term whose bonus limit alone was
-		/// not enough, with the points that would have been needed.
+		/// not enough, with the points that would have been needed. pupil is the analysed pupil,
+		/// whose gender chooses the wording.
 		/// </summary>
-		private string AnalyseDegTxt(string pDegText, string pClassText, out string QararStatus)
+		private string AnalyseDegTxt(string pDegText, string pClassText, out string QararStatus, DataRow pupil)
 		{
 
 			// A new script engine per call; the IIF helper is added because VBScript has no inline
@@ -504,10 +505,9 @@ namespace Ixtefen.DegreesRegister.Forms
 
 						try
 						{
-							// The feminine suffix comes from the pupil row at the form's current
-							// binding position. Once set it stays for later terms, and it is used
-							// again in the final pass.
-							if (Open.pupils_dt.DefaultView[this.BindingContext[Open.pupils_dt.DefaultView].Position].Row["gender"].ToString() == "2")
+							// The feminine suffix comes from the analysed pupil's gender, and it is
+							// used again in the final pass.
+							if (pupil["gender"].ToString() == "2")
 								gotbdas = "ة";
 						}
 						catch (Exception ex)
