@@ -76,8 +76,8 @@ namespace Ixtefen.DegreesRegister.Forms
                 if (string.IsNullOrEmpty(term["result"].ToString()))
                     continue;
                 Panel panel = new Panel { Location = new Point(0, resultTop), Size = new Size(Results.ClientSize.Width, 54), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-                panel.Controls.Add(new Label { Name = "RḪ" + term["result"], Dock = DockStyle.Fill, Font = new Font(Font.FontFamily, 11f, FontStyle.Bold), AutoEllipsis = true });
-                panel.Controls.Add(new Label { Text = term["result"].ToString(), Dock = DockStyle.Top, Height = 20, ForeColor = Color.DimGray });
+                panel.Controls.Add(new Label { Name = "RḪ" + term["result"], Dock = DockStyle.Fill, Font = new Font(Font.FontFamily, 11f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleRight, AutoEllipsis = true });
+                panel.Controls.Add(new Label { Text = term["result"].ToString(), Dock = DockStyle.Top, Height = 20, ForeColor = Color.DimGray, TextAlign = ContentAlignment.MiddleRight });
                 Results.Controls.Add(panel);
                 resultTop += 56;
             }
@@ -95,34 +95,35 @@ namespace Ixtefen.DegreesRegister.Forms
                 CollectDgxZero();
                 return;
             }
+            // Only boxes whose value differs are set, as setting a box redraws it.
+            var entries = new System.Collections.Generic.Dictionary<string, string[]>();
+            foreach (string entry in pDegText.Text.Split('Ṹ'))
+            {
+                string[] fields = entry.Split('ḹ');
+                if (fields.Length > 2)
+                    entries[fields[0]] = fields;
+            }
             foreach (Control box in Degrees.Controls)
             {
                 if (box is DegBox)
                 {
-                    ((DegBox)box).D = "";
-                    ((DegBox)box).Q = "";
+                    string[] fields;
+                    if (!entries.TryGetValue(box.Name, out fields))
+                        fields = new[] { box.Name, "", "" };
+                    if (((DegBox)box).D != ((DegBox)box).EvaluateD(fields[1]))
+                        ((DegBox)box).D = fields[1];
+                    if (((DegBox)box).Q != fields[2])
+                        ((DegBox)box).Q = fields[2];
                 }
             }
             foreach (Panel panel in Results.Controls)
-                foreach (Control label in panel.Controls)
-                    if (label.Name.StartsWith("RḪ"))
-                        label.Text = "";
-
-            foreach (string entry in pDegText.Text.Split('Ṹ'))
             {
-                string[] fields = entry.Split('ḹ');
-                Control[] found = Degrees.Controls.Find(fields[0], false);
-                if (found.Length == 0)
-                    found = Results.Controls.Find(fields[0], true);
-                if (found.Length == 0 || fields.Length < 3)
-                    continue;
-                if (found[0] is DegBox)
+                foreach (Control label in panel.Controls)
                 {
-                    ((DegBox)found[0]).D = fields[1];
-                    ((DegBox)found[0]).Q = fields[2];
+                    string[] fields;
+                    if (label.Name.StartsWith("RḪ"))
+                        label.Text = entries.TryGetValue(label.Name, out fields) ? fields[1] : "";
                 }
-                else
-                    found[0].Text = fields[1];
             }
         }
         private void DegBox_DegreeFull(object sender)
