@@ -1,0 +1,256 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Ixtefen.DegreesRegister.Forms;
+using Xunit;
+
+namespace Ixtefen.Tests
+{
+    // The degrees register's main window on a register made from the template, driven through its own handlers.
+    public class FrmMainTests
+    {
+        const string Class = "1#e", Islamic = "التربية الإسلامية", Maths = "الرياضيات", Term1 = "الفصل الأول", Term2 = "الفصل الثاني",
+            Year = "السعي السنوي", Round1 = "الدور الأول", Result1 = "النتيجة - الدور الأول";
+
+        /// <summary>A register with pupils (name, gender) in the first default class, shown as the start shows it.</summary>
+        static FrmMain Window(params string[] pupils)
+        {
+            string file = Register.NewDegrees();
+            for (int i = 0; i < pupils.Length; i += 2)
+                Open.pupils_dt.Rows.Add(pupils[i], null, pupils[i + 1], null, null, null, null, null, "", null, null, Class, null, null, null, "", "1000000" + i / 2, null, 1);
+            Open.SaveAllChanges();
+            Open.LoadDegreesRegister(file);
+            var window = new FrmMain();
+            window.Show();
+            Application.DoEvents();
+            return window;
+        }
+
+        static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Invoke(o, args);
+
+        static DataRow Pupil(string name) => Open.pupils_dt.Select("namee = '" + name + "'")[0];
+
+        static DegBox Box(FrmMain w, string subj, string term) => (DegBox)w.Degrees.Controls.Find("dḪ" + subj + "Ḫ" + term, false)[0];
+
+        /// <summary>Types a mark into a box as the keyboard does; a complete mark raises DegreeFull.</summary>
+        static void Type(DegBox box, string mark)
+        {
+            box.Text1.Text = mark;
+            Application.DoEvents();
+        }
+
+        /// <summary>Answers an InputBox with the given text.</summary>
+        static Action<Form> Input(string text) => f => { foreach (var t in f.Controls.OfType<TextBox>()) t.Text = text; f.DialogResult = DialogResult.OK; };
+
+        [Fact]
+        public void Opens_with_the_template_classes_and_keeps_DefaultInstance()
+        {
+            var w = Window("أحمد", "1");
+            Assert.Same(w, FrmMain.DefaultInstance);
+            Assert.Equal(Open.classes_dt.Rows.Count, w.pClassGroup.Items.Count);
+            Assert.Equal(6 * 9, w.Degrees.Controls.OfType<DegBox>().Count());
+            Assert.Equal(2, w.Results.Controls.Count);
+            Assert.Equal("أحمد", w.LNameLabel.Text);
+        }
+
+        [Fact]
+        public void School_data_is_edited_and_saved_and_the_password_unlocks_with_itself()
+        {
+            var w = Window();
+            Open.school_dr["passworde"] = "4321";
+            w.TabControl2.SelectedTab = w.TabPage5;
+            Application.DoEvents();
+            w.SN.Text = "ثانوية النور";
+            Dialogs.Answer(() => Call(w, "Label26_Click", null, EventArgs.Empty), Input("0000"));
+            Assert.False(w.sPassword.Enabled);
+            Dialogs.Answer(() => Call(w, "Label26_Click", null, EventArgs.Empty), Input("4321"));
+            Dialogs.Answer(() => Call(w, "Label16_Click_1", null, EventArgs.Empty), Input("4321"));
+            Assert.True(w.sPassword.Enabled && w.sActivation.Enabled);
+            Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
+            Open.LoadDegreesRegister(Open.FileLocation);
+            Assert.Equal("ثانوية النور", Open.school_dr["namee"]);
+        }
+
+        [Fact]
+        public void A_class_added_in_the_grid_gets_its_keys_and_Delete_removes_a_class_with_everything_in_it()
+        {
+            var w = Window("أحمد", "1");
+            var added = Open.classes_dt.DefaultView.AddNew();
+            added["namee"] = "الأول أ";
+            added.EndEdit();
+            Assert.Equal(1L, Convert.ToInt64(added["sid"]));
+            Assert.StartsWith("1", added["id2"].ToString());
+            Assert.NotEqual(Open.classes_dt.Rows[0]["id2"], added["id2"]);
+
+            w.TabControl2.SelectedTab = w.TabPage2;
+            Application.DoEvents();
+            w.Classes.CurrentCell = w.Classes.Rows[0].Cells["namee"];
+            Dialogs.Answer(() => Call(w, "Classes_KeyDown", w.Classes, new KeyEventArgs(Keys.Delete)), DialogResult.Yes);
+            Assert.Empty(Open.pupils_dt.Select("cid = '" + Class + "'"));
+            Assert.Empty(Open.terms_dt.Select("cid = '" + Class + "'"));
+            Assert.Empty(Open.subj_dt.Select("cid = '" + Class + "'"));
+        }
+
+        [Fact]
+        public void Pupils_are_pasted_given_passwords_and_addresses_and_moved_to_another_class()
+        {
+            var w = Window("زيد كريم", "1");
+            w.TabControl2.SelectedTab = w.TabPage2;
+            Application.DoEvents();
+            // Spreadsheet columns come right to left: the last one is the name.
+            Call(w, "AddNewFromPaste", (object)new[] { "1\tحسن علي", "" });
+            Application.DoEvents();
+            Assert.Equal(new[] { "زيد كريم", "حسن علي" }, Open.pupils_dt.Select("cid = '" + Class + "'").Select(p => p["namee"].ToString()));
+            Assert.Equal("1", Pupil("حسن علي")["q"]);
+
+            Dialogs.Answer(() => Call(w, "Label21_Click", null, EventArgs.Empty), DialogResult.OK);
+            Assert.All(Open.pupils_dt.Rows.Cast<DataRow>(), p => Assert.Matches("^[0-9]{8}$", p["passworde"].ToString()));
+            Dialogs.Answer(() => Call(w, "Label23_Click", null, EventArgs.Empty), f => { if (f.Controls.OfType<TextBox>().Any()) Input("بغداد")(f); });
+            Assert.Equal("بغداد", Pupil("زيد كريم")["ssite"]);
+
+            Open.classes_dt.Rows.Add("الأول ب", "", 9, null, "77", 1);
+            w.classpupils.CurrentCell = w.classpupils.Rows[0].Cells["namee"];
+            Dialogs.Answer(() => Call(w, "Label44_Click", null, EventArgs.Empty), f =>
+            {
+                var list = (SettingClassesList)f;
+                ((TabControl)typeof(SettingClassesList).GetField("tabControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).SelectedIndex = 1;
+                list.ListBox2.SelectedItem = "الأول ب";
+                list.BeginInvoke((Action)(() => list.Button1.PerformClick()));
+            });
+            Assert.Equal("77", Pupil("زيد كريم")["cid"]);
+            Assert.Equal(Class, Pupil("حسن علي")["cid"]);
+        }
+
+        [Fact]
+        public void Subjects_and_terms_show_the_selected_class_take_its_keys_and_are_copied_from_another_class()
+        {
+            var w = Window();
+            Open.classes_dt.Rows.Add("الأول ب", "", 9, null, "77", 1);
+            Call(w, "pClassGroup_DropDown", null, EventArgs.Empty);
+            w.pClassGroup.SelectedItem = "الأول ب";
+            Assert.Empty(Open.subj_dt.DefaultView.Cast<DataRowView>());
+            var subject = Open.subj_dt.NewRow();
+            subject["namee"] = "الفنية";
+            Open.subj_dt.Rows.Add(subject);
+            Assert.Equal("77", subject["cid"]);
+            Assert.Single(Open.subj_dt.Select("cid = '77'"));
+            Open.subj_dt.Rows.Remove(subject);
+
+            w.TabControl2.SelectedTab = w.TabPage2;
+            Application.DoEvents();
+            w.Classes.CurrentCell = w.Classes.Rows.Cast<DataGridViewRow>().First(r => "77".Equals(r.Cells["id2"].Value)).Cells["namee"];
+            // The copy dialog lists the template's classes from beside the running program (here the test runner).
+            string template = Path.Combine(Application.StartupPath, "template.sato");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template.sato"), template, true);
+            FrmMain.HideEftriadi = false;
+            try
+            {
+            Dialogs.Answer(() => Call(w, "Button4_Click", null, EventArgs.Empty), f =>
+            {
+                if (f is SettingClassesList list)
+                {
+                    ((TabControl)typeof(SettingClassesList).GetField("tabControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).SelectedIndex = 1;
+                    list.ListBox2.SelectedItem = "الأول المتوسط";
+                    list.CheckBox1.Checked = list.CheckBox2.Checked = true;
+                    list.BeginInvoke((Action)(() => list.Button1.PerformClick()));
+                }
+                else
+                    f.DialogResult = DialogResult.Yes;
+            });
+            }
+            finally { File.Delete(template); FrmMain.HideEftriadi = true; }
+            // (the grids' empty new-row lines are left out)
+            Assert.Equal(9, Open.subj_dt.Select("cid = '77' and namee is not null").Length);
+            Assert.Equal(6, Open.terms_dt.Select("cid = '77' and namee is not null").Select(t => t["id2"]).Distinct().Count());
+
+        }
+
+        [Fact]
+        public void Notes_flags_photo_and_overall_results_are_kept_in_the_pupil()
+        {
+            var w = Window("أحمد", "1");
+            w.pOthers.Text = "رقم الهوية=123";
+            w.otherGM.Checked = true;
+            Assert.Equal("رقم الهوية=123" + Environment.NewLine + "غير مسلم", Pupil("أحمد")["others"]);
+            var notes = (System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>)w.pOthersDataGridView.DataSource;
+            Assert.Equal("123", notes.Single().Value);
+
+            string image = Path.Combine(Register.Folder, "photo.png");
+            using (var bitmap = new System.Drawing.Bitmap(4, 4)) bitmap.Save(image);
+            Call(w, "panelPhoto_DragDrop", null, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { image }), 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
+            Assert.IsType<byte[]>(Pupil("أحمد")["photo"]);
+            Call(w, "label52_Click", null, EventArgs.Empty);
+            Assert.Equal(23, w.panelPhoto.Height);
+
+            Pupil("أحمد")["deg"] = "RḪ" + Result1 + "ḹناجحḹ";
+            Dialogs.Answer(() => Call(w, "Button7_Click", null, EventArgs.Empty), DialogResult.OK);
+            Assert.StartsWith("ناجح/", Pupil("أحمد")["others"].ToString());
+        }
+
+        [Fact]
+        public void Marks_typed_for_two_pupils_are_stored_with_the_formula_and_the_result()
+        {
+            var w = Window("أحمد", "1", "زينب", "2");
+            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "(_f1_+_f2_)/2";
+            Type(Box(w, Islamic, Term1), "60");
+            Assert.Equal(1, w.pupilsTrack.Value);
+            Assert.Equal("زينب", w.pName.Text);
+            Assert.Equal("60", w.LastDegLabel.Text);
+            Type(Box(w, Islamic, Term1), "80");
+            w.pupilsTrack.Value = 0;
+            Type(Box(w, Islamic, Term2), "45");
+            Type(Box(w, Islamic, Term2), "90");
+            w.pupilsTrack.Value = 0;
+            w.gVert.Checked = true;
+            Type(Box(w, Islamic, Round1), "40");
+            Assert.Equal(0, w.pupilsTrack.Value);
+            Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
+
+            string ahmed = Pupil("أحمد")["deg"].ToString(), zainab = Pupil("زينب")["deg"].ToString();
+            Assert.Equal("53", Func.DegFromTxt(ahmed, Islamic, Year));
+            Assert.Equal("85", Func.DegFromTxt(zainab, Islamic, Year));
+            Assert.Equal("راسب", Func.NatFromTxt(ahmed, Result1));
+            Assert.Equal("53", Box(w, Islamic, Year).D);
+        }
+
+        [Fact]
+        public void Reanalysis_evaluates_IIF_survives_cheating_and_words_each_pupil_by_gender()
+        {
+            var w = Window("أحمد", "1", "زينب", "2");
+            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "IIF(_f1_>=50,_f1_,0)";
+            foreach (DataRow pupil in Open.pupils_dt.Rows)
+                FrmMain.PreparepDegTextBox(pupil);
+            Pupil("أحمد")["deg"] = Func.DegToTxt(Func.DegToTxt(Pupil("أحمد")["deg"].ToString(), Islamic, Term1, "60"), Maths, Round1, "غش");
+            Pupil("زينب")["deg"] = Func.DegToTxt(Func.DegToTxt(Pupil("زينب")["deg"].ToString(), Islamic, Term1, "45"), Islamic, Round1, "70");
+            Assert.Equal("أحمد", w.pName.Text);
+
+            Dialogs.Answer(() => Call(w, "ReAnalyseDeg_Click", null, EventArgs.Empty), DialogResult.OK);
+            Assert.Equal("60", Func.DegFromTxt(Pupil("أحمد")["deg"].ToString(), Islamic, Year));
+            Assert.Equal("0", Func.DegFromTxt(Pupil("زينب")["deg"].ToString(), Islamic, Year));
+            Assert.Equal("راسب", Func.NatFromTxt(Pupil("أحمد")["deg"].ToString(), Result1));
+            Assert.Equal("ناجحة", Func.NatFromTxt(Pupil("زينب")["deg"].ToString(), Result1));
+        }
+
+        [Fact]
+        public void A_scanned_password_takes_the_typed_mark_and_packet_number()
+        {
+            var w = Window("أحمد", "1", "زينب", "2");
+            Pupil("زينب")["deg"] = "";
+            Call(w, "Label45_Click", null, EventArgs.Empty);
+            w.BCComboBox1.SelectedItem = "الأول المتوسط";
+            w.BCComboBox2.SelectedItem = Maths;
+            w.BCComboBox3.SelectedItem = Term1;
+            w.BCTextBox.Text = Pupil("زينب")["passworde"].ToString();
+            Call(w, "BCTextBox_KeyDown", w.BCTextBox, new KeyEventArgs(Keys.Return));
+            Assert.Equal("زينب", w.label14.Text);
+            Type(w.BCDegBoxx, "77");
+            Assert.Equal("77", Func.DegFromTxt(Pupil("زينب")["deg"].ToString(), Maths, Term1));
+            Assert.Equal(54, Pupil("زينب")["deg"].ToString().Split('Ṹ').Count(r => r.StartsWith("dḪ")));
+            Assert.Contains("رزم|" + Maths + "|" + Term1 + "=1", Pupil("زينب")["others"].ToString());
+        }
+    }
+}
