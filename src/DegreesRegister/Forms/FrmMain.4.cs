@@ -49,7 +49,8 @@ namespace Ixtefen.DegreesRegister.Forms
             int nameWidth = 170;
             int headerHeight = 50;
             int right = Degrees.ClientSize.Width - LastDegPanel.Width - 8;
-            int boxWidth = Math.Max(boxHeight, Math.Min(boxHeight * 2, (right - nameWidth - 10) / Math.Max(1, terms_rows.Length)));
+            // DegBox sizes its mark's font by its width, so a box much wider than high would not show the mark.
+            int boxWidth = Math.Max(boxHeight, Math.Min(boxHeight * 13 / 10, (right - nameWidth - 10) / Math.Max(1, terms_rows.Length)));
 
             for (int j = 0; j < terms_rows.Length; j++)
                 Degrees.Controls.Add(new Label { Text = terms_rows[j]["namee"].ToString(), Font = new Font(Font.FontFamily, 8f), TextAlign = ContentAlignment.BottomCenter, Location = new Point(right - nameWidth - (j + 1) * boxWidth, 0), Size = new Size(boxWidth, headerHeight) });
