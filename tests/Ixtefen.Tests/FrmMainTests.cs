@@ -143,9 +143,6 @@ namespace Ixtefen.Tests
             w.TabControl2.SelectedTab = w.TabPage2;
             Application.DoEvents();
             w.Classes.CurrentCell = w.Classes.Rows.Cast<DataGridViewRow>().First(r => "77".Equals(r.Cells["id2"].Value)).Cells["namee"];
-            // The copy dialog lists the template's classes from beside the running program (here the test runner).
-            string template = Path.Combine(Application.StartupPath, "template.sato");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template.sato"), template, true);
             FrmMain.HideEftriadi = false;
             try
             {
@@ -162,7 +159,7 @@ namespace Ixtefen.Tests
                     f.DialogResult = DialogResult.Yes;
             });
             }
-            finally { File.Delete(template); FrmMain.HideEftriadi = true; }
+            finally { FrmMain.HideEftriadi = true; }
             // (the grids' empty new-row lines are left out)
             Assert.Equal(9, Open.subj_dt.Select("cid = '77' and namee is not null").Length);
             Assert.Equal(6, Open.terms_dt.Select("cid = '77' and namee is not null").Select(t => t["id2"]).Distinct().Count());
@@ -195,7 +192,7 @@ namespace Ixtefen.Tests
         public void Marks_typed_for_two_pupils_are_stored_with_the_formula_and_the_result()
         {
             var w = Window("أحمد", "1", "زينب", "2");
-            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "(_f1_+_f2_)/2";
+            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "(_FA_+_FC_)/2";
             Type(Box(w, Islamic, Term1), "60");
             Assert.Equal(1, w.pupilsTrack.Value);
             Assert.Equal("زينب", w.pName.Text);
@@ -221,7 +218,7 @@ namespace Ixtefen.Tests
         public void Reanalysis_evaluates_IIF_survives_cheating_and_words_each_pupil_by_gender()
         {
             var w = Window("أحمد", "1", "زينب", "2");
-            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "IIF(_f1_>=50,_f1_,0)";
+            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "IIF(_FA_>=50,_FA_,0)";
             foreach (DataRow pupil in Open.pupils_dt.Rows)
                 FrmMain.PreparepDegTextBox(pupil);
             Pupil("أحمد")["deg"] = Func.DegToTxt(Func.DegToTxt(Pupil("أحمد")["deg"].ToString(), Islamic, Term1, "60"), Maths, Round1, "غش");
