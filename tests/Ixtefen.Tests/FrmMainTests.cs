@@ -90,6 +90,7 @@ namespace Ixtefen.Tests
             Application.DoEvents();
             w.Classes.CurrentCell = w.Classes.Rows[0].Cells["namee"];
             Dialogs.Answer(() => Call(w, "Classes_KeyDown", w.Classes, new KeyEventArgs(Keys.Delete)), DialogResult.Yes);
+            Assert.Empty(Open.classes_dt.Select("id2 = '" + Class + "'"));
             Assert.Empty(Open.pupils_dt.Select("cid = '" + Class + "'"));
             Assert.Empty(Open.terms_dt.Select("cid = '" + Class + "'"));
             Assert.Empty(Open.subj_dt.Select("cid = '" + Class + "'"));
@@ -138,7 +139,12 @@ namespace Ixtefen.Tests
             Open.subj_dt.Rows.Add(subject);
             Assert.Equal("77", subject["cid"]);
             Assert.Single(Open.subj_dt.Select("cid = '77'"));
-            Open.subj_dt.Rows.Remove(subject);
+            // Delete on a whole selected row (several of its cells) removes the subject.
+            w.TabControl2.SelectedTab = w.TabPage3;
+            Application.DoEvents();
+            w.subj.Rows[0].Selected = true;
+            Dialogs.Answer(() => Call(w, "subj_KeyDown", w.subj, new KeyEventArgs(Keys.Delete)), DialogResult.Yes);
+            Assert.Empty(Open.subj_dt.Select("cid = '77'"));
 
             w.TabControl2.SelectedTab = w.TabPage2;
             Application.DoEvents();

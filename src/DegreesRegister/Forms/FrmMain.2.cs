@@ -458,7 +458,7 @@ namespace Ixtefen.DegreesRegister.Forms
                     {
                         // A row can own several selected cells, so a later removal of the same row
                         // may throw. That exception is swallowed.
-                        classpupils.Rows.Remove(c.OwningRow);
+                        (c.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                     }
                     catch (Exception)
                     {
@@ -583,7 +583,7 @@ namespace Ixtefen.DegreesRegister.Forms
             if (e.KeyCode == Keys.Delete && MessageBox.Show("هل تريد الحذف حقاً", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 foreach (DataGridViewCell c in subj.SelectedCells)
-                    subj.Rows.Remove(c.OwningRow);
+                    (c.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
             }
         }
         private void TabPage7_Click(object sender, EventArgs e)
@@ -610,7 +610,7 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 foreach (DataGridViewCell c in teachers.SelectedCells)
                 {
-                    teachers.Rows.Remove(c.OwningRow);
+                    (c.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                 }
             }
         }
@@ -686,7 +686,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             Open.pupils_dt.Rows[i].Delete();
                     }
 
-                    Classes.Rows.Remove(c.OwningRow);
+                    (c.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                 }
             }
         }
@@ -874,7 +874,7 @@ namespace Ixtefen.DegreesRegister.Forms
             if (e.KeyCode == Keys.Delete && MessageBox.Show("هل تريد الحذف حقاً", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 foreach (DataGridViewCell c in terms.SelectedCells)
-                    terms.Rows.Remove(c.OwningRow);
+                    (c.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
             }
         }
         private void Label26_Click(object sender, EventArgs e)
