@@ -704,7 +704,9 @@ namespace Ixtefen
                                     string Subject = mRow.Cells["title"].Value.ToString().Split('|')[0].Split('-')[1].Trim();
 
                                     // The whole deg field is replaced by the string built from its
-                                    // old value, the subject, the semester and the new grade.
+                                    // old value, the subject, the semester and the new grade; the
+                                    // pupil's text first gets a record for every subject and term.
+                                    FrmMain.PreparepDegTextBox(local_Rows.First());
                                     string new_string = Func.DegToTxt(local_Rows.First()["deg"].ToString(), Subject, semester_text, Pstatus.Split('|')[1]);
 
                                     local_Rows.First()["deg"] = new_string;

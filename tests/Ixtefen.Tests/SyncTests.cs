@@ -106,7 +106,7 @@ namespace Ixtefen.Tests
             var ids = ServerRows("pupils");
             string ali = ids.Select("passworde = '11112222'")[0]["id"].ToString();
             var add = new MySqlCommand("insert into updates (sid, ukey, value, title, datetime) values " +
-                "(@sid, 'abs@x@tok1', @abs, 'غياب-الرياضيات|الفصل الأول', now()), (@sid, 'tdeg@x@1', @deg, 'درجات-الرياضيات|الفصل الأول', now())", new MySqlConnection(Server));
+                "(@sid, 'abs@x@tok1', @abs, 'غياب-الرياضيات|الفصل الأول', now()), (@sid, 'tdeg@x@1', @deg, 'درجات-الرياضيات|الفصل الثاني', now())", new MySqlConnection(Server));
             add.Parameters.AddWithValue("@sid", UpdateServer.mschool_dr["ssid"]);
             add.Parameters.AddWithValue("@abs", "@" + ali + "|غائب@");
             add.Parameters.AddWithValue("@deg", "@" + ali + "|77@");
@@ -125,7 +125,9 @@ namespace Ixtefen.Tests
 
             DataRow aliRow = Open.pupils_dt.Select("passworde = '11112222'")[0];
             Assert.Equal("g|tok1", aliRow["g"]);
-            Assert.Equal("77", Func.DegFromTxt(aliRow["deg"].ToString(), "الرياضيات", "الفصل الأول"));
+            // A mark for a term the pupil's text had no record of yet lands, and the others stay.
+            Assert.Equal("77", Func.DegFromTxt(aliRow["deg"].ToString(), "الرياضيات", "الفصل الثاني"));
+            Assert.Equal("60", Func.DegFromTxt(aliRow["deg"].ToString(), "الرياضيات", "الفصل الأول"));
             Assert.Equal("45", Func.DegFromTxt(aliRow["deg"].ToString(), "الرياضيات", "نصف السنة"));
             DataRow zainab = Open.pupils_dt.Select("passworde = '33334444'")[0];
             Assert.Equal("", zainab["g"].ToString());
