@@ -255,5 +255,54 @@ namespace Ixtefen.Tests
             Assert.Equal(54, Pupil("زينب")["deg"].ToString().Split('Ṹ').Count(r => r.StartsWith("dḪ")));
             Assert.Contains("رزم|" + Maths + "|" + Term1 + "=1", Pupil("زينب")["others"].ToString());
         }
+
+        [Fact]
+        public void Results_are_transferred_into_a_general_register_file()
+        {
+            string file = Register.NewDegrees();
+            // A class of the school's own: the template's default classes stay out of the class picker.
+            Open.classes_dt.Rows.Add("الأول ب", "", 9, null, "77", 1);
+            foreach (var table in new[] { Open.terms_dt, Open.subj_dt })
+                foreach (var r in table.Select("cid = '" + Class + "'"))
+                {
+                    var copy = table.NewRow();
+                    copy.ItemArray = r.ItemArray;
+                    copy["id"] = DBNull.Value; copy["cid"] = "77";
+                    table.Rows.Add(copy);
+                }
+            Open.pupils_dt.Rows.Add("علي حسن", "501", "1", null, null, null, null, null, "", null, null, "77", null, null, null,
+                "dḪ" + Maths + "Ḫ" + Round1 + "ḹ70ḹṸRḪ" + Result1 + "ḹناجحḹ", "10000001", null, 1);
+            Open.SaveAllChanges();
+            Open.LoadDegreesRegister(file);
+            var w = new FrmMain();
+            w.Show();
+            Application.DoEvents();
+            string sator = Register.CopyTemplate(".sator");
+
+            Dialogs.Answer(() => Call(w, "ContextClick", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("فصلي"))), f =>
+            {
+                if (f is ReportViewer_ClassesList picker)
+                {
+                    picker.CheckedListBox1.SetItemChecked(picker.CheckedListBox1.Items.IndexOf("الأول ب"), true);
+                    picker.Button1.PerformClick();
+                }
+                else if (f.Text == "أختر ملف القيد العام")
+                {
+                    // Mono's file dialog: the file name box, then Open.
+                    Descendants(f).OfType<ComboBox>().First(c => c.Text == "").Text = sator;
+                    Descendants(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }
+                else f.DialogResult = DialogResult.OK;
+            });
+
+            Open.LoadGeneralRegister(sator);
+            var row = Open.T1_dt.Select("q = '501'")[0];
+            Assert.Equal("علي حسن", row["namee"]);
+            Assert.Contains(Maths + "-70", row["deg"].ToString());
+            Assert.Contains("$ناجح$الدور الأول", row["deg"].ToString());
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
     }
 }
