@@ -225,6 +225,13 @@ namespace Ixtefen.DegreesRegister.Forms
         /// </summary>
         private static void ShowColumns(DataGridView grid, params string[] columns)
         {
+            // Mono makes the columns of a grid on a hidden tab only when it is first shown, so this runs again then.
+            grid.DataBindingComplete += (s, e) => SetColumns(grid, columns);
+            SetColumns(grid, columns);
+        }
+
+        private static void SetColumns(DataGridView grid, string[] columns)
+        {
             foreach (DataGridViewColumn column in grid.Columns)
                 column.Visible = false;
             foreach (string column in columns)
