@@ -286,13 +286,8 @@ namespace Ixtefen.Tests
                     picker.CheckedListBox1.SetItemChecked(picker.CheckedListBox1.Items.IndexOf("الأول ب"), true);
                     picker.Button1.PerformClick();
                 }
-                else if (f.Text == "أختر ملف القيد العام")
-                {
-                    // Mono's file dialog: the file name box, then Open.
-                    Descendants(f).OfType<ComboBox>().First(c => c.Text == "").Text = sator;
-                    Descendants(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                }
-                else f.DialogResult = DialogResult.OK;
+                else if (!Dialogs.AnswerFile(f, sator))
+                    f.DialogResult = DialogResult.OK;
             });
 
             Open.LoadGeneralRegister(sator);
@@ -301,8 +296,5 @@ namespace Ixtefen.Tests
             Assert.Contains(Maths + "-70", row["deg"].ToString());
             Assert.Contains("$ناجح$الدور الأول", row["deg"].ToString());
         }
-
-        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
     }
 }

@@ -63,15 +63,6 @@ namespace Ixtefen.Tests
 
         // A file dialog (on Mono a form of its own) gets the path in its name box and is accepted;
         // other windows (the messages before and after) are closed with OK.
-        static void AnswerFile(Form dialog, string path)
-        {
-            var file = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) as FileDialog;
-            if (file == null) return;
-            Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(file);
-            ((ComboBox)part("fileNameComboBox")).Text = path;
-            ((Button)part("openSaveButton")).PerformClick();
-        }
-
         [Fact]
         public void Loading_shows_names_and_numbers_and_binds_the_fields()
         {
@@ -175,7 +166,7 @@ namespace Ixtefen.Tests
             File.WriteAllText(marks, "60,55,161912346\r\n70,80,999\r\n");
             Call(w, "Label31_Click");
             w.addT.Text = "2";
-            Dialogs.Answer(() => Call(w, "Label48_Click"), f => AnswerFile(f, marks));
+            Dialogs.Answer(() => Call(w, "Label48_Click"), f => Dialogs.AnswerFile(f, marks));
             Assert.EndsWith("@$2019-2018$|التربية الإسلامية-55|اللغة العربية-60$ناجح$الدور الثاني", (string)Open.T1_dt.Select("en = '161912346'")[0]["deg"]);
         }
 
@@ -288,7 +279,7 @@ namespace Ixtefen.Tests
             var w = Window();
             string qq = Path.Combine(Register.Folder, "qq.txt");
             w.TabControl1.SelectedIndex = 1;
-            Dialogs.Answer(() => w.button15.PerformClick(), f => AnswerFile(f, qq));
+            Dialogs.Answer(() => Call(w, "button15_Click"), f => Dialogs.AnswerFile(f, qq));
             var lines = File.ReadAllLines(qq);
             Assert.StartsWith("آخر تحديث: @", lines[0]);
             Assert.Equal("احمد علي@1-5", lines[1]);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Ixtefen.DegreesRegister.Forms;
@@ -45,6 +46,12 @@ namespace Ixtefen.Tests
     /// </summary>
     public static class Dialogs
     {
+        // Mono's save dialog opens on the desktop folder, and stops with an error where it is missing.
+        static Dialogs()
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+        }
+
         public static void Answer(Action action, Action<Form> answer)
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
@@ -65,6 +72,20 @@ namespace Ixtefen.Tests
             {
                 action();
             }
+        }
+
+        /// <summary>
+        /// Answers Mono's open or save file dialog (the form behind a FileDialog) with the path, as a
+        /// user types it and clicks Open/Save; false for any other window.
+        /// </summary>
+        public static bool AnswerFile(Form dialog, string path)
+        {
+            var file = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) as FileDialog;
+            if (file == null) return false;
+            Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(file);
+            ((ComboBox)part("fileNameComboBox")).Text = path;
+            ((Button)part("openSaveButton")).PerformClick();
+            return true;
         }
 
         /// <summary>Every modal window is closed with this result (e.g. Yes to a question).</summary>
