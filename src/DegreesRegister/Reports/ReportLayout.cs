@@ -42,6 +42,23 @@ namespace Ixtefen.DegreesRegister.Reports
 		}
 
 		/// <summary>
+		/// The packed values (separated by '@', in column order) go into the section's TextBoxes: the
+		/// one whose Tag is n shows the n-th value.
+		/// </summary>
+		internal static void SpreadByTag(Section section, string packed)
+		{
+			string[] degs = (packed ?? "").Split('@');
+			foreach (ARControl c in section.Controls)
+			{
+				if (c.Tag != null && c is TextBox)
+				{
+					int i = int.Parse(c.Tag.ToString()) - 1;
+					((TextBox)c).Text = i < degs.Length ? degs[i] : "";
+				}
+			}
+		}
+
+		/// <summary>
 		/// A row counter: a running count over the whole report shows the record's number.
 		/// </summary>
 		internal static void Counter(TextBox box)

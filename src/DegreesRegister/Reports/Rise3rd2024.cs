@@ -59,15 +59,7 @@ namespace Ixtefen.DegreesRegister.Reports
 		/// </summary>
 		private void Detail_BeforePrint(object sender, System.EventArgs e)
 		{
-			string[] degs = (this.Deg.Text ?? "").Split('@');
-			foreach (ARControl c in this.Detail.Controls)
-			{
-				if (c.Tag != null && c is TextBox)
-				{
-					int i = int.Parse(c.Tag.ToString()) - 1;
-					((TextBox)c).Text = i < degs.Length ? degs[i] : "";
-				}
-			}
+			SpreadByTag(this.Detail, this.Deg.Text);
 		}
 
 		/// <summary>
