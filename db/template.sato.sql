@@ -14,7 +14,7 @@ CREATE TABLE pupils (namee VARCHAR(255), q VARCHAR(50), gender VARCHAR(10), birt
   cid VARCHAR(100), others TEXT, g TEXT, m TEXT, deg TEXT, passworde VARCHAR(20),
   id INTEGER PRIMARY KEY, sid INT, photo BLOB);
 
-INSERT INTO school (id, namee, passworde, MN, Yeare, Moderia, ssite, mobile, about, activation, photosloc) VALUES (1, 'المدرسة', '', '', '2026-2027', '', '', '', '', '', '');
+INSERT INTO school (id, namee, passworde, MN, Yeare, Moderia, ssite, mobile, about, activation, photosloc) VALUES (1, 'المدرسة', '1234', '', '2026-2027', '', '', '', '', '', '');
 INSERT INTO classes (namee, subj, t, id2, sid) VALUES ('الأول المتوسط', '', 1, '1#e', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الفصل الأول', '1#e', 'FA', '', 100, '', 0, '1#e-t0', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('نصف السنة', '1#e', 'FB', '', 100, '', 0, '1#e-t1', 1);

@@ -6,4 +6,4 @@ CREATE TABLE T1 (id INTEGER PRIMARY KEY, namee VARCHAR(255), q VARCHAR(50), en V
   birth VARCHAR(50), pg VARCHAR(255), beh VARCHAR(255), lastclass VARCHAR(255), lastyear VARCHAR(50), lastresult VARCHAR(255),
   tour VARCHAR(50), school VARCHAR(255), sg VARCHAR(255), numdate VARCHAR(100), rus VARCHAR(100), wath VARCHAR(255),
   leavedate VARCHAR(100), deg TEXT);
-INSERT INTO school (id, namee, passworde, MN, Yeare, Moderia, ssite, mobile, about, activation, photosloc) VALUES (1, 'المدرسة', '', '', '2026-2027', '', '', '', '', '', '');
+INSERT INTO school (id, namee, passworde, MN, Yeare, Moderia, ssite, mobile, about, activation, photosloc) VALUES (1, 'المدرسة', '1234', '', '2026-2027', '', '', '', '', '', '');

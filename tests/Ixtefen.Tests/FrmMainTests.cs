@@ -58,17 +58,16 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void School_data_is_edited_and_saved_and_the_password_unlocks_with_itself()
+        public void School_data_is_edited_and_saved_and_the_template_password_unlocks()
         {
             var w = Window();
-            Open.school_dr["passworde"] = "4321";
             w.TabControl2.SelectedTab = w.TabPage5;
             Application.DoEvents();
             w.SN.Text = "ثانوية النور";
             Dialogs.Answer(() => Call(w, "Label26_Click", null, EventArgs.Empty), Input("0000"));
             Assert.False(w.sPassword.Enabled);
-            Dialogs.Answer(() => Call(w, "Label26_Click", null, EventArgs.Empty), Input("4321"));
-            Dialogs.Answer(() => Call(w, "Label16_Click_1", null, EventArgs.Empty), Input("4321"));
+            Dialogs.Answer(() => Call(w, "Label26_Click", null, EventArgs.Empty), Input("1234"));
+            Dialogs.Answer(() => Call(w, "Label16_Click_1", null, EventArgs.Empty), Input("1234"));
             Assert.True(w.sPassword.Enabled && w.sActivation.Enabled);
             Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
             Open.LoadDegreesRegister(Open.FileLocation);
@@ -254,6 +253,23 @@ namespace Ixtefen.Tests
             Assert.Equal("77", Func.DegFromTxt(Pupil("زينب")["deg"].ToString(), Maths, Term1));
             Assert.Equal(54, Pupil("زينب")["deg"].ToString().Split('Ṹ').Count(r => r.StartsWith("dḪ")));
             Assert.Contains("رزم|" + Maths + "|" + Term1 + "=1", Pupil("زينب")["others"].ToString());
+        }
+
+        [Fact]
+        public void Barcode_labels_list_the_failing_pupils_while_a_deleted_class_is_unsaved()
+        {
+            var w = Window("أحمد", "1", "زينب", "2");
+            Pupil("زينب")["deg"] = "dḪ" + Maths + "Ḫ" + Term1 + "ḹ90ḹ";
+            Open.classes_dt.Select("id2 <> '" + Class + "'")[0].Delete();
+            Call(w, "Label45_Click", null, EventArgs.Empty);
+            w.BCComboBox1.SelectedItem = "الأول المتوسط";
+            w.BCComboBox2.SelectedItem = Maths;
+            w.BCComboBox3.SelectedItem = Term1;
+            Dialogs.Answer(() => Call(w, "label51_Click", null, EventArgs.Empty), Input("امتحان"));
+            var pages = Application.OpenForms.OfType<ReportViewer>().Last().Viewer1.Document.Pages.Cast<GrapeCity.ActiveReports.Document.Section.Page>();
+            string text = string.Join("\n", pages.Select(p => p.Text));
+            Assert.Contains("أحمد", text);
+            Assert.DoesNotContain("زينب", text);
         }
 
         [Fact]

@@ -25,7 +25,6 @@ namespace Ixtefen.Tests
             file = Register.NewGeneral();
             Open.school_dr["namee"] = "إعدادية المثال";
             Open.school_dr["MN"] = "علي كاظم";
-            Open.school_dr["passworde"] = "123";
             Open.T1_dt.Rows.Add(null, "احمد علي", "1-5", "161912345", "فاطمة", null, null, null, "الثالث المتوسط", "2019-2020", null, null, null, null, null, null, null, null, Marks);
             Open.T1_dt.Rows.Add(null, "أمير جاسم", "2-5", "161912346", null, null, null, null, null, null, null, null, null, null, null, null, null, null, "@الثالث المتوسط$2019-2020$|التربية الإسلامية-50$راسب$الدور الثاني");
             Open.T1_dt.Rows.Add(null, "باسم كريم", "3/5");
@@ -231,12 +230,12 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void Password_unlocks_only_with_the_password()
+        public void Password_unlocks_only_with_the_template_password()
         {
             var w = Window();
             Dialogs.Answer(() => Call(w, "Label26_Click"), f => All(f).OfType<TextBox>().First().Text = "1");
             Assert.False(w.sPassword.Enabled);
-            Dialogs.Answer(() => Call(w, "label45_Click"), f => All(f).OfType<TextBox>().First().Text = "123");
+            Dialogs.Answer(() => Call(w, "label45_Click"), f => All(f).OfType<TextBox>().First().Text = "1234");
             Assert.True(w.sActivation.Enabled);
             Assert.False(w.sActivation.UseSystemPasswordChar);
         }
@@ -263,9 +262,8 @@ namespace Ixtefen.Tests
             var w = Window();
             Open.T1_dt.Rows.Add(null, "احمد  علي", "1-5", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "@الأول المتوسط$2017-2018$|-$ناجح$الدور الأول");
             Open.T1_dt.Rows.Add(null, "سعد كريم", "2-5");
-            // Opening the list afterwards needs a program for .csv files, which the test machine lacks.
             Open.SaveChanges(Open.T1_sda, Open.T1_dt);
-            Dialogs.Answer(() => Assert.ThrowsAny<Exception>(() => w.FixDublicates.PerformClick()), DialogResult.OK);
+            Dialogs.Answer(() => w.FixDublicates.PerformClick(), DialogResult.OK);
             Assert.StartsWith(Marks + "@الأول المتوسط", (string)Open.T1_dt.Select("q = '1-5'")[0]["deg"]);
             Assert.Single(Open.T1_dt.Select("q = '1-5'"));
             string csv = File.ReadAllText(Path.Combine(Application.StartupPath, "GRDublicates.csv"));
