@@ -237,7 +237,7 @@ namespace Ixtefen.DegreesRegister.Forms
 				MessageBox.Show("يرجى اختيار فصل");
 				return;
 			}
-			string defaultResponse = ConfigurationManager.AppSettings["barcodeTerm"] ?? "";
+			string defaultResponse = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["barcodeTerm"]?.Value ?? "";
 			string text = Interaction.InputBox("عنوان الإمتحان", "باركود", defaultResponse, -1, -1);
 			if (text != null)
 			{
@@ -255,6 +255,8 @@ namespace Ixtefen.DegreesRegister.Forms
 			report.PageSettings.Margins = new GrapeCity.ActiveReports.Document.Section.Margins(0.3f, 0f, 0f, 0f);
 			foreach (DataRow classRow in Open.classes_dt.Rows)
 			{
+				if (classRow.RowState == DataRowState.Deleted)
+					continue;
 				List<DataRow> list = Open.pupils_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + classRow["id2"].ToString() + "'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
 				DataRow[] terms = Open.terms_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + classRow["id2"].ToString() + "'");
 				DataRow[] subjects = Open.subj_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + classRow["id2"].ToString() + "'");
@@ -512,6 +514,8 @@ namespace Ixtefen.DegreesRegister.Forms
 			{
 				foreach (DataRow classRow in Open.classes_dt.Rows)
 				{
+					if (classRow.RowState == DataRowState.Deleted)
+						continue;
 					List<DataRow> list = Open.pupils_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + classRow["id2"].ToString() + "'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
 					DataRow[] subjects = Open.subj_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + classRow["id2"].ToString() + "'");
 					if (list.Count == 0 || BCComboBox1.Text != classRow["namee"].ToString())
