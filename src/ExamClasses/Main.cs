@@ -489,10 +489,7 @@ namespace Ixtefen.ExamClasses
                             ssn1 = ssn1 + "Ð" + seatText;
                         if (ssn1.StartsWith("Ð"))
                             ssn1 = ssn1.Substring(1, ssn1.Length - 1);
-                        // Replace on the whole section text also matches any earlier field equal
-                        // to the old seat string. Seat text must not duplicate the title or the
-                        // numbers.
-                        strowx = strowx.Replace(ssn0, ssn1);
+                        strowx = strowx.Substring(0, strowx.Length - ssn0.Length) + ssn1;
                         // Updates RoomsText without rebuilding the preview. The label text is set
                         // directly above instead.
                         RoomTextCancel = true;
@@ -557,7 +554,7 @@ namespace Ixtefen.ExamClasses
                             ssn1 = ssn1 + "Ð" + seatText;
                         if (ssn1.StartsWith("Ð"))
                             ssn1 = ssn1.Substring(1, ssn1.Length - 1);
-                        strowx = strowx.Replace(ssn0, ssn1);
+                        strowx = strowx.Substring(0, strowx.Length - ssn0.Length) + ssn1;
                         RoomTextCancel = true;
                         RoomsText.Text = RoomsText.Text.Replace(roomS0, strowx);
                         RoomTextCancel = false;
@@ -622,7 +619,7 @@ namespace Ixtefen.ExamClasses
                         ssn1 = ssn1 + "Ð" + seatText;
                     if (ssn1.StartsWith("Ð"))
                         ssn1 = ssn1.Substring(1, ssn1.Length - 1);
-                    strowx = strowx.Replace(ssn0, ssn1);
+                    strowx = strowx.Substring(0, strowx.Length - ssn0.Length) + ssn1;
                     RoomTextCancel = true;
                     RoomsText.Text = RoomsText.Text.Replace(roomS0, strowx);
                     RoomTextCancel = false;
@@ -695,7 +692,7 @@ namespace Ixtefen.ExamClasses
                             ssn1 = ssn1 + "Ð" + seatText;
                         if (ssn1.StartsWith("Ð"))
                             ssn1 = ssn1.Substring(1, ssn1.Length - 1);
-                        strowx = strowx.Replace(ssn0, ssn1);
+                        strowx = strowx.Substring(0, strowx.Length - ssn0.Length) + ssn1;
                         RoomTextCancel = true;
                         RoomsText.Text = RoomsText.Text.Replace(roomS0, strowx);
                         RoomTextCancel = false;
@@ -969,7 +966,7 @@ namespace Ixtefen.ExamClasses
                             s1 = s1 + "Ð" + i;
                         if (s1.StartsWith("Ð"))
                             s1 = s1.Substring(1, s1.Length - 1);
-                        sn0 = sn0.Replace(sn1, s1);
+                        sn0 = sn0.Substring(0, sn0.Length - sn1.Length) + s1;
                         roomrow["txt"] = roomrow["txt"].ToString().Replace(ro, sn0);
                     }
                 }
@@ -1360,7 +1357,7 @@ namespace Ixtefen.ExamClasses
 
                                     if (wsn.StartsWith("Ð"))
                                         wsn = wsn.Substring(1, wsn.Length - 1);
-                                    wsn0 = wsn0.Replace(wsn1, wsn);
+                                    wsn0 = wsn0.Substring(0, wsn0.Length - wsn1.Length) + wsn;
                                     row["txt"] = row["txt"].ToString().Replace(s, wsn0);
                                 }
                             }
@@ -1419,7 +1416,7 @@ namespace Ixtefen.ExamClasses
 
                                 if (wsn.StartsWith("Ð"))
                                     wsn = wsn.Substring(1, wsn.Length - 1);
-                                wsn0 = wsn0.Replace(wsn1, wsn);
+                                wsn0 = wsn0.Substring(0, wsn0.Length - wsn1.Length) + wsn;
                                 row["txt"] = row["txt"].ToString().Replace(s, wsn0);
                             }
                         }
@@ -2161,7 +2158,7 @@ namespace Ixtefen.ExamClasses
                             s1 = s1 + "Ð" + i;
                         if (s1.StartsWith("Ð"))
                             s1 = s1.Substring(1, s1.Length - 1);
-                        sn0 = sn0.Replace(sn1, s1);
+                        sn0 = sn0.Substring(0, sn0.Length - sn1.Length) + s1;
                         roomrow["txt"] = roomrow["txt"].ToString().Replace(ro, sn0);
                     }
                 }
