@@ -157,9 +157,10 @@ namespace Ixtefen.Tests
         [Fact]
         public void Distribution_follows_the_neighbour_rules()
         {
-            var form = Open(Settings + Pupils + Room(" Ð Ð Ð "));
+            // A section of one seat keeps its title (its seat was once replaced all through the section).
+            var form = Open(Settings + Pupils + Room(" Ð Ð Ð ÇsÄقطاع مفردÄ1Ä1Ä1Ä "));
             Dialogs.Answer(() => form.Button8.PerformClick(), DialogResult.OK);
-            Assert.Equal(A + "Ð" + B + "Ð" + B + "Ð" + A, Seats(form));
+            Assert.StartsWith("sÄقطاع 1Ä2Ä2Ä1Ä" + A + "Ð" + B + "Ð" + B + "Ð" + A + "ÇsÄقطاع مفردÄ1Ä1Ä1Ä", Table(form, "Rooms_dt").Rows[0]["txt"].ToString());
             form.Dispose();
         }
 
@@ -321,6 +322,12 @@ namespace Ixtefen.Tests
             ((Button)Box(mok, "button2")).PerformClick();
             Assert.StartsWith("علي حسن@@", Box(mok, "textBox3").Text);
             Assert.Equal("عدد الطلاب: 1", Box(mok, "label2").Text);
+            // The text is kept in the config file on closing and comes back on reopening.
+            string pasted = Box(mok, "textBox1").Text += "\n" + Guid.NewGuid();
+            mok.Close();
+            Dialogs.Answer(() => form.button2.PerformClick(), Pick("غير منتهية دور ثاني"));
+            mok = Application.OpenForms.OfType<MokNames>().Single();
+            Assert.Equal(pasted, Box(mok, "textBox1").Text);
             mok.Dispose();
             form.Dispose();
         }

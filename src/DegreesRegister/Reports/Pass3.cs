@@ -37,9 +37,7 @@ namespace Ixtefen.DegreesRegister.Reports
             string day = "";
             if (this._reqDate)
             {
-                var _v = System.Configuration.ConfigurationManager.AppSettings["d1"] == null
-                    ? ""
-                    : ConfigurationManager.AppSettings["d1"];
+                var _v = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["d1"]?.Value ?? "";
                 day = Microsoft.VisualBasic.Interaction.InputBox("اليوم", "تقرير", _v);
                 // InputBox returns an empty string on Cancel, so that empty value is still saved
                 // as "d1".

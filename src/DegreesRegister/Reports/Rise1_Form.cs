@@ -51,8 +51,8 @@ namespace Ixtefen.DegreesRegister.Reports
             var bsc = new Rise1_Form_Response();
 
             // A missing key gives an empty string rather than null.
-            bsc.Ramz = System.Configuration.ConfigurationManager.AppSettings["d3"] ?? "";
-            bsc.OldResults = System.Configuration.ConfigurationManager.AppSettings["Rise1_Old_Results"] ?? "";
+            bsc.Ramz = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["d3"]?.Value ?? "";
+            bsc.OldResults = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["Rise1_Old_Results"]?.Value ?? "";
 
 
 
