@@ -76,7 +76,11 @@ public partial class Main : Form
         // داتا ادخالات مكررة
         File.WriteAllText(csvFilepath, outString, System.Text.Encoding.UTF8);
 
-        Process.Start(csvFilepath);
+        // Mono 6.8 stops before it hands a document to xdg-open, so the list goes to xdg-open itself there.
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+            Process.Start("xdg-open", "\"" + csvFilepath + "\"");
+        else
+            Process.Start(csvFilepath);
     }
 
     /// <summary>
