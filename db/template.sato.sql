@@ -1,5 +1,7 @@
 -- The degrees register template (template.sato): schema, one school, and the default classes
 -- with their terms and subjects that "copy settings from the template" offers (id2 marked #e).
+-- Semester classes: 1#e and 2#e have the 8 terms the result cards read (final grade and grade after the
+-- resit with the two results), 3#e the ministerial ones (results of السعي and of the two rounds).
 CREATE TABLE school (id INTEGER PRIMARY KEY, namee VARCHAR(255), passworde VARCHAR(100), MN VARCHAR(255),
   Yeare VARCHAR(50), Moderia VARCHAR(255), ssite VARCHAR(255), mobile VARCHAR(100), about TEXT, activation VARCHAR(100),
   photosloc VARCHAR(500));
@@ -20,8 +22,10 @@ INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) V
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('نصف السنة', '1#e', 'FB', '', 100, '', 0, '1#e-t1', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الفصل الثاني', '1#e', 'FC', '', 100, '', 0, '1#e-t2', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('السعي السنوي', '1#e', 'FD', '(_FA_+_FB_+_FC_)/3', 100, '', 0, '1#e-t3', 1);
-INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدور الأول', '1#e', 'FE', '', 100, 'النتيجة - الدور الأول', 0, '1#e-t4', 1);
-INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدور الثاني', '1#e', 'FF', '', 100, 'النتيجة - الدور الثاني', 0, '1#e-t5', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الإمتحان النهائي', '1#e', 'FE', '', 100, '', 0, '1#e-t4', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدرجة النهائية', '1#e', 'FF', '(_FD_+_FE_)/2', 100, 'النتيجة - الدور الأول', 0, '1#e-t5', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('درجة الإكمال', '1#e', 'FG', '', 100, '', 0, '1#e-t6', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدرجة بعد الإكمال', '1#e', 'FH', '(_FD_+_FG_)/2', 100, 'النتيجة - الدور الثاني', 0, '1#e-t7', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('التربية الإسلامية', '', '1#e', '1#e-s0', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('اللغة العربية', '', '1#e', '1#e-s1', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('اللغة الإنكليزية', '', '1#e', '1#e-s2', 1);
@@ -36,8 +40,10 @@ INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) V
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('نصف السنة', '2#e', 'FB', '', 100, '', 0, '2#e-t1', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الفصل الثاني', '2#e', 'FC', '', 100, '', 0, '2#e-t2', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('السعي السنوي', '2#e', 'FD', '(_FA_+_FB_+_FC_)/3', 100, '', 0, '2#e-t3', 1);
-INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدور الأول', '2#e', 'FE', '', 100, 'النتيجة - الدور الأول', 0, '2#e-t4', 1);
-INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدور الثاني', '2#e', 'FF', '', 100, 'النتيجة - الدور الثاني', 0, '2#e-t5', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الإمتحان النهائي', '2#e', 'FE', '', 100, '', 0, '2#e-t4', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدرجة النهائية', '2#e', 'FF', '(_FD_+_FE_)/2', 100, 'النتيجة - الدور الأول', 0, '2#e-t5', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('درجة الإكمال', '2#e', 'FG', '', 100, '', 0, '2#e-t6', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدرجة بعد الإكمال', '2#e', 'FH', '(_FD_+_FG_)/2', 100, 'النتيجة - الدور الثاني', 0, '2#e-t7', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('التربية الإسلامية', '', '2#e', '2#e-s0', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('اللغة العربية', '', '2#e', '2#e-s1', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('اللغة الإنكليزية', '', '2#e', '2#e-s2', 1);
@@ -51,7 +57,7 @@ INSERT INTO classes (namee, subj, t, id2, sid) VALUES ('الثالث المتو�
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الفصل الأول', '3#e', 'FA', '', 100, '', 0, '3#e-t0', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('نصف السنة', '3#e', 'FB', '', 100, '', 0, '3#e-t1', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الفصل الثاني', '3#e', 'FC', '', 100, '', 0, '3#e-t2', 1);
-INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('السعي السنوي', '3#e', 'FD', '(_FA_+_FB_+_FC_)/3', 100, '', 0, '3#e-t3', 1);
+INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('السعي السنوي', '3#e', 'FD', '(_FA_+_FB_+_FC_)/3', 100, 'نتيجة السعي السنوي', 0, '3#e-t3', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدور الأول', '3#e', 'FE', '', 100, 'النتيجة - الدور الأول', 0, '3#e-t4', 1);
 INSERT INTO terms (namee, cid, symp, func, deg, result, qararForAll, id2, sid) VALUES ('الدور الثاني', '3#e', 'FF', '', 100, 'النتيجة - الدور الثاني', 0, '3#e-t5', 1);
 INSERT INTO subj (namee, teacher, cid, id2, sid) VALUES ('التربية الإسلامية', '', '3#e', '3#e-s0', 1);

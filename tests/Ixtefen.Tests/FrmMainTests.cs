@@ -12,8 +12,8 @@ namespace Ixtefen.Tests
     // The degrees register's main window on a register made from the template, driven through its own handlers.
     public class FrmMainTests
     {
-        const string Class = "1#e", Islamic = "التربية الإسلامية", Maths = "الرياضيات", Term1 = "الفصل الأول", Term2 = "الفصل الثاني",
-            Year = "السعي السنوي", Round1 = "الدور الأول", Result1 = "النتيجة - الدور الأول";
+        const string Class = "1#e", Third = "3#e", Islamic = "التربية الإسلامية", Maths = "الرياضيات", Term1 = "الفصل الأول", Term2 = "الفصل الثاني",
+            Year = "السعي السنوي", Round1 = "الدور الأول", Exam = "الإمتحان النهائي", Result1 = "النتيجة - الدور الأول";
 
         /// <summary>A register with pupils (name, gender) in the first default class, shown as the start shows it.</summary>
         static FrmMain Window(params string[] pupils)
@@ -52,7 +52,7 @@ namespace Ixtefen.Tests
             var w = Window("أحمد", "1");
             Assert.Same(w, FrmMain.DefaultInstance);
             Assert.Equal(Open.classes_dt.Rows.Count, w.pClassGroup.Items.Count);
-            Assert.Equal(6 * 9, w.Degrees.Controls.OfType<DegBox>().Count());
+            Assert.Equal(8 * 9, w.Degrees.Controls.OfType<DegBox>().Count());
             Assert.Equal(2, w.Results.Controls.Count);
             Assert.Equal("أحمد", w.LNameLabel.Text);
         }
@@ -168,7 +168,7 @@ namespace Ixtefen.Tests
             finally { FrmMain.HideEftriadi = true; }
             // (the grids' empty new-row lines are left out)
             Assert.Equal(9, Open.subj_dt.Select("cid = '77' and namee is not null").Length);
-            Assert.Equal(6, Open.terms_dt.Select("cid = '77' and namee is not null").Select(t => t["id2"]).Distinct().Count());
+            Assert.Equal(8, Open.terms_dt.Select("cid = '77' and namee is not null").Select(t => t["id2"]).Distinct().Count());
 
         }
 
@@ -209,13 +209,14 @@ namespace Ixtefen.Tests
             Type(Box(w, Islamic, Term2), "90");
             w.pupilsTrack.Value = 0;
             w.gVert.Checked = true;
-            Type(Box(w, Islamic, Round1), "40");
+            Type(Box(w, Islamic, Exam), "40");
             Assert.Equal(0, w.pupilsTrack.Value);
             Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
 
             string ahmed = Pupil("أحمد")["deg"].ToString(), zainab = Pupil("زينب")["deg"].ToString();
             Assert.Equal("53", Func.DegFromTxt(ahmed, Islamic, Year));
             Assert.Equal("85", Func.DegFromTxt(zainab, Islamic, Year));
+            Assert.Equal("47", Func.DegFromTxt(ahmed, Islamic, "الدرجة النهائية"));
             Assert.Equal("راسب", Func.NatFromTxt(ahmed, Result1));
             Assert.Equal("53", Box(w, Islamic, Year).D);
         }
@@ -224,7 +225,14 @@ namespace Ixtefen.Tests
         public void Reanalysis_evaluates_IIF_survives_cheating_and_words_each_pupil_by_gender()
         {
             var w = Window("أحمد", "1", "زينب", "2");
-            Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Year + "'")[0]["func"] = "IIF(_FA_>=50,_FA_,0)";
+            // A round's own mark and result: the ministerial class has them.
+            foreach (DataRow pupil in Open.pupils_dt.Rows)
+            {
+                pupil["cid"] = Third;
+                pupil.EndEdit();
+            }
+            w.pClassGroup.SelectedItem = "الثالث المتوسط";
+            Open.terms_dt.Select("cid = '" + Third + "' and namee = '" + Year + "'")[0]["func"] = "IIF(_FA_>=50,_FA_,0)";
             foreach (DataRow pupil in Open.pupils_dt.Rows)
                 FrmMain.PreparepDegTextBox(pupil);
             Pupil("أحمد")["deg"] = Func.DegToTxt(Func.DegToTxt(Pupil("أحمد")["deg"].ToString(), Islamic, Term1, "60"), Maths, Round1, "غش");
@@ -252,7 +260,7 @@ namespace Ixtefen.Tests
             Assert.Equal("زينب", w.label14.Text);
             Type(w.BCDegBoxx, "77");
             Assert.Equal("77", Func.DegFromTxt(Pupil("زينب")["deg"].ToString(), Maths, Term1));
-            Assert.Equal(54, Pupil("زينب")["deg"].ToString().Split('Ṹ').Count(r => r.StartsWith("dḪ")));
+            Assert.Equal(72, Pupil("زينب")["deg"].ToString().Split('Ṹ').Count(r => r.StartsWith("dḪ")));
             Assert.Contains("رزم|" + Maths + "|" + Term1 + "=1", Pupil("زينب")["others"].ToString());
         }
 
@@ -263,7 +271,7 @@ namespace Ixtefen.Tests
             // A class of the school's own: the template's default classes stay out of the class picker.
             Open.classes_dt.Rows.Add("الأول ب", "", 9, null, "77", 1);
             foreach (var table in new[] { Open.terms_dt, Open.subj_dt })
-                foreach (var r in table.Select("cid = '" + Class + "'"))
+                foreach (var r in table.Select("cid = '" + Third + "'"))
                 {
                     var copy = table.NewRow();
                     copy.ItemArray = r.ItemArray;
