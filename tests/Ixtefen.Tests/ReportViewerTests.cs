@@ -76,6 +76,68 @@ namespace Ixtefen.Tests
             return string.Join("\n", rv.Viewer1.Document.Pages.Cast<Page>().Select(p => p.Text));
         }
 
+        // A pupil of a class set up from the template, with marks in الرياضيات (term, mark pairs)
+        // typed into the class's canonical text, as the main window keeps it.
+        static void Typed(string cid, string name, params string[] marks)
+        {
+            AddPupil(cid, name, name, "");
+            var p = Open.pupils_dt.Select("namee = '" + name + "'")[0];
+            FrmMain.PreparepDegTextBox(p);
+            for (int i = 0; i < marks.Length; i += 2)
+                p["deg"] = Func.DegToTxt(p["deg"].ToString(), "الرياضيات", marks[i], marks[i + 1]);
+        }
+
+        // The texts of the named items printed first below the pupil's name, in its column of the
+        // page (the card reports print two columns).
+        static string Cells(ReportViewer rv, string pupil, int columns, params string[] names)
+        {
+            var page = rv.Viewer1.Document.Pages.Cast<Page>().First(p => p.Items.Any(i => i.Text == pupil));
+            var at = page.Items.First(i => i.Text == pupil).Bounds;
+            Func<float, int> column = x => (int)(x * columns / page.Width);
+            return string.Join("|", names.Select(n => page.Items.Where(i => i.Name == n && i.Bounds.Top >= at.Top - 0.5f && column(i.Bounds.Left) == column(at.Left))
+                .OrderBy(i => i.Bounds.Top).FirstOrDefault()?.Text));
+        }
+
+        // The items of a subject's row on the فصلي card: its three marks and the result.
+        static string[] CardRow(string subject)
+        {
+            var detail = new DegreesRegister.Reports.Nat_Courses().Sections["Detail"].Controls.Cast<GrapeCity.ActiveReports.SectionReportModel.ARControl>().ToList();
+            return new[] { "1", "2", "3" }.Select(t => detail.First(c => c.DataField == subject && (string)c.Tag == t).Name + ".Degree").Concat(new[] { detail.First(c => (string)c.Tag == "n1").Name }).ToArray();
+        }
+
+        [Fact]
+        public void Semester_cards_and_transfer_lists_read_the_template_layouts()
+        {
+            var rv = NewViewer();
+            AddClass("2#e", "الثاني أ", "s2");
+            AddClass("3#e", "الثالث أ", "t3");
+            Open.terms_dt.Select("cid = 's2' and namee = 'الدرجة النهائية'")[0]["ek"] = "2";
+            Open.terms_dt.Select("cid = 't3' and namee = 'الدور الأول'")[0]["ek"] = "2";
+            Typed("s2", "سالم", "الفصل الأول", "70", "نصف السنة", "80", "الفصل الثاني", "90", "الإمتحان النهائي", "60");
+            Typed("s2", "كريم", "الفصل الأول", "40", "نصف السنة", "40", "الفصل الثاني", "40", "الإمتحان النهائي", "30", "درجة الإكمال", "70");
+            Typed("t3", "حيدر", "الفصل الأول", "60", "نصف السنة", "70", "الفصل الثاني", "80", "الدور الأول", "75");
+            Typed("t3", "مهدي", "الفصل الأول", "60", "نصف السنة", "60", "الفصل الثاني", "60", "الدور الأول", "30", "الدور الثاني", "65");
+            typeof(FrmMain).GetMethod("DoReAnalyseDeg", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new FrmMain(), null);
+
+            // السعي السنوي, final exam, final grade and the first result; after the resit: السعي, resit, grade after it.
+            Run(rv, "دورأولToolStripMenuItem8", DialogResult.OK, "الثاني أ");
+            Assert.Equal("80|60|70|ناجح", Cells(rv, "سالم", 2, CardRow("4")));
+            Assert.Equal("40|30|35|مكمل من الرياضيات", Cells(rv, "كريم", 2, CardRow("4")));
+            Assert.DoesNotContain("سالم", Run(rv, "دورثانيToolStripMenuItem9", DialogResult.OK, "الثاني أ"));
+            Assert.Equal("40|70|55|ناجح", Cells(rv, "كريم", 2, CardRow("4")));
+            // The ministerial cards: السعي and the round's mark, with that round's result.
+            Run(rv, "أحيائيToolStripMenuItem1", DialogResult.OK, "الثالث أ");
+            Assert.Equal("60|30||مكمل من الرياضيات", Cells(rv, "مهدي", 2, CardRow("4")));
+            Assert.DoesNotContain("حيدر", Run(rv, "toolStripMenuItem8", DialogResult.OK, "الثالث أ"));
+            Assert.Equal("60|65||ناجح", Cells(rv, "مهدي", 2, CardRow("4")));
+
+            // Passed for transfer: the round's mark of those who passed in that round.
+            Assert.DoesNotContain("مهدي", Run(rv, "دورأولToolStripMenuItem7", DialogResult.OK, "الثالث أ"));
+            Assert.Equal("75", Cells(rv, "حيدر", 1, "C1_4.Degree"));
+            Assert.DoesNotContain("حيدر", Run(rv, "دورثانيToolStripMenuItem8", DialogResult.OK, "الثالث أ"));
+            Assert.Equal("65", Cells(rv, "مهدي", 1, "C1_4.Degree"));
+        }
+
         [Fact]
         public void Window_opens_with_its_menus_and_prints_barcode_labels()
         {

@@ -199,46 +199,73 @@ namespace Ixtefen.DegreesRegister.Forms
             Viewer1.LoadDocument(report);
         }
 
-        // The ministerial result sheets have no report of their own: they follow the فصلي
-        // "دور واحد - نموذج عادي" sheets of the same round.
+        // The ministerial result sheets have no report of their own: they print on the فصلي card from
+        // the ministerial layout (السعي السنوي term 4 with result n1, the rounds' marks at terms 5
+        // and 6 with results n2 and n3); the second round lists the pupils whose first round is مكمل.
         private void أحيائيToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            دورأولToolStripMenuItem8_Click(sender, e);
+            MinisterialCards(false);
         }
 
         private void تطبيقيToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            دورأولToolStripMenuItem8_Click(sender, e);
+            MinisterialCards(false);
         }
 
         private void السادسالادبيToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            دورأولToolStripMenuItem8_Click(sender, e);
+            MinisterialCards(false);
         }
 
         private void الثالثالمتوسطToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            دورأولToolStripMenuItem8_Click(sender, e);
+            MinisterialCards(false);
         }
 
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
-            دورثانيToolStripMenuItem9_Click(sender, e);
+            MinisterialCards(true);
         }
 
         private void toolStripMenuItem9_Click(object sender, EventArgs e)
         {
-            دورثانيToolStripMenuItem9_Click(sender, e);
+            MinisterialCards(true);
         }
 
         private void toolStripMenuItem10_Click(object sender, EventArgs e)
         {
-            دورثانيToolStripMenuItem9_Click(sender, e);
+            MinisterialCards(true);
         }
 
         private void toolStripMenuItem11_Click(object sender, EventArgs e)
         {
-            دورثانيToolStripMenuItem9_Click(sender, e);
+            MinisterialCards(true);
+        }
+
+        private void MinisterialCards(bool secondRound)
+        {
+            var doc = new Nat_Courses();
+            Nat_Courses.tour2 = false;
+            doc.PageSettings.PaperKind = PaperKind.A4;
+            doc.PageSettings.Orientation = PageOrientation.Landscape;
+            doc.PageSettings.Margins = new Margins(0, 0, 0, 0);
+            new ReportViewer_ClassesList().ShowDialog(this);
+            if (ClassesCheckList.Count == 0)
+                return;
+            foreach (ARControl c in doc.Sections["Detail"].Controls)
+            {
+                if (c.Tag == "1")
+                    c.Tag = "4";
+                else if (c.Tag == "2")
+                    c.Tag = secondRound ? "6" : "5";
+                else if (c.Tag == "3" || c.Tag == "xf3")
+                    c.Visible = false;
+                else if (c.Tag == "n1")
+                    c.Tag = secondRound ? "n3" : "n2";
+            }
+            string round = secondRound ? "الدور الثاني" : "الدور الأول";
+            string heads = "Ṹxtitleḹ" + round + "Ṹxf1ḹدرجة" + Environment.NewLine + "السعي" + Environment.NewLine + "السنوي" + "Ṹxf2ḹدرجة" + Environment.NewLine + round;
+            PartialPrinting(DegTable(ClassesDegTexts().Select(w => w.Key + heads).Where(w => !secondRound || w.Contains("n2ḹمكمل"))), doc, 4);
         }
 
         /// <summary>
