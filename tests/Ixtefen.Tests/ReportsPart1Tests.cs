@@ -18,6 +18,7 @@ namespace Ixtefen.Tests
         const string Third = "الثالث المتوسط", Fourth = "الرابع العلمي";
 
         ReportViewer window;
+        string general; // the general register file a job opens, once set
 
         public ReportsPart1Tests()
         {
@@ -54,7 +55,7 @@ namespace Ixtefen.Tests
                     foreach (string box in tick) ((CheckBox)typeof(ReportViewer_ClassesList).GetField(box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).Checked = true;
                     list.Button1.PerformClick();
                 }
-                else f.DialogResult = answer;
+                else if (general == null || !Dialogs.AnswerFile(f, general)) f.DialogResult = answer;
             });
             return Pages().SelectMany(p => p.Text.Split(new[] { Environment.NewLine }, StringSplitOptions.None)).ToList();
         }
@@ -75,6 +76,41 @@ namespace Ixtefen.Tests
             var items = Pages()[page].Items;
             var nameItem = items.First(i => i.Text == name);
             return items.Where(i => i.Name != null && Math.Abs(i.Bounds.Top - nameItem.Bounds.Top) < 0.01).ToDictionary(i => i.Name, i => i.Text ?? "");
+        }
+
+        // A general register file with one pupil's earlier years (T1's q and deg).
+        static string General(string q, string deg)
+        {
+            string file = Register.CopyTemplate(".sator");
+            using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                var cmd = c.CreateCommand();
+                cmd.CommandText = "INSERT INTO T1 (namee, q, deg) VALUES (@q, @q, @deg)";
+                cmd.Parameters.AddWithValue("@q", q);
+                cmd.Parameters.AddWithValue("@deg", deg);
+                cmd.ExecuteNonQuery();
+            }
+            return file;
+        }
+
+        [Fact]
+        public void Entrants_sheets_put_the_earlier_years_and_this_years_work_under_each_subject()
+        {
+            general = General("103", "@الرابع العلمي-الكورس الأول$2023-2024$|التربية الإسلامية-81|الرياضيات-61$ناجح$الدور الأول@الرابع العلمي-الكورس الثاني$2023-2024$|التربية الإسلامية-82|الرياضيات-62$ناجح$الدور الأول"
+                + "@الخامس العلمي-الكورس الأول$2024-2025$|التربية الإسلامية-83|الرياضيات-63$ناجح$الدور الأول@الخامس العلمي-الكورس الثاني$2024-2025$|التربية الإسلامية-84|الرياضيات-64$ناجح$الدور الأول");
+            // Rise1 has three columns a subject: the fourth year, the fifth year and this year's السعي.
+            var rise1 = new DegreesRegister.Reports.Rise1().Sections["Detail"].Controls.Cast<GrapeCity.ActiveReports.SectionReportModel.ARControl>()
+                .Where(c => c.DataField == "xx" && c is GrapeCity.ActiveReports.SectionReportModel.TextBox).ToList();
+            Func<string, string> maths = tags => string.Join("|", tags.Split(',').Select(t => Cells(" أحمد")[rise1.First(c => (string)c.Tag == t).Name]));
+            Run("السادسالتطبيقيToolStripMenuItem_Click", new[] { Third });
+            Assert.Equal("81|83||61|63|70", maths("1,2,3,13,14,15"));
+            Run("السادسالأحيائيToolStripMenuItem_Click", new[] { Third });
+            Assert.Equal("81|83||61|63|70", maths("1,2,3,13,14,15"));
+            // The literary sheet (Rise1E) reads the general register through the register engine too.
+            var lines = Run("السادسالأدبيToolStripMenuItem1_Click", new[] { Third });
+            Assert.Contains("السادس الأدبي", lines);
+            Assert.Equal("81|82|83|84|61", Row(lines, " أحمد", 5));
         }
 
         [Fact]

@@ -16,7 +16,6 @@ namespace Ixtefen.DegreesRegister.Forms
     using GrapeCity.ActiveReports.SectionReportModel;
     using System.Data.SqlClient;
     using System.Data.Common;
-    using System.Data.OleDb;
     using GrapeCity.ActiveReports.Viewer.Win;
 
     public partial class ReportViewer : Form

@@ -202,29 +202,14 @@ namespace Ixtefen.DegreesRegister.Forms
 							{
 								if (!string.IsNullOrEmpty(qararsstr))
 									qararsstr += "@";
-								// Each subject adds cells in this order: fourth-year first course,
-								// fourth-year second course, fifth-year first course, fifth-year
-								// second course, then this year's annual mark. The cells are
-								// joined with "@", and the report reads them by position.
+								// Each subject adds the three cells of its Rise1 columns: the
+								// fourth year, the fifth year, then this year's annual mark. The
+								// cells are joined with "@", and the report reads them by position.
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الرابع العلمي-الكورس الأول", "الرابع العلمي التطبيقي-الكورس الأول", "الرابع العلمي", "الرابع العلمي الأحيائي-الكورس الأول", subj);
-								// The second-course cell is skipped when the first-course lookup
-								// ends in "-". The "AAAA" argument is passed as given.
-								if (!qararsstr.EndsWith("-"))
-								{
-									if (!string.IsNullOrEmpty(qararsstr))
-										qararsstr += "@";
-									qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الرابع العلمي-الكورس الثاني", "الرابع العلمي التطبيقي-الكورس الثاني", "AAAA", "الرابع العلمي الأحيائي-الكورس الثاني", subj);
-								}
 
 								if (!string.IsNullOrEmpty(qararsstr))
 									qararsstr += "@";
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الخامس العلمي-الكورس الأول", "الخامس العلمي التطبيقي-الكورس الأول", "الخامس العلمي", "الخامس العلمي الأحيائي-الكورس الأول", subj);
-								if (!qararsstr.EndsWith("-"))
-								{
-									if (!string.IsNullOrEmpty(qararsstr))
-										qararsstr += "@";
-									qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الخامس العلمي-الكورس الثاني", "الخامس العلمي التطبيقي-الكورس الثاني", "AAAA", "الخامس العلمي الأحيائي-الكورس الثاني", subj);
-								}
 
 								if (!string.IsNullOrEmpty(qararsstr))
 									qararsstr += "@";
@@ -342,22 +327,10 @@ namespace Ixtefen.DegreesRegister.Forms
 								// The applied and biology branch names swap argument places
 								// compared with the applied form. The "@" layout is the same.
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الرابع العلمي-الكورس الأول", "الرابع العلمي الأحيائي-الكورس الأول", "الرابع العلمي", "الرابع العلمي التطبيقي-الكورس الأول", subj);
-								if (!qararsstr.EndsWith("-"))
-								{
-									if (!string.IsNullOrEmpty(qararsstr))
-										qararsstr += "@";
-									qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الرابع العلمي-الكورس الثاني", "الرابع العلمي الأحيائي-الكورس الثاني", "AAAA", "الرابع العلمي التطبيقي-الكورس الثاني", subj);
-								}
 
 								if (!string.IsNullOrEmpty(qararsstr))
 									qararsstr += "@";
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الخامس العلمي-الكورس الأول", "الخامس العلمي الأحيائي-الكورس الأول", "الخامس العلمي", "الخامس العلمي التطبيقي-الكورس الأول", subj);
-								if (!qararsstr.EndsWith("-"))
-								{
-									if (!string.IsNullOrEmpty(qararsstr))
-										qararsstr += "@";
-									qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الخامس العلمي-الكورس الثاني", "الخامس العلمي الأحيائي-الكورس الثاني", "AAAA", "الخامس العلمي التطبيقي-الكورس الثاني", subj);
-								}
 
 								if (!string.IsNullOrEmpty(qararsstr))
 									qararsstr += "@";
