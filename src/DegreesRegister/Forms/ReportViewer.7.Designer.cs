@@ -24,6 +24,8 @@ namespace Ixtefen.DegreesRegister.Forms
 		public static bool ShowStamp = false;
 		public static bool ShowLogo = false;
 		public static string ExpString = null;
+		// The document whose run filled ExpString.
+		public static object ExpDocument = null;
 
 	}
 }

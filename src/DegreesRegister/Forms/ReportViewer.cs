@@ -233,7 +233,7 @@ namespace Ixtefen.DegreesRegister.Forms
             Viewer1.Toolbar.ToolStrip.Items.Add(cExporttoTXT);
 
             // Clearing the stored string makes the CSV export fall back to the viewer document
-            // until some report sets it.
+            // until a report on screen sets it.
             ExpString = null;
         }
 
@@ -262,12 +262,12 @@ namespace Ixtefen.DegreesRegister.Forms
             sfd.ShowDialog(this);
             if (!string.IsNullOrEmpty(sfd.FileName))
             {
-                if (ExpString != null)
+                if (ExpString != null && ExpDocument == Viewer1.Document)
                 {
-                    // When a prepared export string exists, it is written instead of exporting the
-                    // viewer document. In both paths every comma is replaced with the culture's
-                    // list separator, so locales using ';' open the file in columns. Commas inside
-                    // values are replaced too.
+                    // When the report on screen prepared an export string, it is written instead
+                    // of exporting the viewer document. In both paths every comma is replaced with
+                    // the culture's list separator, so locales using ';' open the file in columns.
+                    // Commas inside values are replaced too.
                     File.WriteAllText(sfd.FileName, ExpString.Replace(",", listSeparator), Encoding.UTF8);
                     MessageBox.Show("تم الحفظ");
                     return;

@@ -292,6 +292,7 @@ namespace Ixtefen.DegreesRegister.Reports
 			// The buffer is shared and static, so it is cleared at the start of each run to keep a
 			// rerun from appending to the previous export.
 			Forms.ReportViewer.ExpString = "";
+			Forms.ReportViewer.ExpDocument = Document;
 		}
 		
 		private void PageHeader_Format(object sender, System.EventArgs e)

@@ -155,6 +155,7 @@ namespace Ixtefen.DegreesRegister.Reports
         {
             // Resets the export buffer so it holds only this run's rows.
             Forms.ReportViewer.ExpString = "";
+            Forms.ReportViewer.ExpDocument = this.Document;
             string setting = ConfigurationManager.AppSettings["d1"] ?? "";
             // Prefilled with the last saved code, so the user can confirm it by pressing OK.
             string value = Interaction.InputBox("رمز المحافظة", "تقرير", setting, -1, -1);
