@@ -105,8 +105,9 @@ namespace Ixtefen.Tests
             return new[] { "1", "2", "3" }.Select(t => detail.First(c => c.DataField == subject && (string)c.Tag == t).Name + ".Degree").Concat(new[] { detail.First(c => (string)c.Tag == "n1").Name }).ToArray();
         }
 
-        [Fact]
-        public void Semester_cards_and_transfer_lists_read_the_template_layouts()
+        // Classes set up from the template's semester classes (الثاني أ: 8 terms, الثالث أ:
+        // ministerial) with pupils whose marks the main window has analysed.
+        static ReportViewer SemesterViewer()
         {
             var rv = NewViewer();
             AddClass("2#e", "الثاني أ", "s2");
@@ -117,7 +118,15 @@ namespace Ixtefen.Tests
             Typed("s2", "كريم", "الفصل الأول", "40", "نصف السنة", "40", "الفصل الثاني", "40", "الإمتحان النهائي", "30", "درجة الإكمال", "70");
             Typed("t3", "حيدر", "الفصل الأول", "60", "نصف السنة", "70", "الفصل الثاني", "80", "الدور الأول", "75");
             Typed("t3", "مهدي", "الفصل الأول", "60", "نصف السنة", "60", "الفصل الثاني", "60", "الدور الأول", "30", "الدور الثاني", "65");
+            Typed("t3", "علاء", "الفصل الأول", "30", "نصف السنة", "30", "الفصل الثاني", "30");
             typeof(FrmMain).GetMethod("DoReAnalyseDeg", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new FrmMain(), null);
+            return rv;
+        }
+
+        [Fact]
+        public void Semester_cards_and_transfer_lists_read_the_template_layouts()
+        {
+            var rv = SemesterViewer();
 
             // السعي السنوي, final exam, final grade and the first result; after the resit: السعي, resit, grade after it.
             Run(rv, "دورأولToolStripMenuItem8", DialogResult.OK, "الثاني أ");
@@ -136,6 +145,21 @@ namespace Ixtefen.Tests
             Assert.Equal("75", Cells(rv, "حيدر", 1, "C1_4.Degree"));
             Assert.DoesNotContain("حيدر", Run(rv, "دورثانيToolStripMenuItem8", DialogResult.OK, "الثالث أ"));
             Assert.Equal("65", Cells(rv, "مهدي", 1, "C1_4.Degree"));
+        }
+
+        [Fact]
+        public void Ministerial_mark_confirmation_prints_for_the_item_clicked()
+        {
+            var rv = SemesterViewer();
+            // The sixth year's: its entrants (first result ناجح or مكمل), in the branch's subjects.
+            string pages = Run(rv, "تأييددرجاتوزاريToolStripMenuItem", DialogResult.OK, "الثالث أ");
+            Assert.Contains("الأحياء", pages);
+            Assert.DoesNotContain("الإجتماعيات", pages);
+            Assert.Contains("حيدر", pages);
+            Assert.DoesNotContain("علاء", pages);
+            pages = Run(rv, "تأييددرجاتوزاريToolStripMenuItem1", DialogResult.OK, "الثالث أ");
+            Assert.Contains("الإجتماعيات", pages);
+            Assert.Contains("علاء", pages);
         }
 
         [Fact]
@@ -222,12 +246,31 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void Third_year_electronic_book_lists_the_pupils_and_fills_the_excel_text()
+        public void Third_year_electronic_book_fills_its_headings_and_the_excel_text_of_its_own_export()
         {
             var rv = NewViewer();
+            Open.school_dr["MN"] = "سالم كريم";
             string pages = Run(rv, "الثالثالمتوسطToolStripMenuItem1", DialogResult.OK, Fasli);
             Assert.Contains("أم علي حسن", pages);
             Assert.Contains("عمر", ReportViewer.ExpString);
+            var items = rv.Viewer1.Document.Pages.Cast<Page>().First().Items;
+            Func<string, string> item = name => items.First(i => i.Name == name).Text;
+            Assert.Equal("سالم كريم|2|0", item("Moder") + "|" + item("male1") + "|" + item("female1"));
+            Assert.Contains("للصف الثالث المتوسط", item("H2"));
+
+            // "Export to Excel" writes the e-book's rows, and a later report's own pages.
+            string file = System.IO.Path.Combine(Register.Folder, "export.csv");
+            var export = (ToolStripButton)typeof(ReportViewer).GetField("cExporttoTXT", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rv);
+            Func<string> exported = () =>
+            {
+                Dialogs.Answer(export.PerformClick, f => { if (!Dialogs.AnswerFile(f, file)) f.DialogResult = DialogResult.OK; });
+                return System.IO.File.ReadAllText(file);
+            };
+            Assert.Contains("أم علي حسن", exported());
+            Run(rv, "باركودToolStripMenuItem", DialogResult.OK, Fasli);
+            string text = exported();
+            Assert.Contains("pw11", text);
+            Assert.DoesNotContain("أم علي حسن", text);
         }
 
         [Fact]

@@ -10,6 +10,7 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using Ixtefen.DegreesRegister.Reports;
 using Ixtefen.DegreesRegister.Reportse;
 using Label = GrapeCity.ActiveReports.SectionReportModel.Label;
+using TextBox = GrapeCity.ActiveReports.SectionReportModel.TextBox;
 using Margins = GrapeCity.ActiveReports.Document.Section.Margins;
 
 namespace Ixtefen.DegreesRegister.Forms
@@ -361,10 +362,39 @@ namespace Ixtefen.DegreesRegister.Forms
             Viewer1.LoadDocument(rpt);
         }
 
-        // No report of its own: it follows its sibling under وزاريات ثالث, درجات السعي للداخلين.
+        // No report of its own: both items print the السعي السنوي sheet of their siblings. The third
+        // year's is درجات السعي للداخلين; the sixth year's lists, as نسب الوزاري does, the pupils
+        // whose first result is ناجح or مكمل, in the subjects of the branch the ticked class has.
         private void تأييددرجاتوزاريToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            درجاتالسعيللداخلينToolStripMenuItem_Click(sender, e);
+            if (sender == تأييددرجاتوزاريToolStripMenuItem1)
+            {
+                درجاتالسعيللداخلينToolStripMenuItem_Click(sender, e);
+                return;
+            }
+            var report = new Rise3rd2024();
+            report.PageSettings.Margins = new Margins(0, 0, 0, 0);
+            report.PageSettings.PaperKind = PaperKind.A4;
+            report.PageSettings.Orientation = PageOrientation.Portrait;
+            new ReportViewer_ClassesList().ShowDialog(this);
+            if (ClassesCheckList.Count == 0)
+                return;
+            var rows = ClassesDegTexts().Where(w => w.Key.Contains("n1ḹناجح") || w.Key.Contains("n1ḹمكمل")).ToList();
+            var subjects = rows.Count == 0 ? new string[0] : Open.subj_dt.Select("cid = '" + rows[0].Value["cid"] + "'").Select(w => w["namee"].ToString()).ToArray();
+            report.SubjArray = new[] { "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@التاريخ@الرياضيات@الجغرافية@الإقتصاد", "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الإقتصاد@الرياضيات@الكيمياء@الفيزياء" }
+                .FirstOrDefault(w => w.Split('@').All(subjects.Contains)) ?? "التربية الإسلامية@اللغة العربية@اللغة الإنكليزية@الأحياء@الرياضيات@الكيمياء@الفيزياء";
+            var report_dt = new DataTable();
+            report_dt.Columns.Add("name", typeof(string));
+            report_dt.Columns.Add("q", typeof(string));
+            report_dt.Columns.Add("Deg", typeof(string));
+            foreach (var row in rows)
+                report_dt.Rows.Add(row.Value["namee"], row.Value["num"], string.Join("@", report.SubjArray.Split('@').Select(w => Func.DegorQFromTxt(row.Value["deg"].ToString(), w, "السعي السنوي"))));
+            ((TextBox)report.Sections["PageHeader"].Controls["textBox10"]).Text = Open.school_dr["namee"].ToString();
+            ((TextBox)report.Sections["PageHeader"].Controls["textBox6"]).Text = Open.school_dr["moderia"].ToString();
+            ((Label)report.Sections["PageHeader"].Controls["label22"]).Text = Open.school_dr["Yeare"].ToString();
+            report_dt.DefaultView.Sort = "q ASC";
+            report.DataSource = report_dt.DefaultView;
+            Viewer1.LoadDocument(report);
         }
 
         // The sibling السادس العلمي already lists the biology branch (its count reads "عدد طلاب الأحيائي").
@@ -386,7 +416,7 @@ namespace Ixtefen.DegreesRegister.Forms
         // RiseF3 is the third year's "مشروع الدفتر الالكتروني"; it fills ExpString for "Export to Excel".
         private void الثالثالمتوسطToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            ElectronicBook(new RiseF3(), "1", null, null, null);
+            ElectronicBook(new RiseF3(), "1", null, null, "الثالث المتوسط");
         }
 
         /// <summary>
@@ -415,17 +445,19 @@ namespace Ixtefen.DegreesRegister.Forms
             ((Label)header["G"]).Text = Open.school_dr["moderia"].ToString();
             ((Label)header["Year"]).Text = Open.school_dr["Yeare"].ToString();
             ((Label)header["mobile"]).Text = Open.school_dr["mobile"].ToString();
+            ((Label)header["male1"]).Text = report_dt.Select("gender = '1'").Length.ToString();
+            ((Label)header["female1"]).Text = report_dt.Select("gender = '2'").Length.ToString();
+            ((Label)header["H2"]).Text = ((Label)header["H2"]).Text.Replace("(ص)", cls);
             if (mag != null)
             {
                 ((Label)header["label20"]).Text = Open.school_dr["MN"].ToString();
                 ((Label)header["mag1"]).Text = mag;
                 ((Label)report.Sections["PageFooter"].Controls["label56"]).Text = Open.school_dr["mobile"].ToString();
                 ((Label)report.Sections["PageFooter"].Controls["label53"]).Text = Open.school_dr["MN"].ToString();
-                ((Label)header["male1"]).Text = report_dt.Select("gender = '1'").Length.ToString();
-                ((Label)header["female1"]).Text = report_dt.Select("gender = '2'").Length.ToString();
                 ((Label)header["H1"]).Text = ((Label)header["H1"]).Text.Replace("(د)", stage);
-                ((Label)header["H2"]).Text = ((Label)header["H2"]).Text.Replace("(ص)", cls);
             }
+            else
+                ((Label)report.Sections["PageFooter"].Controls["Moder"]).Text = Open.school_dr["MN"].ToString();
             report_dt.DefaultView.Sort = "gender ASC, name ASC";
             report.DataSource = report_dt.DefaultView;
             Viewer1.LoadDocument(report);
