@@ -134,14 +134,16 @@ namespace Ixtefen.Tests
             Assert.Equal("40|30|35|مكمل من الرياضيات", Cells(rv, "كريم", 2, CardRow("4")));
             Assert.DoesNotContain("سالم", Run(rv, "دورثانيToolStripMenuItem9", DialogResult.OK, "الثاني أ"));
             Assert.Equal("40|70|55|ناجح", Cells(rv, "كريم", 2, CardRow("4")));
-            // The ministerial cards: السعي and the round's mark, with that round's result.
-            Run(rv, "أحيائيToolStripMenuItem1", DialogResult.OK, "الثالث أ");
+            // The ministerial cards: السعي and the round's mark, with that round's result, for those who sat it.
+            Assert.DoesNotContain("علاء", Run(rv, "أحيائيToolStripMenuItem1", DialogResult.OK, "الثالث أ"));
             Assert.Equal("60|30||مكمل من الرياضيات", Cells(rv, "مهدي", 2, CardRow("4")));
             Assert.DoesNotContain("حيدر", Run(rv, "toolStripMenuItem8", DialogResult.OK, "الثالث أ"));
             Assert.Equal("60|65||ناجح", Cells(rv, "مهدي", 2, CardRow("4")));
 
             // Passed for transfer: the round's mark of those who passed in that round.
-            Assert.DoesNotContain("مهدي", Run(rv, "دورأولToolStripMenuItem7", DialogResult.OK, "الثالث أ"));
+            string pages = Run(rv, "دورأولToolStripMenuItem7", DialogResult.OK, "الثالث أ");
+            Assert.DoesNotContain("مهدي", pages);
+            Assert.DoesNotContain("الكورس", pages);
             Assert.Equal("75", Cells(rv, "حيدر", 1, "C1_4.Degree"));
             Assert.DoesNotContain("حيدر", Run(rv, "دورثانيToolStripMenuItem8", DialogResult.OK, "الثالث أ"));
             Assert.Equal("65", Cells(rv, "مهدي", 1, "C1_4.Degree"));

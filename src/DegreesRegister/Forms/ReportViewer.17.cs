@@ -202,7 +202,8 @@ namespace Ixtefen.DegreesRegister.Forms
 
         // The ministerial result sheets have no report of their own: they print on the فصلي card from
         // the ministerial layout (السعي السنوي term 4 with result n1, the rounds' marks at terms 5
-        // and 6 with results n2 and n3); the second round lists the pupils whose first round is مكمل.
+        // and 6 with results n2 and n3) for the pupils who sat the round: the first round those
+        // whose السعي result is ناجح or مكمل, the second those whose first round is مكمل.
         private void أحيائيToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             MinisterialCards(false);
@@ -266,7 +267,7 @@ namespace Ixtefen.DegreesRegister.Forms
             }
             string round = secondRound ? "الدور الثاني" : "الدور الأول";
             string heads = "Ṹxtitleḹ" + round + "Ṹxf1ḹدرجة" + Environment.NewLine + "السعي" + Environment.NewLine + "السنوي" + "Ṹxf2ḹدرجة" + Environment.NewLine + round;
-            PartialPrinting(DegTable(ClassesDegTexts().Select(w => w.Key + heads).Where(w => !secondRound || w.Contains("n2ḹمكمل"))), doc, 4);
+            PartialPrinting(DegTable(ClassesDegTexts().Select(w => w.Key + heads).Where(w => secondRound ? w.Contains("n2ḹمكمل") : w.Contains("n1ḹناجح") || w.Contains("n1ḹمكمل"))), doc, 4);
         }
 
         /// <summary>
@@ -295,9 +296,11 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 if (c.Tag == "1")
                     c.Tag = degTag;
-                else if (c.Tag == "2")
+                else if (c.Tag == "2" || c.Name == "c2")
                     c.Visible = false;
             }
+            ((Label)Report.Sections["Detail"].Controls["c1"]).Text = tour2 ? "الدور الثاني" : "الدور الأول";
+            ((Label)Report.Sections["PageHeader1"].Controls["Title"]).Text = "الناجحون للترحيل";
             Report.tour2 = tour2;
             dt.DefaultView.Sort = "q";
             Report.DataSource = dt.DefaultView;
