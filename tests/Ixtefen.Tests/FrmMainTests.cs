@@ -13,7 +13,7 @@ namespace Ixtefen.Tests
     public class FrmMainTests
     {
         const string Class = "1#e", Third = "3#e", Islamic = "التربية الإسلامية", Maths = "الرياضيات", Term1 = "الفصل الأول", Term2 = "الفصل الثاني",
-            Year = "السعي السنوي", Round1 = "الدور الأول", Exam = "الإمتحان النهائي", Result1 = "النتيجة - الدور الأول";
+            Year = "السعي السنوي", Round1 = "الدور الأول", Exam = "الإمتحان النهائي", Final = "الدرجة النهائية", Result1 = "النتيجة - الدور الأول";
 
         /// <summary>A register with pupils (name, gender) in the first default class, shown as the start shows it.</summary>
         static FrmMain Window(params string[] pupils)
@@ -216,7 +216,7 @@ namespace Ixtefen.Tests
             string ahmed = Pupil("أحمد")["deg"].ToString(), zainab = Pupil("زينب")["deg"].ToString();
             Assert.Equal("53", Func.DegFromTxt(ahmed, Islamic, Year));
             Assert.Equal("85", Func.DegFromTxt(zainab, Islamic, Year));
-            Assert.Equal("47", Func.DegFromTxt(ahmed, Islamic, "الدرجة النهائية"));
+            Assert.Equal("47", Func.DegFromTxt(ahmed, Islamic, Final));
             Assert.Equal("راسب", Func.NatFromTxt(ahmed, Result1));
             Assert.Equal("53", Box(w, Islamic, Year).D);
         }
@@ -271,7 +271,7 @@ namespace Ixtefen.Tests
             // A class of the school's own: the template's default classes stay out of the class picker.
             Open.classes_dt.Rows.Add("الأول ب", "", 9, null, "77", 1);
             foreach (var table in new[] { Open.terms_dt, Open.subj_dt })
-                foreach (var r in table.Select("cid = '" + Third + "'"))
+                foreach (var r in table.Select("cid = '" + Class + "'"))
                 {
                     var copy = table.NewRow();
                     copy.ItemArray = r.ItemArray;
@@ -279,7 +279,7 @@ namespace Ixtefen.Tests
                     table.Rows.Add(copy);
                 }
             Open.pupils_dt.Rows.Add("علي حسن", "501", "1", null, null, null, null, null, "", null, null, "77", null, null, null,
-                "dḪ" + Maths + "Ḫ" + Round1 + "ḹ70ḹṸRḪ" + Result1 + "ḹناجحḹ", "10000001", null, 1);
+                "dḪ" + Maths + "Ḫ" + Final + "ḹ70ḹṸRḪ" + Result1 + "ḹناجحḹ", "10000001", null, 1);
             Open.SaveAllChanges();
             Open.LoadDegreesRegister(file);
             var w = new FrmMain();

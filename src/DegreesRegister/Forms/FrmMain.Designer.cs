@@ -262,13 +262,13 @@ namespace Ixtefen.DegreesRegister.Forms
                     {
                         string F;
                         F = "";
-                        if (!string.IsNullOrEmpty(Func.DegorQFromTxt(ptxt, s["namee"].ToString(), pclassterms[4]["namee"].ToString())))
-                        {
-                            F = Func.DegorQFromTxt(ptxt, s["namee"].ToString(), pclassterms[4]["namee"].ToString());
-                        }
                         if (!string.IsNullOrEmpty(Func.DegorQFromTxt(ptxt, s["namee"].ToString(), pclassterms[5]["namee"].ToString())))
                         {
                             F = Func.DegorQFromTxt(ptxt, s["namee"].ToString(), pclassterms[5]["namee"].ToString());
+                        }
+                        if (!string.IsNullOrEmpty(Func.DegorQFromTxt(ptxt, s["namee"].ToString(), pclassterms[7]["namee"].ToString())))
+                        {
+                            F = Func.DegorQFromTxt(ptxt, s["namee"].ToString(), pclassterms[7]["namee"].ToString());
                         }
                         str = str + "|" + s["namee"].ToString().Replace("-", " ") + "-" + F;
                     }
@@ -276,14 +276,14 @@ namespace Ixtefen.DegreesRegister.Forms
                     string Dr;
                     D = "";
                     Dr = "";
-                    if (!string.IsNullOrEmpty(Func.NatFromTxt(ptxt, pclassterms[4]["result"].ToString())))
-                    {
-                        D = Func.NatFromTxt(ptxt, pclassterms[4]["result"].ToString());
-                        Dr = "الدور الأول";
-                    }
                     if (!string.IsNullOrEmpty(Func.NatFromTxt(ptxt, pclassterms[5]["result"].ToString())))
                     {
                         D = Func.NatFromTxt(ptxt, pclassterms[5]["result"].ToString());
+                        Dr = "الدور الأول";
+                    }
+                    if (!string.IsNullOrEmpty(Func.NatFromTxt(ptxt, pclassterms[7]["result"].ToString())))
+                    {
+                        D = Func.NatFromTxt(ptxt, pclassterms[7]["result"].ToString());
                         Dr = "الدور الثاني";
                     }
                     str = str + "$" + D + "$" + Dr;
