@@ -146,9 +146,9 @@ namespace Ixtefen.ExamClasses
             this.Label3 = new System.Windows.Forms.Label();
             this.atc = new System.Windows.Forms.TextBox();
             this.Label1 = new System.Windows.Forms.Label();
-            this.Rooms = new System.Windows.Forms.DataGridView();
+            this.Rooms = new Ixtefen.Common.BoundGrid();
             this.ClassesText = new System.Windows.Forms.TextBox();
-            this.Classes = new System.Windows.Forms.DataGridView();
+            this.Classes = new Ixtefen.Common.BoundGrid();
             this.SaveButton = new System.Windows.Forms.Button();
             this.RoomsText2 = new System.Windows.Forms.TextBox();
             this.RoomsText = new System.Windows.Forms.TextBox();
@@ -732,6 +732,7 @@ namespace Ixtefen.ExamClasses
             // 
             // Rooms
             // 
+            this.Rooms.AllowUserToDeleteRows = false;
             this.Rooms.AllowUserToResizeColumns = false;
             this.Rooms.AllowUserToResizeRows = false;
             this.Rooms.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
@@ -784,6 +785,7 @@ namespace Ixtefen.ExamClasses
             // 
             // Classes
             // 
+            this.Classes.AllowUserToDeleteRows = false;
             this.Classes.AllowUserToResizeColumns = false;
             this.Classes.AllowUserToResizeRows = false;
             this.Classes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));

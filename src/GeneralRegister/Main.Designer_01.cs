@@ -15,7 +15,7 @@ namespace Ixtefen.GeneralRegister
             this.dt = new System.Windows.Forms.Panel();
             this.wstate = new System.Windows.Forms.Panel();
             this.SearchTextBox = new System.Windows.Forms.TextBox();
-            this.SearchDataGridView = new System.Windows.Forms.DataGridView();
+            this.SearchDataGridView = new Ixtefen.Common.BoundGrid();
             this.Button2 = new System.Windows.Forms.Button();
             this.button12 = new System.Windows.Forms.Button();
             this.FixDublicates = new System.Windows.Forms.Button();
@@ -282,6 +282,7 @@ namespace Ixtefen.GeneralRegister
             // 
             // SearchDataGridView
             // 
+            this.SearchDataGridView.AllowUserToDeleteRows = false;
             this.SearchDataGridView.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.SearchDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.SearchDataGridView.Location = new System.Drawing.Point(895, 45);

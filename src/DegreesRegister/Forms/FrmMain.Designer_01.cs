@@ -44,6 +44,8 @@ namespace Ixtefen.DegreesRegister.Forms
 			ShowColumns(subj, "namee=المادة", "teacher=المدرس");
 			ShowColumns(terms, "namee=الفصل", "symp=الرمز", "func=المعادلة", "deg=الدرجة العظمى", "qarar=القرار", "qarar2=قرار مشترك", "ek=الإكمال", "result=النتيجة", "prio=الأولوية", "rest=الإعفاء", "qararForAll=القرار للجميع");
 			ShowColumns(teachers, "namee=اسم المدرس", "passworde=الرمز");
+			// Mono's grid raises no RowsAdded for the rows of its data, so the pupils' count follows their view.
+			Open.pupils_dt.DefaultView.ListChanged += (s, ev) => Label39.Text = Open.pupils_dt.DefaultView.Count.ToString();
 
 			// The marks tab, the details and the photo follow the current row of the pupils' DefaultView.
 			DataView pupils = Open.pupils_dt.DefaultView;
@@ -188,8 +190,8 @@ namespace Ixtefen.DegreesRegister.Forms
 			Button10 = new System.Windows.Forms.Button();
 			Label45 = new System.Windows.Forms.Label();
 			Label9 = new System.Windows.Forms.Label();
-			classpupils = new System.Windows.Forms.DataGridView();
-			Classes = new System.Windows.Forms.DataGridView();
+			classpupils = new Ixtefen.Common.BoundGrid();
+			Classes = new Ixtefen.Common.BoundGrid();
 			panel5 = new System.Windows.Forms.Panel();
 			Label21 = new System.Windows.Forms.Label();
 			Label23 = new System.Windows.Forms.Label();
@@ -197,13 +199,13 @@ namespace Ixtefen.DegreesRegister.Forms
 			label65 = new System.Windows.Forms.Label();
 			Label39 = new System.Windows.Forms.Label();
 			Label18 = new System.Windows.Forms.Label();
-			terms = new System.Windows.Forms.DataGridView();
-			subj = new System.Windows.Forms.DataGridView();
+			terms = new Ixtefen.Common.BoundGrid();
+			subj = new Ixtefen.Common.BoundGrid();
 			panel6 = new System.Windows.Forms.Panel();
 			Button4 = new System.Windows.Forms.Button();
 			label61 = new System.Windows.Forms.Label();
 			Label3 = new System.Windows.Forms.Label();
-			teachers = new System.Windows.Forms.DataGridView();
+			teachers = new Ixtefen.Common.BoundGrid();
 			GroupBox1 = new System.Windows.Forms.GroupBox();
 			Label4 = new System.Windows.Forms.Label();
 			SN = new System.Windows.Forms.TextBox();
@@ -1266,6 +1268,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			// 
 			// classpupils
 			// 
+			classpupils.AllowUserToDeleteRows = false;
 			classpupils.BackgroundColor = System.Drawing.Color.White;
 			classpupils.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			classpupils.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1278,6 +1281,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			// 
 			// Classes
 			// 
+			Classes.AllowUserToDeleteRows = false;
 			Classes.BackgroundColor = System.Drawing.Color.White;
 			Classes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			Classes.Dock = System.Windows.Forms.DockStyle.Right;
@@ -1364,6 +1368,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			// 
 			// terms
 			// 
+			terms.AllowUserToDeleteRows = false;
 			terms.BackgroundColor = System.Drawing.Color.White;
 			terms.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			terms.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1373,6 +1378,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			// 
 			// subj
 			// 
+			subj.AllowUserToDeleteRows = false;
 			subj.BackgroundColor = System.Drawing.Color.White;
 			subj.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			subj.Dock = System.Windows.Forms.DockStyle.Right;
@@ -1422,6 +1428,7 @@ namespace Ixtefen.DegreesRegister.Forms
 			// 
 			// teachers
 			// 
+			teachers.AllowUserToDeleteRows = false;
 			teachers.BackgroundColor = System.Drawing.Color.White;
 			teachers.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			teachers.Dock = System.Windows.Forms.DockStyle.Fill;
