@@ -713,7 +713,7 @@ namespace Ixtefen.ExamClasses
                 if (MessageBox.Show("هل تريد الحذف حقاً", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     foreach (DataGridViewCell selectedRow in Rooms.SelectedCells)
-                        Rooms.Rows.Remove(selectedRow.OwningRow);
+                        (selectedRow.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                 }
             }
         }
@@ -725,7 +725,7 @@ namespace Ixtefen.ExamClasses
                 if (MessageBox.Show("هل تريد الحذف حقاً", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     foreach (DataGridViewCell selectedRow in Classes.SelectedCells)
-                        Classes.Rows.Remove(selectedRow.OwningRow);
+                        (selectedRow.OwningRow.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                 }
             }
         }

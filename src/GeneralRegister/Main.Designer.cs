@@ -75,6 +75,15 @@ namespace Ixtefen.GeneralRegister {
         private void GReg_Closing(object sender, global::System.ComponentModel.CancelEventArgs e) {
             BindingContext[Ixtefen.DegreesRegister.Forms.Open.school_dt.DefaultView].EndCurrentEdit();
             BindingContext[Ixtefen.DegreesRegister.Forms.Open.T1_dt.DefaultView].EndCurrentEdit();
+            // Mono's bindings write each value they show back to its row: a row only looked at is
+            // Modified with its values unchanged, and that is no change.
+            foreach (global::System.Data.DataTable table in new[] { Ixtefen.DegreesRegister.Forms.Open.school_dt, Ixtefen.DegreesRegister.Forms.Open.T1_dt }) {
+                foreach (global::System.Data.DataRow r in table.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent)) {
+                    if (table.Columns.Cast<global::System.Data.DataColumn>().All(c => Equals(r[c, global::System.Data.DataRowVersion.Original], r[c]))) {
+                        r.AcceptChanges();
+                    }
+                }
+            }
             bool changes = true;
             if (Ixtefen.DegreesRegister.Forms.Open.school_dt.GetChanges() != null) {
                 changes = false;

@@ -505,9 +505,9 @@ namespace Ixtefen.GeneralRegister
             // gives one entry per row on Windows and on Linux.
             rows = Clipboard.GetText(TextDataFormat.UnicodeText).Replace("\r\n", "\n").Split('\n');
 
-            // Pasting adds rows only when the selection is on the grid's new-row line. It needs at
-            // least one selected cell.
-            if (SearchDataGridView.SelectedCells[0].OwningRow.IsNewRow)
+            // Pasting adds rows when the selection is on the grid's new-row line, or when nothing is
+            // selected.
+            if (SearchDataGridView.SelectedCells.Count == 0 || SearchDataGridView.SelectedCells[0].OwningRow.IsNewRow)
             {
                 AddNewFromPaste(rows);
             }
@@ -539,15 +539,14 @@ namespace Ixtefen.GeneralRegister
                     Open.T1_dt.Rows.Add(newRow);
                 }
             }
-            // Removes rows whose name is empty after the paste. Removing rows while looping over
-            // the same collection changes it during the loop.
-            foreach (DataGridViewRow Row in SearchDataGridView.Rows)
+            // Removes rows whose name is empty after the paste, looping over a copy of the rows.
+            foreach (DataGridViewRow Row in SearchDataGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (Row.IsNewRow == false)
                 {
                     if (string.IsNullOrEmpty(Row.Cells["namee"].Value.ToString()))
                     {
-                        SearchDataGridView.Rows.Remove(Row);
+                        (Row.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                     }
                 }
             }

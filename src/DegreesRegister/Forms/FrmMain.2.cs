@@ -469,9 +469,9 @@ namespace Ixtefen.DegreesRegister.Forms
         private void PasteToClasspupils()
         {
             string[] rows = null;
-            // Line feeds are dropped and rows are split on carriage return. Spreadsheet CRLF text
-            // therefore gives one entry per line, and the empty trailing entry is skipped later.
-            rows = Clipboard.GetText(TextDataFormat.Text).Replace("\n", "").Split('\r');
+            // Rows are split on LF after CRLF is made LF, so spreadsheet text gives one entry per line
+            // on Windows and on Linux, and the empty trailing entry is skipped later.
+            rows = Clipboard.GetText(TextDataFormat.UnicodeText).Replace("\r\n", "\n").Split('\n');
 
             // Pasting on the new-row line appends pupils. Pasting on an existing row overwrites
             // from that cell downward.
@@ -520,10 +520,10 @@ namespace Ixtefen.DegreesRegister.Forms
 
             // Removes grid rows whose name cell is empty, so blank pasted lines do not stay as
             // pupils.
-            foreach (DataGridViewRow row in classpupils.Rows)
+            foreach (DataGridViewRow row in classpupils.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (!row.IsNewRow && string.IsNullOrEmpty(row.Cells["namee"].Value.ToString()))
-                    classpupils.Rows.Remove(row);
+                    (row.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
             }
         }
         private void AddEditFromPaste(string[] rows)
@@ -662,6 +662,9 @@ namespace Ixtefen.DegreesRegister.Forms
             {
                 foreach (DataGridViewCell c in Classes.SelectedCells)
                 {
+                    // A cell of a class row already deleted (its whole row was selected).
+                    if (c.OwningRow.DataGridView == null)
+                        continue;
                     // Every pass uses the first selected cell's class id, so the linked rows of
                     // that one class are what get deleted.
                     var id = Classes.SelectedCells[0].OwningRow.Cells["id2"].Value;
