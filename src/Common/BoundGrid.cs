@@ -6,11 +6,23 @@ namespace Ixtefen.Common
     /// <summary>
     /// A grid bound to a table's view whose last line adds a row. Mono's grid makes that line a pending
     /// AddNew row of the view as soon as it is current, then commits it blank, or shows it twice, as the
-    /// current cell moves on. Here the line adds nothing until one of its cells is edited; then a row is
-    /// added to the table (TableNewRow gives its keys) and the edit goes on in that row.
+    /// current cell moves on. Here the line adds nothing until a key is typed into one of its cells; then
+    /// a row is added to the table (TableNewRow gives its keys) and the edit goes on in that row.
     /// </summary>
     public class BoundGrid : DataGridView
     {
+        private bool typing;
+
+        // Mono's grid begins an edit on a click, on a key's release (as of V after Ctrl+V) and on a key
+        // with Ctrl or Alt; only a key typed adds a row.
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            typing = m.Msg == 0x100 && (ModifierKeys & (Keys.Control | Keys.Alt)) == 0;
+            bool processed = base.ProcessKeyEventArgs(ref m);
+            typing = false;
+            return processed;
+        }
+
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             // Mono has moved the data's position, and with it the current cell, to the last row.
@@ -25,10 +37,16 @@ namespace Ixtefen.Common
                 base.OnCellBeginEdit(e);
                 return;
             }
-            DataTable table = ((DataView)((CurrencyManager)BindingContext[DataSource, DataMember]).List).Table;
-            table.Rows.Add(table.NewRow());
             e.Cancel = true;
-            if (!Rows[e.RowIndex].IsNewRow)
+            if (!typing)
+                return;
+            DataTable table = ((DataView)((CurrencyManager)BindingContext[DataSource, DataMember]).List).Table;
+            DataRow row = table.NewRow();
+            table.Rows.Add(row);
+            // A row the view's filter hides is taken back.
+            if (Rows[e.RowIndex].IsNewRow)
+                table.Rows.Remove(row);
+            else
             {
                 CurrentCell = Rows[e.RowIndex].Cells[e.ColumnIndex];
                 BeginEdit(true);

@@ -211,8 +211,9 @@ namespace Ixtefen.GeneralRegister
         {
             // Single quotes are doubled so a name containing an apostrophe does not break the
             // filter expression. LIKE wildcards such as '*' or '%' typed by the user are not
-            // escaped.
-            Open.T1_dt.DefaultView.RowFilter = "namee Like '%" + SearchTextBox.Text.Replace("'", "''") + "%'";
+            // escaped. An empty search shows every pupil, also a row just begun in the grid's last line
+            // and still without a name.
+            Open.T1_dt.DefaultView.RowFilter = SearchTextBox.Text == "" ? "" : "namee Like '%" + SearchTextBox.Text.Replace("'", "''") + "%'";
         }
 
         private void Label26_Click(object sender, EventArgs e)
