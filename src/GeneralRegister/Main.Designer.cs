@@ -75,11 +75,11 @@ namespace Ixtefen.GeneralRegister {
         private void GReg_Closing(object sender, global::System.ComponentModel.CancelEventArgs e) {
             BindingContext[Ixtefen.DegreesRegister.Forms.Open.school_dt.DefaultView].EndCurrentEdit();
             BindingContext[Ixtefen.DegreesRegister.Forms.Open.T1_dt.DefaultView].EndCurrentEdit();
-            // Mono's bindings write each value they show back to its row: a row only looked at is
-            // Modified with its values unchanged, and that is no change.
+            // Mono's bindings write each value they show back to its row (an empty one as ""): a row only
+            // looked at is Modified with its values unchanged, and that is no change.
             foreach (global::System.Data.DataTable table in new[] { Ixtefen.DegreesRegister.Forms.Open.school_dt, Ixtefen.DegreesRegister.Forms.Open.T1_dt }) {
                 foreach (global::System.Data.DataRow r in table.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent)) {
-                    if (table.Columns.Cast<global::System.Data.DataColumn>().All(c => Equals(r[c, global::System.Data.DataRowVersion.Original], r[c]))) {
+                    if (table.Columns.Cast<global::System.Data.DataColumn>().All(c => Equals(r[c, global::System.Data.DataRowVersion.Original], r[c]) || r[c, global::System.Data.DataRowVersion.Original] == global::System.DBNull.Value && "".Equals(r[c]))) {
                         r.AcceptChanges();
                     }
                 }

@@ -213,6 +213,9 @@ namespace Ixtefen.GeneralRegister
             // filter expression. LIKE wildcards such as '*' or '%' typed by the user are not
             // escaped. An empty search shows every pupil, also a row just begun in the grid's last line
             // and still without a name.
+            // Mono's CurrencyManager reads its current row before it fits its position to the filtered
+            // view, and fails (the grid and the fields stay as they were) when that row lies past the end.
+            BindingContext[Open.T1_dt.DefaultView].Position = 0;
             Open.T1_dt.DefaultView.RowFilter = SearchTextBox.Text == "" ? "" : "namee Like '%" + SearchTextBox.Text.Replace("'", "''") + "%'";
         }
 

@@ -88,6 +88,23 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
+        public void Classes_and_rooms_typed_into_a_new_file_are_kept_and_Delete_removes_them()
+        {
+            var form = Open(Settings);
+            Keyboard.Type(form.Classes, 0, "namee", A);
+            Keyboard.Type(form.Classes, 1, "namee", B);
+            Keyboard.Type(form.Rooms, 0, "namee", "قاعة 1");
+            Keyboard.Type(form.Rooms, 1, "namee", "قاعة 2");
+            form.Rooms.CurrentCell = form.Rooms.Rows[1].Cells["namee"];
+            Dialogs.Answer(() => Keyboard.Delete(form.Rooms), DialogResult.Yes);
+            form.Classes.CurrentCell = form.Classes.Rows[0].Cells["namee"];
+            Dialogs.Answer(() => Keyboard.Delete(form.Classes), DialogResult.Yes);
+            string text = form.GetNewText();
+            Assert.Equal(new[] { "cḹ" + B, "rḹقاعة 1" }, text.Split('Ṹ').Skip(10).Select(r => string.Join("ḹ", r.Split('ḹ').Take(2))));
+            form.Dispose();
+        }
+
+        [Fact]
         public void Moving_a_class_takes_its_related_classes_and_start_number()
         {
             var form = Open(Settings + Pupils + "Ṹcḹالسادس جḹزيدḹ" + A + "ḹ301" + Room(" Ð Ð Ð "));

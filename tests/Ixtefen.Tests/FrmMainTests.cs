@@ -76,24 +76,83 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void A_class_added_in_the_grid_gets_its_keys_and_Delete_removes_a_class_with_everything_in_it()
+        public void A_class_typed_in_the_grid_gets_its_keys_and_Delete_of_a_whole_class_row_removes_it_with_everything_in_it()
         {
             var w = Window("أحمد", "1");
-            var added = Open.classes_dt.DefaultView.AddNew();
-            added["namee"] = "الأول أ";
-            added.EndEdit();
+            w.TabControl2.SelectedTab = w.TabPage2;
+            Application.DoEvents();
+            Keyboard.Type(w.Classes, w.Classes.NewRowIndex, "namee", "الأول أ");
+            var added = Open.classes_dt.Select("namee = 'الأول أ'").Single();
             Assert.Equal(1L, Convert.ToInt64(added["sid"]));
             Assert.StartsWith("1", added["id2"].ToString());
             Assert.NotEqual(Open.classes_dt.Rows[0]["id2"], added["id2"]);
 
-            w.TabControl2.SelectedTab = w.TabPage2;
-            Application.DoEvents();
-            w.Classes.CurrentCell = w.Classes.Rows[0].Cells["namee"];
-            Dialogs.Answer(() => Call(w, "Classes_KeyDown", w.Classes, new KeyEventArgs(Keys.Delete)), DialogResult.Yes);
+            // The row selected by its header: its cells are walked after the class is gone.
+            w.Classes.ClearSelection();
+            w.Classes.Rows[0].Selected = true;
+            Dialogs.Answer(() => Keyboard.Delete(w.Classes), DialogResult.Yes);
             Assert.Empty(Open.classes_dt.Select("id2 = '" + Class + "'"));
             Assert.Empty(Open.pupils_dt.Select("cid = '" + Class + "'"));
             Assert.Empty(Open.terms_dt.Select("cid = '" + Class + "'"));
             Assert.Empty(Open.subj_dt.Select("cid = '" + Class + "'"));
+            Assert.Equal(9, Open.subj_dt.Select("cid = '2#e'").Length);
+            Assert.Single(Open.classes_dt.Select("namee = 'الأول أ'"));
+        }
+
+        [Fact]
+        public void Rows_typed_in_the_grids_last_lines_are_the_rows_saved()
+        {
+            var w = Window("أحمد", "1", "زينب", "2", "سارة", "2");
+            int subjects = Open.subj_dt.Rows.Count, terms = Open.terms_dt.Rows.Count;
+            w.TabControl2.SelectedTab = w.TabPage4;
+            Application.DoEvents();
+            Keyboard.Type(w.teachers, 0, "namee", "علي حسين");
+            Keyboard.Type(w.teachers, 0, "passworde", "1111");
+            Keyboard.Type(w.teachers, 1, "passworde", "2222");
+            Keyboard.Type(w.teachers, 1, "namee", "كريم جاسم");
+            // The last lines of the other grids are only visited.
+            w.TabControl2.SelectedTab = w.TabPage3;
+            Application.DoEvents();
+            foreach (var grid in new[] { w.subj, w.terms, w.classpupils })
+            {
+                if (grid == w.classpupils) { w.TabControl2.SelectedTab = w.TabPage2; Application.DoEvents(); }
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["namee"];
+                grid.CurrentCell = grid.Rows[0].Cells["namee"];
+            }
+            // A pupil typed into another class; each class picked shows and counts all its pupils.
+            w.Classes.CurrentCell = w.Classes.Rows[1].Cells["namee"];
+            Keyboard.Type(w.classpupils, 0, "namee", "ليلى");
+            w.Classes.CurrentCell = w.Classes.Rows[0].Cells["namee"];
+            Assert.Equal(4, w.classpupils.Rows.Count);
+            Assert.Equal("3", w.Label39.Text);
+            w.classpupils.CurrentCell = w.classpupils.Rows[2].Cells["namee"];
+            w.Classes.CurrentCell = w.Classes.Rows[1].Cells["namee"];
+            Assert.Equal(2, w.classpupils.Rows.Count);
+            Assert.Equal("1", w.Label39.Text);
+
+            Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
+            Open.LoadDegreesRegister(Open.FileLocation);
+            Assert.Equal(new[] { "علي حسين=1111", "كريم جاسم=2222" }, Open.teacher_dt.Rows.Cast<DataRow>().Select(t => t["namee"] + "=" + t["passworde"]));
+            Assert.Equal(subjects, Open.subj_dt.Rows.Count);
+            Assert.Equal(terms, Open.terms_dt.Rows.Count);
+            Assert.Equal(4, Open.pupils_dt.Rows.Count);
+            Assert.Equal("2#e", Pupil("ليلى")["cid"]);
+        }
+
+        [Fact]
+        public void Delete_answered_No_keeps_a_whole_selected_row()
+        {
+            var w = Window("أحمد", "1");
+            Open.teacher_dt.Rows.Add("علي حسين", "1111");
+            foreach (var (tab, grid) in new[] { (w.TabPage2, w.Classes), (w.TabPage3, w.subj), (w.TabPage3, w.terms), (w.TabPage4, w.teachers) })
+            {
+                w.TabControl2.SelectedTab = tab;
+                Application.DoEvents();
+                int rows = grid.Rows.Count;
+                grid.Rows[0].Selected = true;
+                Dialogs.Answer(() => Keyboard.Delete(grid), DialogResult.No);
+                Assert.Equal(rows, grid.Rows.Count);
+            }
         }
 
         [Fact]
@@ -102,11 +161,15 @@ namespace Ixtefen.Tests
             var w = Window("زيد كريم", "1");
             w.TabControl2.SelectedTab = w.TabPage2;
             Application.DoEvents();
-            // Spreadsheet columns come right to left: the last one is the name.
-            Call(w, "AddNewFromPaste", (object)new[] { "1\tحسن علي", "" });
+            // Spreadsheet columns come right to left: the last one is the name; a line without a name adds no pupil.
+            Call(w, "AddNewFromPaste", (object)new[] { "1\tحسن علي", "2\t", "" });
             Application.DoEvents();
-            Assert.Equal(new[] { "زيد كريم", "حسن علي" }, Open.pupils_dt.Select("cid = '" + Class + "'").Select(p => p["namee"].ToString()));
             Assert.Equal("1", Pupil("حسن علي")["q"]);
+            // Ctrl+V on the last line, Arabic names on the clipboard in lines ending in LF.
+            Clipboard.SetText("3\tعلي كريم\n4\tمحمد جاسم\n");
+            w.classpupils.CurrentCell = w.classpupils.Rows[w.classpupils.NewRowIndex].Cells["namee"];
+            Call(w, "classpupils_KeyDown", w.classpupils, new KeyEventArgs(Keys.Control | Keys.V));
+            Assert.Equal(new[] { "زيد كريم", "حسن علي", "علي كريم", "محمد جاسم" }, Open.pupils_dt.Select("cid = '" + Class + "'").Select(p => p["namee"].ToString()));
 
             Dialogs.Answer(() => Call(w, "Label21_Click", null, EventArgs.Empty), DialogResult.OK);
             Assert.All(Open.pupils_dt.Rows.Cast<DataRow>(), p => Assert.Matches("^[0-9]{8}$", p["passworde"].ToString()));

@@ -75,9 +75,15 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void Search_filters_by_name()
+        public void Search_filters_by_name_and_an_empty_search_shows_every_pupil()
         {
             var w = Window();
+            w.SearchTextBox.Text = "xyz";
+            w.SearchTextBox.Text = "";
+            // A pupil typed into the last line after a search stays shown.
+            Keyboard.Type(w.SearchDataGridView, 4, "namee", "سعد");
+            Assert.Equal(6, w.SearchDataGridView.Rows.Count);
+            Assert.Single(Open.T1_dt.Select("namee = 'سعد'"));
             w.SearchTextBox.Text = "زيد";
             Assert.Equal(1, Open.T1_dt.DefaultView.Count);
             Assert.Equal("زيد محمد", w.pName.Text);
@@ -95,9 +101,13 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void Closing_after_an_edit_asks_to_save()
+        public void Closing_asks_to_save_only_after_an_edit()
         {
             var w = Window();
+            int asked = 0;
+            w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[2].Cells["namee"];
+            Dialogs.Answer(() => Call(w, "GReg_Closing", new System.ComponentModel.CancelEventArgs()), f => asked++);
+            Assert.Equal(0, asked);
             w.pBeh.Text = "جيد";
             var e = new System.ComponentModel.CancelEventArgs();
             Dialogs.Answer(() => Call(w, "GReg_Closing", e), DialogResult.Cancel);
@@ -105,24 +115,33 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
-        public void Delete_key_removes_the_pupil()
+        public void Delete_key_removes_the_pupil_and_another_pupil_is_shown_then()
         {
             var w = Window();
             w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[3].Cells["namee"];
             Dialogs.Answer(() => Call(w, "SearchDataGridView_KeyDown", new KeyEventArgs(Keys.Delete)), DialogResult.Yes);
             Assert.Equal(3, Open.T1_dt.Select().Length);
             Assert.Empty(Open.T1_dt.Select("namee = 'زيد محمد'"));
+            w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[0].Cells["namee"];
+            Assert.Equal("احمد علي", w.pName.Text);
         }
 
         [Fact]
-        public void Pasting_rows_adds_pupils_with_name_last()
+        public void Pasting_rows_adds_pupils_with_name_last_and_only_they_are_saved()
         {
-            var w = Window();
-            w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[4].Cells["namee"];
-            Clipboard.SetText("6-5\tسعد علي\r\n7-5\tعمر حسن\r\n");
+            // A new register with nothing selected in its grid; a line without a name adds no pupil.
+            file = Register.NewGeneral();
+            var w = new Main();
+            w.Show();
+            Application.DoEvents();
+            Clipboard.SetText("6-5\tسعد علي\n7-5\t\n");
             Call(w, "SearchDataGridView_KeyDown", new KeyEventArgs(Keys.Control | Keys.V));
-            Assert.Equal("6-5", Open.T1_dt.Select("namee = 'سعد علي'")[0]["q"]);
-            Assert.Single(Open.T1_dt.Select("namee = 'عمر حسن'"));
+            w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[1].Cells["namee"];
+            Clipboard.SetText("8-5\tعمر حسن\r\n");
+            Call(w, "SearchDataGridView_KeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
+            Open.LoadGeneralRegister(file);
+            Assert.Equal(new[] { "سعد علي=6-5", "عمر حسن=8-5" }, Open.T1_dt.Rows.Cast<DataRow>().Select(p => p["namee"] + "=" + p["q"]));
         }
 
         [Fact]

@@ -94,4 +94,28 @@ namespace Ixtefen.Tests
             Answer(action, f => f.DialogResult = result);
         }
     }
+
+    /// <summary>Keys sent to a grid as the message loop hands them on (its own key handling, then its editor).</summary>
+    public static class Keyboard
+    {
+        static void Key(DataGridView grid, Keys key)
+        {
+            typeof(Control).GetMethod("ProcessKeyEventArgs", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { Message.Create(grid.Handle, 0x100, (IntPtr)key, IntPtr.Zero) }); // WM_KEYDOWN
+            Application.DoEvents();
+        }
+
+        /// <summary>Types text into a cell (the last line's too) and presses Enter.</summary>
+        public static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Key(grid, Keys.A);
+            grid.EditingControl.Text = text;
+            typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Return });
+            Application.DoEvents();
+        }
+
+        /// <summary>Presses Delete on a grid (its KeyDown handler, then the grid's own Delete).</summary>
+        public static void Delete(DataGridView grid) => Key(grid, Keys.Delete);
+    }
 }

@@ -154,12 +154,6 @@ namespace Ixtefen.DegreesRegister.Forms
             pupilsTrack.Value = Math.Max(0, pupils.Position);
             pupilsTrackvalue.Text = (pupils.Position + 1) + " / " + pupils.Count;
             Degrees.Enabled = pupils.Count > 0;
-            if (BindingContext[Open.pupils_dt].Position != pupils.Position)
-                BindingContext[Open.pupils_dt].Position = pupils.Position;
-        }
-        private void Pupils_GridPositionChanged(object sender, EventArgs e)
-        {
-            BindingContext[Open.pupils_dt.DefaultView].Position = BindingContext[Open.pupils_dt].Position;
         }
         private void pupilsTrack_ValueChanged(object sender, EventArgs e)
         {
@@ -174,6 +168,9 @@ namespace Ixtefen.DegreesRegister.Forms
                 return;
             selectedClass = id2;
             string filter = "cid = '" + id2.Replace("'", "''") + "'";
+            // Mono's CurrencyManager reads its current row before it fits its position to the filtered
+            // view, and fails (the grid and the boxes keep the old class) when that row lies past the end.
+            BindingContext[Open.pupils_dt.DefaultView].Position = 0;
             Open.pupils_dt.DefaultView.RowFilter = filter;
             Open.subj_dt.DefaultView.RowFilter = filter;
             Open.terms_dt.DefaultView.RowFilter = filter;

@@ -35,7 +35,9 @@ namespace Ixtefen.DegreesRegister.Forms
 			Open.pupils_dt.TableNewRow += Table_NewRow;
 
 			Classes.DataSource = Open.classes_dt;
-			classpupils.DataSource = Open.pupils_dt;
+			// The pupils grid shares the marks tab's position manager: under Mono a second manager of the same
+			// view, set to the first one's position, reads a row that a class change has just filtered away.
+			classpupils.DataSource = Open.pupils_dt.DefaultView;
 			subj.DataSource = Open.subj_dt;
 			terms.DataSource = Open.terms_dt;
 			teachers.DataSource = Open.teacher_dt;
@@ -81,7 +83,6 @@ namespace Ixtefen.DegreesRegister.Forms
 			CurrencyManager pupilsManager = (CurrencyManager)BindingContext[pupils];
 			pupilsManager.PositionChanged += Pupils_CurrentChanged;
 			pupilsManager.CurrentChanged += Pupils_CurrentChanged;
-			BindingContext[Open.pupils_dt].PositionChanged += Pupils_GridPositionChanged;
 
 			pClassGroup_DropDown(pClassGroup, EventArgs.Empty);
 			if (pClassGroup.Items.Count > 0)
