@@ -23,9 +23,10 @@ namespace Ixtefen.Common
             return processed;
         }
 
+        // Mono's grid adds the pending row here. It has also moved the data's position, and with it the
+        // current cell, to the last row; the line stays current instead.
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            // Mono has moved the data's position, and with it the current cell, to the last row.
             if (CurrentCell.RowIndex != e.Row.Index)
                 CurrentCell = e.Row.Cells[CurrentCell.ColumnIndex];
         }

@@ -209,13 +209,13 @@ namespace Ixtefen.GeneralRegister
 
         private void SearchTextBox_TextChanged(object sender, EventArgs e)
         {
+            // Mono's CurrencyManager reads its current row before it fits its position to the filtered
+            // view, and fails (the grid and the fields stay as they were) when that row lies past the end.
+            BindingContext[Open.T1_dt.DefaultView].Position = 0;
             // Single quotes are doubled so a name containing an apostrophe does not break the
             // filter expression. LIKE wildcards such as '*' or '%' typed by the user are not
             // escaped. An empty search shows every pupil, also a row just begun in the grid's last line
             // and still without a name.
-            // Mono's CurrencyManager reads its current row before it fits its position to the filtered
-            // view, and fails (the grid and the fields stay as they were) when that row lies past the end.
-            BindingContext[Open.T1_dt.DefaultView].Position = 0;
             Open.T1_dt.DefaultView.RowFilter = SearchTextBox.Text == "" ? "" : "namee Like '%" + SearchTextBox.Text.Replace("'", "''") + "%'";
         }
 
