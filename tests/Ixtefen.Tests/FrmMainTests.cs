@@ -229,9 +229,8 @@ namespace Ixtefen.Tests
             });
             }
             finally { FrmMain.HideEftriadi = true; }
-            // (the grids' empty new-row lines are left out)
-            Assert.Equal(9, Open.subj_dt.Select("cid = '77' and namee is not null").Length);
-            Assert.Equal(6, Open.terms_dt.Select("cid = '77' and namee is not null").Select(t => t["id2"]).Distinct().Count());
+            Assert.Equal(9, Open.subj_dt.Select("cid = '77'").Length);
+            Assert.Equal(6, Open.terms_dt.Select("cid = '77'").Length);
 
         }
 
