@@ -209,10 +209,14 @@ namespace Ixtefen.GeneralRegister
 
         private void SearchTextBox_TextChanged(object sender, EventArgs e)
         {
+            // Mono's CurrencyManager reads its current row before it fits its position to the filtered
+            // view, and fails (the grid and the fields stay as they were) when that row lies past the end.
+            BindingContext[Open.T1_dt.DefaultView].Position = 0;
             // Single quotes are doubled so a name containing an apostrophe does not break the
             // filter expression. LIKE wildcards such as '*' or '%' typed by the user are not
-            // escaped.
-            Open.T1_dt.DefaultView.RowFilter = "namee Like '%" + SearchTextBox.Text.Replace("'", "''") + "%'";
+            // escaped. An empty search shows every pupil, also a row just begun in the grid's last line
+            // and still without a name.
+            Open.T1_dt.DefaultView.RowFilter = SearchTextBox.Text == "" ? "" : "namee Like '%" + SearchTextBox.Text.Replace("'", "''") + "%'";
         }
 
         private void Label26_Click(object sender, EventArgs e)
@@ -505,9 +509,9 @@ namespace Ixtefen.GeneralRegister
             // gives one entry per row on Windows and on Linux.
             rows = Clipboard.GetText(TextDataFormat.UnicodeText).Replace("\r\n", "\n").Split('\n');
 
-            // Pasting adds rows only when the selection is on the grid's new-row line. It needs at
-            // least one selected cell.
-            if (SearchDataGridView.SelectedCells[0].OwningRow.IsNewRow)
+            // Pasting adds rows when the selection is on the grid's new-row line, or when nothing is
+            // selected.
+            if (SearchDataGridView.SelectedCells.Count == 0 || SearchDataGridView.SelectedCells[0].OwningRow.IsNewRow)
             {
                 AddNewFromPaste(rows);
             }
@@ -539,15 +543,14 @@ namespace Ixtefen.GeneralRegister
                     Open.T1_dt.Rows.Add(newRow);
                 }
             }
-            // Removes rows whose name is empty after the paste. Removing rows while looping over
-            // the same collection changes it during the loop.
-            foreach (DataGridViewRow Row in SearchDataGridView.Rows)
+            // Removes rows whose name is empty after the paste, looping over a copy of the rows.
+            foreach (DataGridViewRow Row in SearchDataGridView.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (Row.IsNewRow == false)
                 {
                     if (string.IsNullOrEmpty(Row.Cells["namee"].Value.ToString()))
                     {
-                        SearchDataGridView.Rows.Remove(Row);
+                        (Row.DataBoundItem as DataRowView)?.Delete(); // Mono's grid does not pass Rows.Remove on to its data
                     }
                 }
             }
