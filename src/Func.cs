@@ -929,6 +929,14 @@ namespace Ixtefen
             else return 0;
         }
         /// <summary>
+        /// Reads the key from the exe's config file itself: Mono keeps ConfigurationManager.AppSettings
+        /// as first read, so a value saved by AddUpdateAppSettings in this run would not show there.
+        /// </summary>
+        public static string AppSetting(string key)
+        {
+            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key]?.Value;
+        }
+        /// <summary>
         /// Writes the key into the exe's config file and refreshes the section so that later reads
         /// see the new value. Only configuration errors are caught, and they are only written to
         /// the console.

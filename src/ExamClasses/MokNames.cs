@@ -111,7 +111,7 @@ namespace Ixtefen.ExamClasses
         {
             // A missing key gives empty text. Setting Text raises TextChanged, which fills both
             // lists.
-            string MokAllAllText = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["MokAllAllText"]?.Value ?? "";
+            string MokAllAllText = Func.AppSetting("MokAllAllText") ?? "";
             textBox1.Text = MokAllAllText;
         }
     }

@@ -237,7 +237,7 @@ namespace Ixtefen.DegreesRegister.Forms
 				MessageBox.Show("يرجى اختيار فصل");
 				return;
 			}
-			string defaultResponse = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["barcodeTerm"]?.Value ?? "";
+			string defaultResponse = Func.AppSetting("barcodeTerm") ?? "";
 			string text = Interaction.InputBox("عنوان الإمتحان", "باركود", defaultResponse, -1, -1);
 			if (text != null)
 			{

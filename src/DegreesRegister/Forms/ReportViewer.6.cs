@@ -315,7 +315,7 @@ namespace Ixtefen.DegreesRegister.Forms
             string sName = "";
             // The last department entered is kept in app settings and offered as the default, with
             // an empty string if none was ever saved.
-            string askterm = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["postBranch"]?.Value ?? "";
+            string askterm = Func.AppSetting("postBranch") ?? "";
             sName = Interaction.InputBox("ادخل القسم", "القسم", askterm, -1, -1);
             // InputBox gives back an empty string when the dialog is cancelled, not null, so this
             // condition always holds. A cancel therefore saves an empty department as the

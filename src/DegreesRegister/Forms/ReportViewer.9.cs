@@ -360,7 +360,7 @@ namespace Ixtefen.DegreesRegister.Forms
         private void باركودToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The last exam title is remembered in app settings and offered as the default.
-            string barcodeterm = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["barcodeTerm"]?.Value ?? "";
+            string barcodeterm = Func.AppSetting("barcodeTerm") ?? "";
             var cterm = Interaction.InputBox("عنوان الإمتحان", "باركود", barcodeterm, -1, -1);
             // InputBox returns an empty string on cancel, not null, so this check always passes
             // and a cancel saves an empty title.

@@ -37,7 +37,7 @@ namespace Ixtefen.DegreesRegister.Reports
             string day = "";
             if (this._reqDate)
             {
-                var _v = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["d1"]?.Value ?? "";
+                var _v = Func.AppSetting("d1") ?? "";
                 day = Microsoft.VisualBasic.Interaction.InputBox("اليوم", "تقرير", _v);
                 // InputBox returns an empty string on Cancel, so that empty value is still saved
                 // as "d1".

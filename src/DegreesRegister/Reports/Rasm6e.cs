@@ -47,7 +47,7 @@ namespace Ixtefen.DegreesRegister.Reports
         private void RiseF3_ReportStart(object sender, EventArgs e)
         {
 
-            string mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Y"]?.Value ?? "";
+            string mysetting = Func.AppSetting("w3Y") ?? "";
             string input = Interaction.InputBox("العام", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Y", input);
@@ -56,14 +56,14 @@ namespace Ixtefen.DegreesRegister.Reports
             label7.Text = label7.Text.Replace("Y", input);
 
 
-            mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Dor"]?.Value ?? "";
+            mysetting = Func.AppSetting("w3Dor") ?? "";
             input = Interaction.InputBox("الدور", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Dor", input);
             label7.Text = label7.Text.Replace("Tour", input);
 
 
-            mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Mada"]?.Value ?? "";
+            mysetting = Func.AppSetting("w3Mada") ?? "";
             input = Interaction.InputBox("المادة", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Mada", input);
@@ -71,7 +71,7 @@ namespace Ixtefen.DegreesRegister.Reports
             Label54.Text = "(" + input + ")";
 
 
-            mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Day"]?.Value ?? "";
+            mysetting = Func.AppSetting("w3Day") ?? "";
             input = Interaction.InputBox("اليوم", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Day", input);
@@ -80,20 +80,20 @@ namespace Ixtefen.DegreesRegister.Reports
             label8.Text = label8.Text.Replace("Day", input);
 
 
-            mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Date"]?.Value ?? "";
+            mysetting = Func.AppSetting("w3Date") ?? "";
             input = Interaction.InputBox("التاريخ", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Date", input);
             label8.Text = label8.Text.Replace("Date", input);
 
             // للمركز الامتحاني
-            mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Num"]?.Value ?? "";
+            mysetting = Func.AppSetting("w3Num") ?? "";
             input = Interaction.InputBox("رقم المركز", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Num", input);
             label9.Text = label9.Text.Replace("ME", input);
 
-            mysetting = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["w3Name"]?.Value ?? "";
+            mysetting = Func.AppSetting("w3Name") ?? "";
             input = Interaction.InputBox("اسم المركز", "تقرير", mysetting);
             if (input != null)
                 AddUpdateAppSettings("w3Name", input);

@@ -51,8 +51,8 @@ namespace Ixtefen.DegreesRegister.Reports
             var bsc = new Rise1_Form_Response();
 
             // A missing key gives an empty string rather than null.
-            bsc.Ramz = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["d3"]?.Value ?? "";
-            bsc.OldResults = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["Rise1_Old_Results"]?.Value ?? "";
+            bsc.Ramz = Func.AppSetting("d3") ?? "";
+            bsc.OldResults = Func.AppSetting("Rise1_Old_Results") ?? "";
 
 
 

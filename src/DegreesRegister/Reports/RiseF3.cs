@@ -156,7 +156,7 @@ namespace Ixtefen.DegreesRegister.Reports
             // Resets the export buffer so it holds only this run's rows.
             Forms.ReportViewer.ExpString = "";
             Forms.ReportViewer.ExpDocument = this.Document;
-            string setting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["d1"]?.Value ?? "";
+            string setting = Func.AppSetting("d1") ?? "";
             // Prefilled with the last saved code, so the user can confirm it by pressing OK.
             string value = Interaction.InputBox("رمز المحافظة", "تقرير", setting, -1, -1);
             if (value != null)
@@ -164,7 +164,7 @@ namespace Ixtefen.DegreesRegister.Reports
                 AddUpdateAppSettings("d1", value);
             }
             this.label3.Text = value;
-            string str2 = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["d3"]?.Value ?? "";
+            string str2 = Func.AppSetting("d3") ?? "";
             string str3 = Interaction.InputBox("رمز المدرسة", "تقرير", str2, -1, -1);
             if (str3 != null)
             {
