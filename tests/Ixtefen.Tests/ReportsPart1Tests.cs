@@ -78,18 +78,21 @@ namespace Ixtefen.Tests
             return items.Where(i => i.Name != null && Math.Abs(i.Bounds.Top - nameItem.Bounds.Top) < 0.01).ToDictionary(i => i.Name, i => i.Text ?? "");
         }
 
-        // A general register file with one pupil's earlier years (T1's q and deg).
-        static string General(string q, string deg)
+        // A general register file with pupils' earlier years (T1's q and deg, in pairs).
+        static string General(params string[] qdeg)
         {
             string file = Register.CopyTemplate(".sator");
             using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + file))
             {
                 c.Open();
-                var cmd = c.CreateCommand();
-                cmd.CommandText = "INSERT INTO T1 (namee, q, deg) VALUES (@q, @q, @deg)";
-                cmd.Parameters.AddWithValue("@q", q);
-                cmd.Parameters.AddWithValue("@deg", deg);
-                cmd.ExecuteNonQuery();
+                for (int i = 0; i < qdeg.Length; i += 2)
+                {
+                    var cmd = c.CreateCommand();
+                    cmd.CommandText = "INSERT INTO T1 (namee, q, deg) VALUES (@q, @q, @deg)";
+                    cmd.Parameters.AddWithValue("@q", qdeg[i]);
+                    cmd.Parameters.AddWithValue("@deg", qdeg[i + 1]);
+                    cmd.ExecuteNonQuery();
+                }
             }
             return file;
         }
@@ -98,15 +101,19 @@ namespace Ixtefen.Tests
         public void Entrants_sheets_put_the_earlier_years_and_this_years_work_under_each_subject()
         {
             general = General("103", "@الرابع العلمي-الكورس الأول$2023-2024$|التربية الإسلامية-81|الرياضيات-61$ناجح$الدور الأول@الرابع العلمي-الكورس الثاني$2023-2024$|التربية الإسلامية-82|الرياضيات-62$ناجح$الدور الأول"
-                + "@الخامس العلمي-الكورس الأول$2024-2025$|التربية الإسلامية-83|الرياضيات-63$ناجح$الدور الأول@الخامس العلمي-الكورس الثاني$2024-2025$|التربية الإسلامية-84|الرياضيات-64$ناجح$الدور الأول");
+                + "@الخامس العلمي-الكورس الأول$2024-2025$|التربية الإسلامية-83|الرياضيات-63$ناجح$الدور الأول@الخامس العلمي-الكورس الثاني$2024-2025$|التربية الإسلامية-84|الرياضيات-64$ناجح$الدور الأول",
+                "101", "@الخامس العلمي-الكورس الأول$2024-2025$|التربية الإسلامية-73|الرياضيات-53$ناجح$الدور الأول");
             // Rise1 has three columns a subject: the fourth year, the fifth year and this year's السعي.
+            // باسم has no fourth-year record: his cells stay in their columns all the same.
             var rise1 = new DegreesRegister.Reports.Rise1().Sections["Detail"].Controls.Cast<GrapeCity.ActiveReports.SectionReportModel.ARControl>()
                 .Where(c => c.DataField == "xx" && c is GrapeCity.ActiveReports.SectionReportModel.TextBox).ToList();
-            Func<string, string> maths = tags => string.Join("|", tags.Split(',').Select(t => Cells(" أحمد")[rise1.First(c => (string)c.Tag == t).Name]));
-            Run("السادسالتطبيقيToolStripMenuItem_Click", new[] { Third });
-            Assert.Equal("81|83||61|63|70", maths("1,2,3,13,14,15"));
-            Run("السادسالأحيائيToolStripMenuItem_Click", new[] { Third });
-            Assert.Equal("81|83||61|63|70", maths("1,2,3,13,14,15"));
+            Func<string, string> marks = name => string.Join("|", "1,2,3,13,14,15".Split(',').Select(t => Cells(name)[rise1.First(c => (string)c.Tag == t).Name]));
+            foreach (string sheet in new[] { "السادسالتطبيقيToolStripMenuItem_Click", "السادسالأحيائيToolStripMenuItem_Click", "السادسالعلميToolStripMenuItem2_Click" })
+            {
+                Run(sheet, new[] { Third });
+                Assert.Equal("81|83||61|63|70", marks(" أحمد"));
+                Assert.Equal("|73|||53|", marks(" باسم"));
+            }
             // The literary sheet (Rise1E) reads the general register through the register engine too.
             var lines = Run("السادسالأدبيToolStripMenuItem1_Click", new[] { Third });
             Assert.Contains("السادس الأدبي", lines);

@@ -113,16 +113,10 @@ namespace Ixtefen.DegreesRegister.Forms
 							}
 
 							tmpDegList2 += DegFromDegs(genPupilArray.First()["deg"].ToString(), c41, c42, c43, c44, subj);
-							if (!string.IsNullOrEmpty(tmpDegList2))
-							{
-								tmpDegList2 += "@";
-							}
+							tmpDegList2 += "@";
 
 							tmpDegList2 += DegFromDegs(genPupilArray.First()["deg"].ToString(), c51, c52, c53, c54, subj);
-							if (!string.IsNullOrEmpty(tmpDegList2))
-							{
-								tmpDegList2 += "@";
-							}
+							tmpDegList2 += "@";
 
 							string qarDeg = Func.DegorQFromTxt(item2["deg"].ToString(), subj, "السعي السنوي");
 							if (stdDirectDegOnly)

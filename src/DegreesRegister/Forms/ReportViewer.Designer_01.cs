@@ -207,12 +207,10 @@ namespace Ixtefen.DegreesRegister.Forms
 								// cells are joined with "@", and the report reads them by position.
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الرابع العلمي-الكورس الأول", "الرابع العلمي التطبيقي-الكورس الأول", "الرابع العلمي", "الرابع العلمي الأحيائي-الكورس الأول", subj);
 
-								if (!string.IsNullOrEmpty(qararsstr))
-									qararsstr += "@";
+								qararsstr += "@";
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الخامس العلمي-الكورس الأول", "الخامس العلمي التطبيقي-الكورس الأول", "الخامس العلمي", "الخامس العلمي الأحيائي-الكورس الأول", subj);
 
-								if (!string.IsNullOrEmpty(qararsstr))
-									qararsstr += "@";
+								qararsstr += "@";
 								// With no pupil row for this class, the current-year cell stays
 								// empty. The "@" before it is still written, so later cells keep
 								// their positions.
@@ -328,12 +326,10 @@ namespace Ixtefen.DegreesRegister.Forms
 								// compared with the applied form. The "@" layout is the same.
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الرابع العلمي-الكورس الأول", "الرابع العلمي الأحيائي-الكورس الأول", "الرابع العلمي", "الرابع العلمي التطبيقي-الكورس الأول", subj);
 
-								if (!string.IsNullOrEmpty(qararsstr))
-									qararsstr += "@";
+								qararsstr += "@";
 								qararsstr += DegFromDegs(reg_line.First()["deg"].ToString(), "الخامس العلمي-الكورس الأول", "الخامس العلمي الأحيائي-الكورس الأول", "الخامس العلمي", "الخامس العلمي التطبيقي-الكورس الأول", subj);
 
-								if (!string.IsNullOrEmpty(qararsstr))
-									qararsstr += "@";
+								qararsstr += "@";
 								// The "@" before this cell is written even when no current-year
 								// row exists, so the columns still line up.
 								if (_20032004pupils.Count() > 0)
