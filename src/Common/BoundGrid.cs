@@ -11,15 +11,17 @@ namespace Ixtefen.Common
     /// </summary>
     public class BoundGrid : DataGridView
     {
-        private bool typing;
+        private bool typing, noEdit;
 
         // Mono's grid begins an edit on a click, on a key's release (as of V after Ctrl+V) and on a key
-        // with Ctrl or Alt; only a key typed adds a row.
+        // with Ctrl or Alt, whose editor then takes the key (Ctrl+V pastes the clipboard into the cell).
+        // As on .NET, neither of the keys begins an edit; only a key typed adds a row.
         protected override bool ProcessKeyEventArgs(ref Message m)
         {
-            typing = m.Msg == 0x100 && (ModifierKeys & (Keys.Control | Keys.Alt)) == 0;
+            noEdit = m.Msg == 0x101 || (ModifierKeys & (Keys.Control | Keys.Alt)) != 0;
+            typing = m.Msg == 0x100 && !noEdit;
             bool processed = base.ProcessKeyEventArgs(ref m);
-            typing = false;
+            typing = noEdit = false;
             return processed;
         }
 
@@ -33,7 +35,7 @@ namespace Ixtefen.Common
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (!Rows[e.RowIndex].IsNewRow)
+            if (!Rows[e.RowIndex].IsNewRow && !noEdit)
             {
                 base.OnCellBeginEdit(e);
                 return;

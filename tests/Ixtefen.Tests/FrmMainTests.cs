@@ -167,8 +167,14 @@ namespace Ixtefen.Tests
             // Ctrl+V on the last line, Arabic names on the clipboard in lines ending in LF.
             Clipboard.SetText("3\tعلي كريم\n4\tمحمد جاسم\n");
             w.classpupils.CurrentCell = w.classpupils.Rows[w.classpupils.NewRowIndex].Cells["namee"];
-            Call(w, "classpupils_KeyDown", w.classpupils, new KeyEventArgs(Keys.Control | Keys.V));
+            Keyboard.Paste(w.classpupils);
             Assert.Equal(new[] { "زيد كريم", "حسن علي", "علي كريم", "محمد جاسم" }, Open.pupils_dt.Select("cid = '" + Class + "'").Select(p => p["namee"].ToString()));
+            // Ctrl+V on a pupil's name writes the line over that pupil, and no edit keeps the clipboard's text in the name.
+            Clipboard.SetText("5\tعلي حسن\n");
+            w.classpupils.CurrentCell = w.classpupils.Rows[2].Cells["namee"];
+            Keyboard.Paste(w.classpupils);
+            w.classpupils.CurrentCell = w.classpupils.Rows[1].Cells["namee"];
+            Assert.Equal("5", Pupil("علي حسن")["q"]);
 
             Dialogs.Answer(() => Call(w, "Label21_Click", null, EventArgs.Empty), DialogResult.OK);
             Assert.All(Open.pupils_dt.Rows.Cast<DataRow>(), p => Assert.Matches("^[0-9]{8}$", p["passworde"].ToString()));

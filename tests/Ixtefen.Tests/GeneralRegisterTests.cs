@@ -138,6 +138,10 @@ namespace Ixtefen.Tests
             w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[1].Cells["namee"];
             Clipboard.SetText("8-5\tعمر حسن\r\n");
             Call(w, "SearchDataGridView_KeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+            // Ctrl+V on a pupil's name pastes nothing, and leaves the name as it was.
+            w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[0].Cells["namee"];
+            Keyboard.Paste(w.SearchDataGridView);
+            w.SearchDataGridView.CurrentCell = w.SearchDataGridView.Rows[1].Cells["namee"];
             Dialogs.Answer(() => w.Button2.PerformClick(), DialogResult.OK);
             Open.LoadGeneralRegister(file);
             Assert.Equal(new[] { "سعد علي=6-5", "عمر حسن=8-5" }, Open.T1_dt.Rows.Cast<DataRow>().Select(p => p["namee"] + "=" + p["q"]));

@@ -98,11 +98,24 @@ namespace Ixtefen.Tests
     /// <summary>Keys sent to a grid as the message loop hands them on (its own key handling, then its editor).</summary>
     public static class Keyboard
     {
-        static void Key(DataGridView grid, Keys key)
+        static void Key(DataGridView grid, Keys key, int message = 0x100) // WM_KEYDOWN
         {
             typeof(Control).GetMethod("ProcessKeyEventArgs", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { Message.Create(grid.Handle, 0x100, (IntPtr)key, IntPtr.Zero) }); // WM_KEYDOWN
+                .Invoke(grid, new object[] { Message.Create(grid.Handle, message, (IntPtr)key, IntPtr.Zero) });
             Application.DoEvents();
+        }
+
+        /// <summary>Ctrl+V as the keys send it: Ctrl down, V down and up while Mono's keyboard state holds Ctrl, Ctrl up.</summary>
+        public static void Paste(DataGridView grid)
+        {
+            object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var state = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            state[(int)Keys.ControlKey] = 0x80;
+            Key(grid, Keys.ControlKey);
+            Key(grid, Keys.V);
+            Key(grid, Keys.V, 0x101); // WM_KEYUP
+            state[(int)Keys.ControlKey] = 0;
+            Key(grid, Keys.ControlKey, 0x101);
         }
 
         /// <summary>Types text into a cell (the last line's too) and presses Enter.</summary>
