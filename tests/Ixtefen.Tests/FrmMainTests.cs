@@ -55,6 +55,10 @@ namespace Ixtefen.Tests
             Assert.Equal(8 * 9, w.Degrees.Controls.OfType<DegBox>().Count());
             Assert.Equal(2, w.Results.Controls.Count);
             Assert.Equal("أحمد", w.LNameLabel.Text);
+            // The pupils' count, also once Mono first fills the grid on its tab.
+            w.TabControl2.SelectedTab = w.TabPage2;
+            Application.DoEvents();
+            Assert.Equal("1", w.Label39.Text);
         }
 
         [Fact]

@@ -534,7 +534,7 @@ namespace Ixtefen.DegreesRegister.Forms
         {
             try
             {
-                Label39.Text = (classpupils.Rows.Count - 1).ToString();
+                Label39.Text = Open.pupils_dt.DefaultView.Count.ToString(); // Mono's grid counts its rows one short as it binds
             }
             catch (global::System.Exception ex)
             {
@@ -545,7 +545,7 @@ namespace Ixtefen.DegreesRegister.Forms
         {
             try
             {
-                Label39.Text = (classpupils.Rows.Count - 1).ToString();
+                Label39.Text = Open.pupils_dt.DefaultView.Count.ToString(); // Mono's grid counts its rows one short as it binds
             }
             catch (global::System.Exception ex)
             {
