@@ -280,7 +280,11 @@ namespace Ixtefen.DegreesRegister.Forms
 						foreach (DataRow pupil in list)
 						{
 							string degorQFromTxt = Func.DegorQFromTxt(pupil["deg"].ToString(), subject["namee"].ToString(), BCComboBox3.Text);
-							DataRow term = terms.First(xx => xx["namee"].ToString() == BCComboBox3.Text);
+							DataRow term = terms.FirstOrDefault(xx => xx["namee"].ToString() == BCComboBox3.Text);
+							if (term == null)
+							{
+								continue;
+							}
 							decimal num = (decimal)Convert.ToInt32(Func.GetOROverridePDeg(term["rest"].ToString(), subject["namee"].ToString(), Convert.ToDecimal(term["deg"]))) / decimal.One;
 							if ((decimal)Convert.ToInt32(Func.Cleaner2("0" + degorQFromTxt)) < num)
 							{
