@@ -52,6 +52,10 @@ namespace Ixtefen.DegreesRegister.Forms
             }
             foreach (global::System.Data.DataRow pclass in Open.classes_dt.Rows)
             {
+                if (pclass.RowState == global::System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
                 var cc = Open.pupils_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + pclass["id2"].ToString() + "'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
                 var ccTerms = Open.terms_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + pclass["id2"].ToString() + "'").ToList();
                 var ccSubj = Open.subj_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + pclass["id2"].ToString() + "'").ToList();
