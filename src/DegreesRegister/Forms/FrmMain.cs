@@ -383,6 +383,7 @@ namespace Ixtefen.DegreesRegister.Forms
 								// A dry run with 1000 extra points finds how many points would
 								// have been needed. Those points are only reported in QararStatus
 								// and never written as bonuses.
+								int realMaxSymp = thMaxSymp;
 								thMaxSymp += 1000;
 
 								deductsToAdd = new List<string>();
@@ -413,12 +414,13 @@ namespace Ixtefen.DegreesRegister.Forms
 									var shouldGetDeg = Math.Abs(thMaxSymp - 1000);
 									QararStatus = QararStatus + t["namee"] + string.Format(" ({0})", shouldGetDeg) + Environment.NewLine;
 								}
+								thMaxSymp = realMaxSymp;
 
 							}
 						}
 
 						// Stores what is left of the pool so terms that share it through qarar2
-						// see the reduced amount; after the dry run this holds the inflated value.
+						// see the reduced amount; after the dry run this holds the unspent limit.
 						if (!string.IsNullOrEmpty(t["qarar"].ToString()))
 							qrsTxt = qrsTxt.Replace(t["symp"] + "ḹ" + t["qarar"], t["symp"] + "ḹ" + thMaxSymp);
 						else
