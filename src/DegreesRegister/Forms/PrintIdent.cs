@@ -217,9 +217,10 @@ namespace Ixtefen.DegreesRegister.Forms
             if (string.IsNullOrEmpty(DateTo))
                 return;
 
-            // Non-numeric text, or a number outside int range, makes Convert.ToInt32 throw.
-            // Nothing in this method catches it.
-            int id_card = Convert.ToInt32(Num);
+            // Non-numeric text, or a number outside int range, also ends the method silently.
+            int id_card;
+            if (!int.TryParse(Num, out id_card))
+                return;
             foreach (DataRowView pclass in Open.classes_dt.DefaultView)
             {
                 List<DataRow> datalist = Open.pupils_dt.Select($"sid = {Open.school_dr["id"]} and cid = '{pclass["id2"]}'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
@@ -326,7 +327,9 @@ namespace Ixtefen.DegreesRegister.Forms
             if (string.IsNullOrEmpty(DateTo))
                 return;
 
-            int id_card = Convert.ToInt32(Num);
+            int id_card;
+            if (!int.TryParse(Num, out id_card))
+                return;
             foreach (DataRowView pclass in Open.classes_dt.DefaultView)
             {
 
@@ -475,7 +478,9 @@ namespace Ixtefen.DegreesRegister.Forms
             if (string.IsNullOrEmpty(DateTo))
                 return;
 
-            int id_card = Convert.ToInt32(Num);
+            int id_card;
+            if (!int.TryParse(Num, out id_card))
+                return;
             foreach (DataRowView pclass in Open.classes_dt.DefaultView)
             {
                 List<DataRow> datalist = Open.pupils_dt.Select($"sid = {Open.school_dr["id"]} and cid = '{pclass["id2"]}'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
@@ -566,7 +571,9 @@ namespace Ixtefen.DegreesRegister.Forms
             if (string.IsNullOrEmpty(DateTo))
                 return;
 
-            int id_card = Convert.ToInt32(Num);
+            int id_card;
+            if (!int.TryParse(Num, out id_card))
+                return;
             foreach (DataRowView pclass in Open.classes_dt.DefaultView)
             {
 
