@@ -56,11 +56,10 @@ namespace Ixtefen.DegreesRegister.Forms
                 DataRow[] dtd = Open.terms_dt.Select("sid = " + Open.school_dr["id"] + " and cid = '" + pclass["id2"] + "'");
                 DataRow[] dtd3 = Open.subj_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and cid = '" + pclass["id2"].ToString() + "'");
 
-                // Classes with no pupils, or not ticked in the class picker, are skipped. Unlike
-                // the exam lists, an empty terms or subjects list does not skip the class here. An
-                // empty subjects list simply produces no pages, and an empty terms list fails at
-                // the dtd index reads below.
-                if (dd.Count == 0 || ClassesCheckList.FirstOrDefault(w => w.ToString() == pclass["namee"].ToString()) == null)
+                // Classes with no pupils, fewer than eight term rows, or not ticked in the class
+                // picker, are skipped. Unlike the exam lists, an empty subjects list does not skip
+                // the class here. An empty subjects list simply produces no pages.
+                if (dd.Count == 0 || dtd.Count() < 8 || ClassesCheckList.FirstOrDefault(w => w.ToString() == pclass["namee"].ToString()) == null)
                 {
                     continue;
                 }
@@ -94,10 +93,9 @@ namespace Ixtefen.DegreesRegister.Forms
                     foreach (DataRow dr in dd)
                     {
                         // Term columns d1–d6 read term rows 0, 1, 2, 5, 6 and 7 of this class's
-                        // terms list, skipping rows 3 and 4. The class therefore needs at least
-                        // eight term rows, or indexing dtd throws IndexOutOfRangeException. Rows
-                        // come back in DataTable.Select order, so the order in which terms are
-                        // stored decides which term fills which column.
+                        // terms list, skipping rows 3 and 4. Classes with fewer than eight term
+                        // rows are skipped above. Rows come back in DataTable.Select order, so the
+                        // order in which terms are stored decides which term fills which column.
                         string aas = Func.DegFromTxt(dr["Deg"].ToString(), dtd2["namee"].ToString(), dtd[0]["namee"].ToString());
                         string aas2 = Func.DegFromTxt(dr["Deg"].ToString(), dtd2["namee"].ToString(), dtd[1]["namee"].ToString());
                         string aas3 = Func.DegFromTxt(dr["Deg"].ToString(), dtd2["namee"].ToString(), dtd[2]["namee"].ToString());
