@@ -51,9 +51,9 @@ namespace Ixtefen.DegreesRegister.Forms
                 Report_.PageSettings.Margins = new GrapeCity.ActiveReports.Document.Section.Margins(0, 0, 0, 0);
 
 
-                // The LIKE test keeps pupils whose cid occurs anywhere inside the joined id list.
+                // The LIKE test keeps pupils whose cid is a whole entry in the joined id list.
                 // Pupils are ordered by gender and then by name, both compared as text.
-                var TBViewp = Open.pupils_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and '" + sel_classes_ + "' Like '%' + cid + '%'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
+                var TBViewp = Open.pupils_dt.Select("sid = " + Open.school_dr["id"].ToString() + " and '" + sel_classes_ + "-' Like '%-' + cid + '-%'").OrderBy(w => w["gender"].ToString()).ThenBy(w => w["namee"].ToString()).ToList();
 
                 // Terms and subjects are taken from the current class only, so every pupil in the
                 // combined list is read against this class's subject and term names.
@@ -336,14 +336,13 @@ namespace Ixtefen.DegreesRegister.Forms
                                     TBViewValues = TBViewValues + "Ṹ" + sub.ToString() + "-0ḹ" + tTBViewsubj[sub - 1]["namee"].ToString();
                                 }
 
-                                // ttt numbers only the result keys the pupil actually has. The
-                                // first one found becomes n1, the next n2, and so on, in term
-                                // order. The same n-number can therefore refer to different terms
-                                // for different pupils.
+                                // ttt numbers the result keys of the class's terms. The first
+                                // term with a result key becomes n1, the next n2, and so on, in
+                                // term order, whether or not the pupil has that result.
                                 int ttt = 1;
                                 for (int tre = 1, loopTo1 = Enumerable.Count(tTBViews); tre <= loopTo1; tre++)
                                 {
-                                    if (TBViewValues.Contains("RḪ" + tTBViews[tre - 1]["result"].ToString()) && !string.IsNullOrEmpty(tTBViews[tre - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(tTBViews[tre - 1]["result"].ToString()))
                                     {
                                         // The bare result key is replaced everywhere in the
                                         // string, so this runs before the term names are rewritten
@@ -361,7 +360,7 @@ namespace Ixtefen.DegreesRegister.Forms
 
                             }
 
-                            // Listed only if the first result key the pupil has reads "ناجح". Each
+                            // Listed only if the first result key of the class reads "ناجح". Each
                             // listed row holds the name, the class and q.
                             if (TBViewValues.Contains("n1ḹناجح"))
                             {
@@ -440,7 +439,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int ttt = 1;
                                 for (int tre = 1, loopTo1 = Enumerable.Count(tTBViews); tre <= loopTo1; tre++)
                                 {
-                                    if (TBViewValues.Contains("RḪ" + tTBViews[tre - 1]["result"].ToString()) && !string.IsNullOrEmpty(tTBViews[tre - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(tTBViews[tre - 1]["result"].ToString()))
                                     {
                                         TBViewValues = TBViewValues.Replace(tTBViews[tre - 1]["result"].ToString(), "RḪn" + ttt.ToString());
                                         ttt += 1;
@@ -452,7 +451,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             }
 
                             // This uses the third numbered result key, n3, for the second-course
-                            // first-round list. Pupils with fewer than three result keys are never
+                            // first-round list. Pupils without a result under that key are never
                             // listed.
                             if (TBViewValues.Contains("n3ḹناجح"))
                             {
@@ -530,7 +529,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int ttt = 1;
                                 for (int tre = 1, loopTo1 = Enumerable.Count(tTBViews); tre <= loopTo1; tre++)
                                 {
-                                    if (TBViewValues.Contains("RḪ" + tTBViews[tre - 1]["result"].ToString()) && !string.IsNullOrEmpty(tTBViews[tre - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(tTBViews[tre - 1]["result"].ToString()))
                                     {
                                         TBViewValues = TBViewValues.Replace(tTBViews[tre - 1]["result"].ToString(), "RḪn" + ttt.ToString());
                                         ttt += 1;
