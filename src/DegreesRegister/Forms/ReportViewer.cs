@@ -136,6 +136,7 @@ namespace Ixtefen.DegreesRegister.Forms
         public static int PPP = 0;
         public static Nat_Colored_ColorChoose.Nat_Colored_ColorArray ColorArray;
         private bool PartialPrintingCancel;
+        private int _partialPrintingRun;
         private ToolStripMenuItem نتائجToolStripMenuItem1;
         private ToolStripMenuItem خامسوسادسToolStripMenuItem;
         private ToolStripMenuItem تأييددرجاتوزاريToolStripMenuItem;
@@ -407,10 +408,23 @@ namespace Ixtefen.DegreesRegister.Forms
             Panel1.Left = Convert.ToInt32(Width / 2 - Panel1.Width / 2);
             Panel1.Top = Convert.ToInt32(Height / 2 - Panel1.Height / 2);
             Panel1.Visible = true; // إظهار لوحة العرض
-            // The background task below sets the progress bar, the panel and the viewer's pages
-            // directly. Turning this check off stops WinForms from throwing on those calls.
+            // The background task below passes its updates to the progress bar, the panel and the
+            // viewer's pages to the UI thread, and stops them once the window is closed. The
+            // cross-thread check is turned off here.
             CheckForIllegalCrossThreadCalls = false;
             PartialPrintingCancel = false;
+            int run = ++_partialPrintingRun;
+            void OnUi(Action update)
+            {
+                try
+                {
+                    if (!IsDisposed)
+                        Invoke(update);
+                }
+                catch (InvalidOperationException) when (IsDisposed)
+                {
+                }
+            }
 
             await System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
@@ -431,9 +445,9 @@ namespace Ixtefen.DegreesRegister.Forms
                     {
                         // Cancellation is checked only when a batch is about to be printed. Pages
                         // already added stay in the viewer, and the progress panel is hidden.
-                        if (PartialPrintingCancel)
+                        if (PartialPrintingCancel || IsDisposed || System.Threading.Volatile.Read(ref _partialPrintingRun) != run)
                         {
-                            Panel1.Visible = false;
+                            OnUi(() => { if (run == _partialPrintingRun) Panel1.Visible = false; });
                             return;
                         }
                         // أنشئ نسخة جديدة للتقرير من النمط الذي طلب
@@ -476,12 +490,17 @@ namespace Ixtefen.DegreesRegister.Forms
                         // نفذ التقرير الجديد
                         report.Run();
                         // أنقل كل صفحات النتيجة إلى العارض
-                        foreach (GrapeCity.ActiveReports.Document.Section.Page page in report.Document.Pages)
+                        OnUi(() =>
                         {
-                            // Pages from each batch are appended to the viewer's document in batch
-                            // order. The final document keeps the order of rsTemp's rows.
-                            Viewer1.Document.Pages.Add(page);
-                        }
+                            if (run != _partialPrintingRun)
+                                return;
+                            foreach (GrapeCity.ActiveReports.Document.Section.Page page in report.Document.Pages)
+                            {
+                                // Pages from each batch are appended to the viewer's document in
+                                // batch order. The final document keeps the order of rsTemp's rows.
+                                Viewer1.Document.Pages.Add(page);
+                            }
+                        });
 
                         // Clearing the batch table after each run keeps every batch limited to at
                         // most step rows. Columns are kept, so later batches reuse the same
@@ -493,10 +512,11 @@ namespace Ixtefen.DegreesRegister.Forms
                     // Progress is the share of source rows consumed so far, rounded half away from
                     // zero. With 10 rows, after row 3 it shows 30; after the last row it shows
                     // 100. It is set on every row, not only when a batch is flushed.
-                    ProgressBar1.Value = Convert.ToInt32(Math.Round(Convert.ToSingle(((i + 1).ToString())) / rsTemp.Rows.Count * 100, 0, MidpointRounding.AwayFromZero));
+                    int progress = Convert.ToInt32(Math.Round(Convert.ToSingle(((i + 1).ToString())) / rsTemp.Rows.Count * 100, 0, MidpointRounding.AwayFromZero));
+                    OnUi(() => { if (run == _partialPrintingRun) ProgressBar1.Value = progress; });
                 }
 
-                Panel1.Visible = false;
+                OnUi(() => { if (run == _partialPrintingRun) Panel1.Visible = false; });
 
             });
         }
