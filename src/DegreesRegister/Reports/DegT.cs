@@ -253,16 +253,15 @@ namespace Ixtefen.DegreesRegister.Reports
                         {
                         }
                     }
-                    // Every "|-" is removed before the split, taking the separator with it. A lone
-                    // "-" entry is therefore dropped and the entries after it shift down:
-                    // "5-4|-|7-3" becomes "5-4|7-3", so "7-3" lands at j=1, not j=2. An entry that
-                    // starts with '-' is joined onto the one before it: "5-4|-3" becomes "5-43".
-                    string[] C1 = B[2].Replace("|-", "").Split('|');
+                    // A lone "-" entry (no subject, no mark) is dropped and the entries after it
+                    // move up, as on the register's card: "5-4|-|7-3" puts "7-3" at j=1. An entry
+                    // that starts with '-' stays on its own: "-3" leaves "m" blank and gives "3"
+                    // to "r".
+                    string[] C1 = B[2].Split('|').Where(s => s != "-").ToArray();
                     for (int j = 0; j < C1.Count(); j++)
                     {
                         // Empty entries, such as the one after a trailing '|', are skipped but
-                        // keep their index. The pupil index j is the entry's position after the
-                        // removal above.
+                        // keep their index. The row index j is the entry's position in the list.
                         if (!string.IsNullOrEmpty(C1[j]))
                         {
                             // Every control in the section is scanned for every entry, so the work
