@@ -286,8 +286,10 @@ namespace Ixtefen.DegreesRegister.Reports
 			{
 				// This rename must run after the first pass. The first pass has to match controls
 				// by their designed tags.
+				var renamed = new System.Collections.Generic.List<GrapeCity.ActiveReports.SectionReportModel.ARControl>();
 				foreach (GrapeCity.ActiveReports.SectionReportModel.ARControl c in Detail.Controls)
 				{
+					object t0 = c.Tag;
 					if (c.Tag == "4")
 					{
 						c.Tag = "2";
@@ -303,6 +305,10 @@ namespace Ixtefen.DegreesRegister.Reports
 					if (c.Tag == "10")
 					{
 						c.Tag = "8";
+					}
+					if (!object.Equals(t0, c.Tag))
+					{
+						renamed.Add(c);
 					}
 				}
 				// This second pass parses Deg.Text the same way as the first. Key matching now
@@ -383,7 +389,7 @@ namespace Ixtefen.DegreesRegister.Reports
 				// This loop restores the designed tags. Without it, the next time Detail prints,
 				// the first pass would match the wrong entries. The static tour2 flag keeps its
 				// value between reports, so the restore is needed every time.
-				foreach (GrapeCity.ActiveReports.SectionReportModel.ARControl c in Detail.Controls)
+				foreach (GrapeCity.ActiveReports.SectionReportModel.ARControl c in renamed)
 				{
 					if (c.Tag == "2")
 					{
