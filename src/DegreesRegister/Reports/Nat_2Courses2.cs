@@ -240,6 +240,7 @@ namespace Ixtefen.DegreesRegister.Reports
             // the wrong column.
             if (tour2)
             {
+                var renamed = Detail.Controls.Cast<ARControl>().Where(r => r.Tag == "4" || r.Tag == "5" || r.Tag == "9" || r.Tag == "10").ToList();
                 foreach (ARControl c in Detail.Controls)
                 {
                     if (c.Tag == "4")
@@ -312,7 +313,7 @@ namespace Ixtefen.DegreesRegister.Reports
                 // Within each pass, a control changed by an earlier if is not matched by a later
                 // one. For example, 4 becomes 2, and the following check for "5" does not touch
                 // it.
-                foreach (ARControl c in Detail.Controls)
+                foreach (ARControl c in renamed)
                 {
                     if (c.Tag == "2")
                     {
