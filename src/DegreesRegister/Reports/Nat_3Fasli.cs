@@ -211,8 +211,10 @@ namespace Ixtefen.DegreesRegister.Reports
 			// second time, and the tags are then restored.
 			if (tour2)
 			{
+				var remapped = new System.Collections.Generic.HashSet<ARControl>();
 				foreach (ARControl c in Detail.Controls)
 				{
+					object before = c.Tag;
 					
 					// Tag is an object, so these == tests compare references with the string
 					// literals. The remapped tags below are themselves literals, so the restore
@@ -225,6 +227,8 @@ namespace Ixtefen.DegreesRegister.Reports
 						c.Tag = "7";
 					if (c.Tag == "10")
 						c.Tag = "8";
+					if (!ReferenceEquals(before, c.Tag))
+						remapped.Add(c);
 				}
 				// This pass only writes marks into DegBox cells whose D is still blank after the
 				// first pass. A cell that already holds a mark keeps it and is shaded instead.
@@ -281,6 +285,8 @@ namespace Ixtefen.DegreesRegister.Reports
 				// calls.
 				foreach (ARControl c in Detail.Controls)
 				{
+					if (!remapped.Contains(c))
+						continue;
 					if (c.Tag == "2")
 						c.Tag = "4";
 					if (c.Tag == "3")
