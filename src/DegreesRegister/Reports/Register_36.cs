@@ -244,8 +244,9 @@ namespace Ixtefen.DegreesRegister.Reports
 				if (this.Fields["show_photo"].Value.ToString() == "True")
 				{
 					// First() throws when no pupil has this ID. That exception, and a failed cast
-					// of a stored DBNull, fall into the empty catch, so the picture keeps its
-					// previous image and the page still prints.
+					// of a stored DBNull, fall into the empty catch, so the picture stays empty
+					// and the page still prints.
+					picture1.Image = null;
 					object result = ((DataRow)Open.pupils_dt.Select(string.Format("ID = '{0}'", this.Fields["ID"].Value)).First())["photo"];
 					if (result != null)
 					{
@@ -253,7 +254,8 @@ namespace Ixtefen.DegreesRegister.Reports
 						// decode it.
 						using (MemoryStream ms = new MemoryStream((byte[])result))
 						{
-							picture1.Image = Image.FromStream(ms);
+							using (Image img = Image.FromStream(ms))
+								picture1.Image = new Bitmap(img);
 						}
 					}
 				}
