@@ -57,8 +57,8 @@ namespace Ixtefen.DegreesRegister.Reports
 
 
             var bscfrm = new Rise1_Form(bsc);
-            bscfrm.ShowDialog();
-            if (bscfrm._respose == null)
+            var result = bscfrm.ShowDialog();
+            if (bscfrm._respose == null || result != DialogResult.OK)
             {
                 return null;
             }
@@ -117,6 +117,7 @@ namespace Ixtefen.DegreesRegister.Reports
 
             Ixtefen.Properties.Settings.Default.Save();
 
+            DialogResult = DialogResult.OK;
             Close();
 
 
