@@ -132,11 +132,11 @@ namespace Ixtefen.DegreesRegister.Reports
             catch (Exception)
             {
             }
-            // GM shows "3" only when the hidden "fail" value contains the same phrase as the
+            // GM shows "2" only when the hidden "fail" value contains the same phrase as the
             // label39 column header. Otherwise it is left empty.
             if (this.pOthers.Text != null)
             {
-                this.GM.Text = this.pOthers.Text.Contains("غير مسلم") ? "3" : "";
+                this.GM.Text = this.pOthers.Text.Contains("غير مسلم") ? "2" : "";
             }
             else
             {
@@ -159,18 +159,18 @@ namespace Ixtefen.DegreesRegister.Reports
             string setting = Func.AppSetting("d1") ?? "";
             // Prefilled with the last saved code, so the user can confirm it by pressing OK.
             string value = Interaction.InputBox("رمز المحافظة", "تقرير", setting, -1, -1);
-            if (value != null)
+            if (value != "")
             {
                 AddUpdateAppSettings("d1", value);
             }
-            this.label3.Text = value;
+            this.label3.Text = value != "" ? value : setting;
             string str2 = Func.AppSetting("d3") ?? "";
             string str3 = Interaction.InputBox("رمز المدرسة", "تقرير", str2, -1, -1);
-            if (str3 != null)
+            if (str3 != "")
             {
                 AddUpdateAppSettings("d3", str3);
             }
-            this.d3.Text = str3;
+            this.d3.Text = str3 != "" ? str3 : str2;
         }
 
         /// <summary>
