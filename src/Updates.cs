@@ -619,7 +619,7 @@ namespace Ixtefen
                                         // pupil holds at most one mark per token. A repeated
                                         // update does not add the mark twice, because of the
                                         // Contains check above.
-                                        local_abs_string = local_abs_string.Replace("@" + NotIt + "@", "").Replace(NotIt + "@", "").Replace("@" + NotIt, "").Replace(NotIt, "");
+                                        local_abs_string = local_abs_string.Replace("@" + NotIt + "@", "@").Replace(NotIt + "@", "").Replace("@" + NotIt, "").Replace(NotIt, "");
 
 
                                     }
@@ -639,7 +639,7 @@ namespace Ixtefen
 
                                         // This mirrors the absent case: an excused mark replaces
                                         // any absent mark for the same token.
-                                        local_abs_string = local_abs_string.Replace("@" + NotIt + "@", "").Replace(NotIt + "@", "").Replace("@" + NotIt, "").Replace(NotIt, "");
+                                        local_abs_string = local_abs_string.Replace("@" + NotIt + "@", "@").Replace(NotIt + "@", "").Replace("@" + NotIt, "").Replace(NotIt, "");
 
                                     }
                                     local_Rows.First()["g"] = local_abs_string;
@@ -671,7 +671,7 @@ namespace Ixtefen
                                             // "Subject|value" entry per subject in field m.
                                             if (sty.Split('|')[0].Trim() == Subject)
                                             {
-                                                local_Eval_string = local_Eval_string.Replace("@" + sty + "@", "").Replace(sty + "@", "").Replace("@" + sty, "").Replace(sty, "");
+                                                local_Eval_string = local_Eval_string.Replace("@" + sty + "@", "@").Replace(sty + "@", "").Replace("@" + sty, "").Replace(sty, "");
                                             }
                                         }
 
@@ -728,11 +728,12 @@ namespace Ixtefen
 
                 private void saveall_Click(object sender, System.EventArgs e)
                 {
-                    // Rows are applied in the order the grid shows them, which means only rows
-                    // that pass the current filter, newest first under the default sort. For
-                    // evaluations, each row applied later replaces the same subject's entry.
-                    foreach (DataGridViewRow mRow in upd.Rows)
+                    // Rows are applied in the reverse of the order the grid shows them, which means
+                    // only rows that pass the current filter, oldest first under the default sort.
+                    // For evaluations, each row applied later replaces the same subject's entry.
+                    for (int i = upd.Rows.Count - 1; i >= 0; i--)
                     {
+                        DataGridViewRow mRow = upd.Rows[i];
                         DoUpdate(mRow);
                     }
                     MessageBox.Show("تم");
