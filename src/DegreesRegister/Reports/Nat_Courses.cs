@@ -131,6 +131,7 @@ namespace Ixtefen.DegreesRegister.Reports
                 // For the second-round pass, cells tagged 4, 5, 9 and 10 are temporarily retagged
                 // 2, 3, 7 and 8. This makes them read the entries stored under those keys. The
                 // tags are restored after the pass, so the order of these three loops matters.
+                var renamed = Detail.Controls.Cast<ARControl>().Where(x => x.Tag == "4" || x.Tag == "5" || x.Tag == "9" || x.Tag == "10").ToList();
                 foreach (ARControl x in Detail.Controls)
                 {
                     if (x.Tag == "4") { x.Tag = "2"; }
@@ -218,8 +219,9 @@ namespace Ixtefen.DegreesRegister.Reports
                 }
 
                 // This restores the original tags. Without it, the next record's first pass would
-                // look up the wrong keys, and Max would be assigned from the swapped tag.
-                foreach (ARControl x in Detail.Controls)
+                // look up the wrong keys, and Max would be assigned from the swapped tag. Only the
+                // retagged cells are restored; cells designed with tags 2, 3, 7 and 8 keep them.
+                foreach (ARControl x in renamed)
                 {
                     if (x.Tag == "2") { x.Tag = "4"; }
                     if (x.Tag == "3") { x.Tag = "5"; }
