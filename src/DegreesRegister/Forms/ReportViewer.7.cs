@@ -33,6 +33,8 @@ namespace Ixtefen.DegreesRegister.Forms
             // gather pupils from all selected classes at once.
             foreach (DataRow pclassz in Open.classes_dt.Rows)
             {
+                if (pclassz.RowState == DataRowState.Deleted)
+                    continue;
                 // Classes are matched to the checklist by their display name, not by id.
                 if (ClassesCheckList.FirstOrDefault(w => w.ToString() == pclassz["namee"].ToString()) != null)
                 {
