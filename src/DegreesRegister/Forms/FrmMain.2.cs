@@ -404,7 +404,8 @@ namespace Ixtefen.DegreesRegister.Forms
                 {
                     using (MemoryStream ms = new MemoryStream((byte[])Getval))
                     {
-                        pictureBoxPhoto.Image = Image.FromStream(ms);
+                        using (Image img = Image.FromStream(ms))
+                            pictureBoxPhoto.Image = new Bitmap(img);
                         NotePhoto.Visible = false;
                     }
                 }
