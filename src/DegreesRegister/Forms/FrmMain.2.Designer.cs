@@ -239,9 +239,13 @@ namespace Ixtefen.DegreesRegister.Forms
 			}
 			string defaultResponse = Func.AppSetting("barcodeTerm") ?? "";
 			string text = Interaction.InputBox("عنوان الإمتحان", "باركود", defaultResponse, -1, -1);
-			if (text != null)
+			if (text != "")
 			{
 				Func.AddUpdateAppSettings("barcodeTerm", text);
+			}
+			else
+			{
+				text = defaultResponse;
 			}
 			DataTable table = new DataTable();
 			table.Columns.Add("N", typeof(string));

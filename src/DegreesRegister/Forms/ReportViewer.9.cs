@@ -362,9 +362,8 @@ namespace Ixtefen.DegreesRegister.Forms
             // The last exam title is remembered in app settings and offered as the default.
             string barcodeterm = Func.AppSetting("barcodeTerm") ?? "";
             var cterm = Interaction.InputBox("عنوان الإمتحان", "باركود", barcodeterm, -1, -1);
-            // InputBox returns an empty string on cancel, not null, so this check always passes
-            // and a cancel saves an empty title.
-            if (cterm != null) { Func.AddUpdateAppSettings("barcodeTerm", cterm); }
+            // InputBox returns an empty string on cancel; the saved title is then kept and used.
+            if (cterm != "") { Func.AddUpdateAppSettings("barcodeTerm", cterm); } else { cterm = barcodeterm; }
 
             var dt = new DataTable();
             dt.Columns.Add("N", typeof(string));

@@ -39,10 +39,11 @@ namespace Ixtefen.DegreesRegister.Reports
             {
                 var _v = Func.AppSetting("d1") ?? "";
                 day = Microsoft.VisualBasic.Interaction.InputBox("اليوم", "تقرير", _v);
-                // InputBox returns an empty string on Cancel, so that empty value is still saved
-                // as "d1".
-                if (day != null)
+                // InputBox returns an empty string on Cancel; the saved day is then kept and used.
+                if (day != "")
                     Func.AddUpdateAppSettings("d1", day);
+                else
+                    day = _v;
             }
             // label5 is a hidden copy of the invitation text, so the "()" placeholder is still
             // there on every run; label3 keeps the substituted day. With reqDate false, day stays

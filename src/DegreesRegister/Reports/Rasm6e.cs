@@ -41,63 +41,64 @@ namespace Ixtefen.DegreesRegister.Reports
         /// <summary>
         /// Runs once before any data prints. It asks for each header value in turn, offering the
         /// last saved answer as the default, and saves every answer back as the default for next
-        /// time. Each answer replaces a placeholder word in a header label, so the designer texts
-        /// must still hold those exact words.
+        /// time; a cancelled prompt (an empty answer) keeps and uses the saved one. Each answer
+        /// replaces a placeholder word in a header label, so the designer texts must still hold
+        /// those exact words.
         /// </summary>
         private void RiseF3_ReportStart(object sender, EventArgs e)
         {
 
             string mysetting = Func.AppSetting("w3Y") ?? "";
             string input = Interaction.InputBox("العام", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Y", input);
             // Replace swaps every occurrence of "Y" in the label, so any other capital Y in the
             // label text would change too.
-            label7.Text = label7.Text.Replace("Y", input);
+            label7.Text = label7.Text.Replace("Y", input != "" ? input : mysetting);
 
 
             mysetting = Func.AppSetting("w3Dor") ?? "";
             input = Interaction.InputBox("الدور", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Dor", input);
-            label7.Text = label7.Text.Replace("Tour", input);
+            label7.Text = label7.Text.Replace("Tour", input != "" ? input : mysetting);
 
 
             mysetting = Func.AppSetting("w3Mada") ?? "";
             input = Interaction.InputBox("المادة", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Mada", input);
             // The subject has no placeholder; the whole label text is rebuilt inside parentheses.
-            Label54.Text = "(" + input + ")";
+            Label54.Text = "(" + (input != "" ? input : mysetting) + ")";
 
 
             mysetting = Func.AppSetting("w3Day") ?? "";
             input = Interaction.InputBox("اليوم", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Day", input);
             // "Day" is replaced before "Date". A day answer that itself contains "Date" would then
             // be overwritten by the next step.
-            label8.Text = label8.Text.Replace("Day", input);
+            label8.Text = label8.Text.Replace("Day", input != "" ? input : mysetting);
 
 
             mysetting = Func.AppSetting("w3Date") ?? "";
             input = Interaction.InputBox("التاريخ", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Date", input);
-            label8.Text = label8.Text.Replace("Date", input);
+            label8.Text = label8.Text.Replace("Date", input != "" ? input : mysetting);
 
             // للمركز الامتحاني
             mysetting = Func.AppSetting("w3Num") ?? "";
             input = Interaction.InputBox("رقم المركز", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Num", input);
-            label9.Text = label9.Text.Replace("ME", input);
+            label9.Text = label9.Text.Replace("ME", input != "" ? input : mysetting);
 
             mysetting = Func.AppSetting("w3Name") ?? "";
             input = Interaction.InputBox("اسم المركز", "تقرير", mysetting);
-            if (input != null)
+            if (input != "")
                 AddUpdateAppSettings("w3Name", input);
-            label9.Text = label9.Text.Replace("MN", input);
+            label9.Text = label9.Text.Replace("MN", input != "" ? input : mysetting);
 
         }
 
