@@ -403,7 +403,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         var nt = 1;
                         for (int i = 1, loopTo = cc.Count(); i <= loopTo; i++)
                         {
-                            if (deg.Contains("RḪ" + cc[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(cc[i - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(cc[i - 1]["result"].ToString()))
                             {
                                 deg = deg.Replace(cc[i - 1]["result"].ToString(), "RḪn" + nt.ToString());
                                 nt = nt + 1;

@@ -237,11 +237,11 @@ namespace Ixtefen.DegreesRegister.Forms
                             deg = deg + "Ṹ" + i1.ToString() + "-0ḹ" + subjects[i1 - 1]["namee"].ToString();
                         }
                         int number = 1;
-                        // Each non-empty term result found after an "RḪ" marker is renumbered n1,
-                        // n2 and so on in term order, so "n1" means the first matching result.
+                        // Each non-empty term result is renumbered n1, n2 and so on in term order,
+                        // so "n1" means the class's first result, whether or not the pupil has it.
                         for (int i1 = 1, loopTo2 = terms.Count(); i1 <= loopTo2; i1++)
                         {
-                            if (deg.Contains("RḪ" + terms[i1 - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms[i1 - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[i1 - 1]["result"].ToString()))
                             {
                                 deg = deg.Replace(terms[i1 - 1]["result"].ToString(), "RḪn" + number);
                                 number = number + 1;
@@ -353,7 +353,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         // whether the student is listed.
                         for (int i1 = 1, loopTo2 = terms.Count(); i1 <= loopTo2; i1++)
                         {
-                            if (deg.Contains("RḪ" + terms[i1 - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms[i1 - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[i1 - 1]["result"].ToString()))
                             {
                                 deg = deg.Replace(terms[i1 - 1]["result"].ToString(), "RḪn" + number);
                                 number = number + 1;

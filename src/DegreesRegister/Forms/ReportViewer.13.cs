@@ -67,15 +67,14 @@ using Ixtefen.DegreesRegister.Reports;
                                 // returned, so they depend on row order in subj_dt.
                                 sn = sn + "Ṹ" + (t).ToString() + "-0ḹ" + sjs[t - 1]["namee"].ToString();
                             }
-                            // trr numbers only the term results actually found in this pupil's
-                            // text. The first one found becomes "n1", the next "n2", and so on,
-                            // whatever term they belong to.
+                            // trr numbers the class's term results: the first becomes "n1", the
+                            // next "n2", and so on, whether or not the pupil has them.
                             int trr = 1;
                             for (int i7 = 1; i7 <= terms.Count(); i7++)
                             {
-                                // A term with an empty result is skipped, because Contains("RḪ")
-                                // would match any remaining result marker.
-                                if (sn.Contains("RḪ" + terms[i7 - 1]["result"].ToString()) & !string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
+                                // A term with an empty result is skipped, because Replace("")
+                                // would throw.
+                                if (!string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
                                 {
                                     // This replaces every occurrence of the result text in the
                                     // string, not only the one after "RḪ". The "RḪ" left in front
@@ -173,7 +172,7 @@ using Ixtefen.DegreesRegister.Reports;
                             int trr = 1;
                             for (int i7 = 1; i7 <= terms.Count(); i7++)
                             {
-                                if (sn.Contains("RḪ" + terms[i7 - 1]["result"].ToString()) & !string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
                                 {
                                     sn = sn.Replace(terms[i7 - 1]["result"].ToString(), "RḪn" + trr.ToString());
                                     trr += 1;
@@ -314,7 +313,7 @@ using Ixtefen.DegreesRegister.Reports;
                         int trr = 1;
                         for (int i7 = 1; i7 <= terms.Count(); i7++)
                         {
-                            if (sn.Contains("RḪ" + terms[i7 - 1]["result"].ToString()) & !string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
                             {
                                 sn = sn.Replace(terms[i7 - 1]["result"].ToString(), "RḪn" + trr.ToString());
                                 trr += 1;
@@ -429,7 +428,7 @@ using Ixtefen.DegreesRegister.Reports;
                         int trr = 1;
                         for (int i7 = 1; i7 <= terms.Count(); i7++)
                         {
-                            if (sn.Contains("RḪ" + terms[i7 - 1]["result"].ToString()) & !string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
                             {
                                 sn = sn.Replace(terms[i7 - 1]["result"].ToString(), "RḪn" + trr.ToString());
                                 trr += 1;
@@ -519,7 +518,7 @@ using Ixtefen.DegreesRegister.Reports;
                         int trr = 1;
                         for (int i7 = 1; i7 <= terms.Count(); i7++)
                         {
-                            if (sn.Contains("RḪ" + terms[i7 - 1]["result"].ToString()) & !string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[i7 - 1]["result"].ToString()))
                             {
                                 sn = sn.Replace(terms[i7 - 1]["result"].ToString(), "RḪn" + trr.ToString());
                                 trr += 1;

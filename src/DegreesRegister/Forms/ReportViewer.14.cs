@@ -236,11 +236,10 @@ public partial class ReportViewer : Form
                         int count = 1;
                         for (int k = 1; k <= terms.Count(); k++)
                         {
-                            // Only a term with a non-empty "result" that appears in deg right
-                            // after the "RḪ" marker is renumbered. Each such term takes the next
-                            // number in order, n1, n2 and so on, and terms that don't match don't
-                            // use up a number.
-                            if (deg.Contains("RḪ" + terms[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms[k - 1]["result"].ToString()))
+                            // Only a term with a non-empty "result" is renumbered. Each such term
+                            // takes the next number in order, n1, n2 and so on, whether or not
+                            // the pupil has that result.
+                            if (!string.IsNullOrEmpty(terms[k - 1]["result"].ToString()))
                             {
                                 // This Replace changes every occurrence of the result text in deg,
                                 // not only the one after "RḪ". For example, with result "X" the
@@ -328,7 +327,7 @@ public partial class ReportViewer : Form
                             // The renumbering here follows the same steps as the pink scientific
                             // card. If the marker format changes, all three card designs have to
                             // change together.
-                            if (deg.Contains("RḪ" + terms[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms[k - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[k - 1]["result"].ToString()))
                             {
                                 deg = deg.Replace(terms[k - 1]["result"].ToString(), "RḪn" + count);
                                 count++;
@@ -405,7 +404,7 @@ public partial class ReportViewer : Form
                             // The renumbering here follows the same steps as the pink scientific
                             // card. If the marker format changes, all three card designs have to
                             // change together.
-                            if (deg.Contains("RḪ" + terms[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms[k - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(terms[k - 1]["result"].ToString()))
                             {
                                 deg = deg.Replace(terms[k - 1]["result"].ToString(), "RḪn" + count);
                                 count++;

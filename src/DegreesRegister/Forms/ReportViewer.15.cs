@@ -181,7 +181,7 @@ namespace Ixtefen.DegreesRegister.Forms
 						// Result columns are renumbered n1, n2, … in the order they occur among
 						// the class terms; empty result names are skipped, so they never take a
 						// number.
-						if (nat.Contains("RḪ" + tmpTermArray[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(tmpTermArray[k - 1]["result"].ToString()))
+						if (!string.IsNullOrEmpty(tmpTermArray[k - 1]["result"].ToString()))
 						{
 							nat = nat.Replace(tmpTermArray[k - 1]["result"].ToString(), "RḪn" + j);
 							j++;
@@ -272,7 +272,7 @@ namespace Ixtefen.DegreesRegister.Forms
 						int j = 1;
 						for (int k = 1; k <= tmpTermArray.Count(); k++)
 						{
-							if (nat.Contains("RḪ" + tmpTermArray[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(tmpTermArray[k - 1]["result"].ToString()))
+							if (!string.IsNullOrEmpty(tmpTermArray[k - 1]["result"].ToString()))
 							{
 								nat = nat.Replace(tmpTermArray[k - 1]["result"].ToString(), "RḪn" + j);
 								j++;

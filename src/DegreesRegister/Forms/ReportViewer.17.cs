@@ -109,7 +109,7 @@ namespace Ixtefen.DegreesRegister.Forms
                     int resultNo = 1;
                     for (int i = 1; i <= terms.Count(); i++)
                     {
-                        if (x.Contains("RḪ" + terms[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
+                        if (!string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
                         {
                             x = x.Replace(terms[i - 1]["result"].ToString(), "RḪn" + resultNo);
                             resultNo++;

@@ -50,7 +50,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n1 = 1;
                             for (int x = 1, loopTo1 = terms.Count(); x <= loopTo1; x++)
                             {
-                                if (deg.Contains("RḪ" + terms[x - 1][@"result"].ToString()) & !string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
                                 {
                                     deg = deg.Replace(terms[x - 1][@"result"].ToString(), "RḪn" + n1.ToString());
                                     n1 += 1;
@@ -135,7 +135,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n1 = 1;
                             for (int x = 1, loopTo1 = terms.Count(); x <= loopTo1; x++)
                             {
-                                if (deg.Contains("RḪ" + terms[x - 1][@"result"].ToString()) & !string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
                                 {
                                     deg = deg.Replace(terms[x - 1][@"result"].ToString(), "RḪn" + n1.ToString());
                                     n1 += 1;
@@ -215,7 +215,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n1 = 1;
                             for (int x = 1, loopTo1 = terms.Count(); x <= loopTo1; x++)
                             {
-                                if (deg.Contains("RḪ" + terms[x - 1][@"result"].ToString()) & !string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
                                 {
                                     deg = deg.Replace(terms[x - 1][@"result"].ToString(), "RḪn" + n1.ToString());
                                     n1 += 1;
@@ -295,7 +295,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n1 = 1;
                             for (int x = 1, loopTo1 = terms.Count(); x <= loopTo1; x++)
                             {
-                                if (deg.Contains("RḪ" + terms[x - 1][@"result"].ToString()) & !string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
                                 {
                                     deg = deg.Replace(terms[x - 1][@"result"].ToString(), "RḪn" + n1.ToString());
                                     n1 += 1;
@@ -376,7 +376,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n1 = 1;
                             for (int x = 1, loopTo1 = terms.Count(); x <= loopTo1; x++)
                             {
-                                if (deg.Contains("RḪ" + terms[x - 1][@"result"].ToString()) & !string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[x - 1][@"result"].ToString()))
                                 {
                                     deg = deg.Replace(terms[x - 1][@"result"].ToString(), "RḪn" + n1.ToString());
                                     n1 += 1;

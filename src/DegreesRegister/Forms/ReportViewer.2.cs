@@ -77,15 +77,15 @@ namespace Ixtefen.DegreesRegister.Forms
                                     calc = calc.Replace("dḪ" + (classSubj[ss - 1])["namee"].ToString(), ss.ToString());
                                     calc = calc + "Ṹ" + ss + "-0ḹ" + (classSubj[ss - 1])["namee"].ToString();
                                 }
-                                // c counts only terms whose result text actually occurs after
-                                // "RḪ". The first such term becomes "RḪn1" and the next "RḪn2",
-                                // while kk still counts all terms.
+                                // c counts only terms with a non-empty result. The first such term
+                                // becomes "RḪn1" and the next "RḪn2", while kk still counts all
+                                // terms.
                                 int c = 1;
                                 for (int kk = 1; kk <= classTerms.Count(); kk++)
                                 {
                                     // An empty result is skipped. Replacing an empty string would
                                     // throw in string.Replace.
-                                    if ((calc.Contains("RḪ" + classTerms[kk - 1]["result"].ToString())) && (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString())))
+                                    if (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString()))
                                     {
                                         // The replace covers every occurrence of the result text,
                                         // not only the one after "RḪ".
@@ -170,7 +170,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int c = 1;
                                 for (int kk = 1; kk <= classTerms.Count(); kk++)
                                 {
-                                    if ((calc.Contains("RḪ" + classTerms[kk - 1]["result"].ToString())) && (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString())))
+                                    if (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString()))
                                     {
                                         calc = calc.Replace(classTerms[kk - 1]["result"].ToString(), "RḪn" + c);
                                         c = c + 1;
@@ -263,7 +263,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int c = 1;
                                 for (int kk = 1; kk <= classTerms.Count(); kk++)
                                 {
-                                    if ((calc.Contains("RḪ" + classTerms[kk - 1]["result"].ToString())) && (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString())))
+                                    if (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString()))
                                     {
                                         calc = calc.Replace(classTerms[kk - 1]["result"].ToString(), "RḪn" + c);
                                         c = c + 1;
@@ -357,7 +357,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int c = 1;
                                 for (int kk = 1; kk <= classTerms.Count(); kk++)
                                 {
-                                    if ((calc.Contains("RḪ" + classTerms[kk - 1]["result"].ToString())) && (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString())))
+                                    if (!string.IsNullOrEmpty(classTerms[kk - 1]["result"].ToString()))
                                     {
                                         calc = calc.Replace(classTerms[kk - 1]["result"].ToString(), "RḪn" + c);
                                         c = c + 1;

@@ -63,7 +63,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int c = 1;
                             for (int i = 1; i <= terms_list.Count(); i++)
                             {
-                                if ((degrees_line.Contains("RḪ" + terms_list[i - 1]["result"])) & !string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
                                 {
                                     degrees_line = degrees_line.Replace(terms_list[i - 1]["result"].ToString(), "RḪn" + c.ToString());
                                     c++;
@@ -138,7 +138,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int c = 1;
                             for (int i = 1; i <= terms_list.Count(); i++)
                             {
-                                if ((degrees_line.Contains("RḪ" + terms_list[i - 1]["result"])) & !string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
                                 {
                                     degrees_line = degrees_line.Replace(terms_list[i - 1]["result"].ToString(), "RḪn" + c.ToString());
                                     c++;
@@ -213,7 +213,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int c = 1;
                             for (int i = 1; i <= terms_list.Count(); i++)
                             {
-                                if ((degrees_line.Contains("RḪ" + terms_list[i - 1]["result"])) & !string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
                                 {
                                     degrees_line = degrees_line.Replace(terms_list[i - 1]["result"].ToString(), "RḪn" + c.ToString());
                                     c++;
@@ -288,7 +288,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int c = 1;
                             for (int i = 1; i <= terms_list.Count(); i++)
                             {
-                                if ((degrees_line.Contains("RḪ" + terms_list[i - 1]["result"])) & !string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms_list[i - 1]["result"].ToString()))
                                 {
                                     degrees_line = degrees_line.Replace(terms_list[i - 1]["result"].ToString(), "RḪn" + c.ToString());
                                     c++;

@@ -192,17 +192,15 @@ namespace Ixtefen.DegreesRegister.Forms
                         int ii = 1;
                         for (int i = 1; i <= dtd.Count(); i++)
                         {
-                            // A term's "result" value is only renumbered if it follows an "RḪ"
-                            // marker in the text. An empty result is skipped, because
-                            // Contains("RḪ") alone would match almost any text and Replace with an
-                            // empty old value throws ArgumentException.
-                            if (ss.Contains("RḪ" + dtd[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
+                            // A term's "result" value is only renumbered if it is not empty,
+                            // because Replace with an empty old value throws ArgumentException.
+                            if (!string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
                             {
                                 // This replaces every occurrence of the result text, not just the
-                                // one after "RḪ". The first matching term becomes "n1", the second
-                                // "n2", and so on, counting only terms that matched. The checks
-                                // below look for "n1ḹ…", so they test the first result-bearing
-                                // term in terms-list order.
+                                // one after "RḪ". The first term with a result becomes "n1", the
+                                // second "n2", and so on, whether or not the pupil has it. The
+                                // checks below look for "n1ḹ…", so they test the first
+                                // result-bearing term in terms-list order.
                                 ss = ss.Replace(dtd[i - 1]["result"].ToString(), "RḪn" + ii.ToString());
                                 ii += 1;
 
@@ -302,7 +300,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         int ii = 1;
                         for (int i = 1; i <= dtd.Count(); i++)
                         {
-                            if (ss.Contains("RḪ" + dtd[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
                             {
                                 ss = ss.Replace(dtd[i - 1]["result"].ToString(), "RḪn" + ii.ToString());
                                 ii += 1;
@@ -399,7 +397,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         int ii = 1;
                         for (int i = 1; i <= dtd.Count(); i++)
                         {
-                            if (ss.Contains("RḪ" + dtd[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
                             {
                                 ss = ss.Replace(dtd[i - 1]["result"].ToString(), "RḪn" + ii.ToString());
                                 ii += 1;
@@ -502,7 +500,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         int ii = 1;
                         for (int i = 1; i <= dtd.Count(); i++)
                         {
-                            if (ss.Contains("RḪ" + dtd[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
+                            if (!string.IsNullOrEmpty(dtd[i - 1]["result"].ToString()))
                             {
                                 ss = ss.Replace(dtd[i - 1]["result"].ToString(), "RḪn" + ii.ToString());
                                 ii += 1;

@@ -110,7 +110,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int nnn = 1;
                             for (int ii = 1; ii <= terms_s.Count(); ii++)
                             {
-                                if (id_deg.Contains("RḪ" + terms_s[ii - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms_s[ii - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms_s[ii - 1]["result"].ToString()))
                                 {
                                     id_deg = id_deg.Replace(terms_s[ii - 1]["result"].ToString(), "RḪn" + nnn.ToString());
                                     nnn += 1;
@@ -243,7 +243,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int nnn = 1;
                             for (int ii = 1; ii <= terms_s.Count(); ii++)
                             {
-                                if (id_deg.Contains("RḪ" + terms_s[ii - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms_s[ii - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms_s[ii - 1]["result"].ToString()))
                                 {
                                     id_deg = id_deg.Replace(terms_s[ii - 1]["result"].ToString(), "RḪn" + nnn.ToString());
                                     nnn += 1;

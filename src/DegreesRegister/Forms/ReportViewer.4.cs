@@ -75,16 +75,14 @@ namespace Ixtefen.DegreesRegister.Forms
                                 deg = deg.Replace("dḪ" + subjdr[i - 1]["namee"].ToString(), i.ToString());
                                 deg = deg + "Ṹ" + i.ToString() + "-0ḹ" + subjdr[i - 1]["namee"].ToString();
                             }
-                            // n counts only the terms whose result text occurs after "RḪ". If a
-                            // term has no such result, the next matching term still gets the next
-                            // number, so "n2" means the second matching term and not necessarily
-                            // term 2.
+                            // n counts only the terms with a non-empty result, so "n2" means the
+                            // second such term and not necessarily term 2.
                             int n = 1;
                             for (int i = 1; i <= termsdr.Count(); i++)
                             {
-                                // An empty result is skipped. Otherwise "RḪ" alone would count as
-                                // a match and the replace below could not work on an empty string.
-                                if (deg.Contains("RḪ" + termsdr[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
+                                // An empty result is skipped: the replace below could not work on
+                                // an empty string.
+                                if (!string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
                                 {
                                     // Every occurrence of the result text is replaced, not only
                                     // the one after "RḪ". This gives "RḪRḪn1", which the final
@@ -92,7 +90,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                     deg = deg.Replace(termsdr[i - 1]["result"].ToString(), "RḪn" + n.ToString());
                                     n++;
                                 }
-                                // This runs for every term, whether or not its result matched.
+                                // This runs for every term, whether or not it has a result.
                                 // "Ḫ<term>" becomes "-i", where i is the term's position in the
                                 // table.
                                 deg = deg.Replace("Ḫ" + termsdr[i - 1]["namee"].ToString(), "-" + i.ToString());
@@ -176,7 +174,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n = 1;
                             for (int i = 1; i <= termsdr.Count(); i++)
                             {
-                                if (deg.Contains("RḪ" + termsdr[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
                                 {
                                     deg = deg.Replace(termsdr[i - 1]["result"].ToString(), "RḪn" + n.ToString());
                                     n++;
@@ -251,7 +249,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n = 1;
                             for (int i = 1; i <= termsdr.Count(); i++)
                             {
-                                if (deg.Contains("RḪ" + termsdr[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
                                 {
                                     deg = deg.Replace(termsdr[i - 1]["result"].ToString(), "RḪn" + n.ToString());
                                     n++;
@@ -338,7 +336,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n = 1;
                             for (int i = 1; i <= termsdr.Count(); i++)
                             {
-                                if (deg.Contains("RḪ" + termsdr[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
                                 {
                                     deg = deg.Replace(termsdr[i - 1]["result"].ToString(), "RḪn" + n.ToString());
                                     n++;
@@ -416,7 +414,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int n = 1;
                             for (int i = 1; i <= termsdr.Count(); i++)
                             {
-                                if (deg.Contains("RḪ" + termsdr[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(termsdr[i - 1]["result"].ToString()))
                                 {
                                     deg = deg.Replace(termsdr[i - 1]["result"].ToString(), "RḪn" + n.ToString());
                                     n++;

@@ -126,7 +126,7 @@ namespace Ixtefen.DegreesRegister.Forms
 
 			    for (int t = 1; t <= terms.Count(); t++)
 			    {
-				if (((deg.Contains(("RḪ" + terms[t - 1]["result"].ToString()))) & (!string.IsNullOrEmpty(terms[t - 1]["result"].ToString()))))
+				if ((!string.IsNullOrEmpty(terms[t - 1]["result"].ToString())))
 				{
 				    deg = deg.Replace(terms[t - 1]["result"].ToString(), ("RḪn" + aa.ToString()));
 				    aa++;

@@ -102,14 +102,14 @@ namespace Ixtefen.DegreesRegister.Forms
                             {
 
 
-                                // A result key counts only when it follows "RḪ" and is not empty.
-                                // An empty key would match every "RḪ" and renumber unrelated text.
-                                if (res.Contains("RḪ" + terms[i - 1]["result"]) && !string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
+                                // A result key counts only when it is not empty; Replace("") would
+                                // throw.
+                                if (!string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
                                 {
                                     // Every occurrence of the key is replaced, not just the one
-                                    // after "RḪ". n only grows for keys that are found, so the
-                                    // first key present becomes n1, the next n2, and so on,
-                                    // whatever their position in terms.
+                                    // after "RḪ". n grows for every non-empty key, so the first
+                                    // becomes n1, the next n2, and so on, whether or not the
+                                    // pupil has them.
                                     res = res.Replace(terms[i - 1]["result"].ToString(), "RḪn" + n);
 
                                     n++;
@@ -221,9 +221,9 @@ namespace Ixtefen.DegreesRegister.Forms
                             {
 
 
-                                // Skips keys that are empty or not found. n counts only the keys
-                                // present, so n3 and n4 need at least three or four matching keys.
-                                if (res.Contains("RḪ" + terms[i - 1]["result"]) && !string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
+                                // Skips empty keys. n counts the class's result keys, so n3 and n4
+                                // are its third and fourth.
+                                if (!string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
                                 {
                                     // Replaces every occurrence of the key text, not only the one
                                     // after "RḪ".
@@ -331,8 +331,8 @@ namespace Ixtefen.DegreesRegister.Forms
 
 
                                 // The same numbering as the other rounds. Here only n1, the first
-                                // result key found, is tested.
-                                if (res.Contains("RḪ" + terms[i - 1]["result"]) && !string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
+                                // result key, is tested.
+                                if (!string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
                                 {
                                     res = res.Replace(terms[i - 1]["result"].ToString(), "RḪn" + n);
 
@@ -437,7 +437,7 @@ namespace Ixtefen.DegreesRegister.Forms
 
                                 // The same numbering as the first-course second round, with the
                                 // same markers checked below.
-                                if (res.Contains("RḪ" + terms[i - 1]["result"]) && !string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(terms[i - 1]["result"].ToString()))
                                 {
                                     res = res.Replace(terms[i - 1]["result"].ToString(), "RḪn" + n);
 

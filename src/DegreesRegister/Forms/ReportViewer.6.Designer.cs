@@ -53,7 +53,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int num2 = 1;
                                 for (int k = 1; k <= array.Count<System.Data.DataRow>(); k++)
                                 {
-                                    if (text.Contains("RḪ" + array[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(array[k - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(array[k - 1]["result"].ToString()))
                                     {
                                         text = text.Replace(array[k - 1]["result"].ToString(), "RḪn" + num2.ToString());
                                         num2++;
@@ -156,7 +156,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int num2 = 1;
                                 for (int k = 1; k <= array.Count<System.Data.DataRow>(); k++)
                                 {
-                                    if (text.Contains("RḪ" + array[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(array[k - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(array[k - 1]["result"].ToString()))
                                     {
                                         text = text.Replace(array[k - 1]["result"].ToString(), "RḪn" + num2.ToString());
                                         num2++;
@@ -395,7 +395,7 @@ namespace Ixtefen.DegreesRegister.Forms
                                 int num2 = 1;
                                 for (int k = 1; k <= array.Count<System.Data.DataRow>(); k++)
                                 {
-                                    if (text.Contains("RḪ" + array[k - 1]["result"].ToString()) && !string.IsNullOrEmpty(array[k - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(array[k - 1]["result"].ToString()))
                                     {
                                         text = text.Replace(array[k - 1]["result"].ToString(), "RḪn" + num2.ToString());
                                         num2++;

@@ -85,10 +85,9 @@ namespace Ixtefen.DegreesRegister.Forms
 						int num = 1;
 						for (int j = 1; j <= array.Count(); j++)
 						{
-							// Only results that occur behind "RḪ" and are non-empty get a number.
-							// num counts matches, not terms, so n1 is the first result found,
-							// whatever term it belongs to.
-							if (text.Contains("RḪ" + array[j - 1]["result"].ToString()) && !string.IsNullOrEmpty(array[j - 1]["result"].ToString()))
+							// Only non-empty results get a number. num counts results, not
+							// terms, so n1 is the first result, whatever term it belongs to.
+							if (!string.IsNullOrEmpty(array[j - 1]["result"].ToString()))
 							{
 								// This replaces every occurrence of the result text anywhere in
 								// the string, not only the one after "RḪ", and it leaves the "RḪ"
@@ -96,7 +95,7 @@ namespace Ixtefen.DegreesRegister.Forms
 								text = text.Replace(array[j - 1]["result"].ToString(), "RḪn" + num);
 								num++;
 							}
-							// This runs for every term whether or not its result matched, so term
+							// This runs for every term whether or not it has a result, so term
 							// names always become "-<j>".
 							text = text.Replace("Ḫ" + array[j - 1]["namee"].ToString(), "-" + j);
 						}
@@ -196,7 +195,7 @@ namespace Ixtefen.DegreesRegister.Forms
 						int num = 1;
 						for (int j = 1; j <= array.Count(); j++)
 						{
-							if (text.Contains("RḪ" + array[j - 1]["result"].ToString()) && !string.IsNullOrEmpty(array[j - 1]["result"].ToString()))
+							if (!string.IsNullOrEmpty(array[j - 1]["result"].ToString()))
 							{
 								text = text.Replace(array[j - 1]["result"].ToString(), "RḪn" + num);
 								num++;
@@ -280,7 +279,7 @@ namespace Ixtefen.DegreesRegister.Forms
 						int num = 1;
 						for (int j = 1; j <= array.Count(); j++)
 						{
-							if (text.Contains("RḪ" + array[j - 1]["result"].ToString()) && !string.IsNullOrEmpty(array[j - 1]["result"].ToString()))
+							if (!string.IsNullOrEmpty(array[j - 1]["result"].ToString()))
 							{
 								text = text.Replace(array[j - 1]["result"].ToString(), "RḪn" + num);
 								num++;

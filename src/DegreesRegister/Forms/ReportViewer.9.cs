@@ -82,11 +82,11 @@ namespace Ixtefen.DegreesRegister.Forms
                             // "-i" suffixes on the subject positions produced above.
                             for (int i = 1; i <= term_rows.Count(); i++)
                             {
-                                // The check asks for "RḪ"+result, but the Replace swaps every
-                                // occurrence of the bare result text. Each distinct, non-empty
+                                // The Replace swaps every occurrence of the bare result text.
+                                // Each distinct, non-empty
                                 // result value gets the next slot number n1, n2, and so on. The
                                 // empty check stops Replace("") from throwing.
-                                if (x.Contains("RḪ" + term_rows[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(term_rows[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(term_rows[i - 1]["result"].ToString()))
                                 {
                                     x = x.Replace(term_rows[i - 1]["result"].ToString(), "RḪn" + resultNo.ToString());
                                     resultNo++;
@@ -214,7 +214,7 @@ namespace Ixtefen.DegreesRegister.Forms
                             int resultNo = 1;
                             for (int i = 1; i <= term_rows.Count(); i++)
                             {
-                                if (x.Contains("RḪ" + term_rows[i - 1]["result"].ToString()) && !string.IsNullOrEmpty(term_rows[i - 1]["result"].ToString()))
+                                if (!string.IsNullOrEmpty(term_rows[i - 1]["result"].ToString()))
                                 {
                                     x = x.Replace(term_rows[i - 1]["result"].ToString(), "RḪn" + resultNo.ToString());
                                     resultNo++;

@@ -57,7 +57,7 @@ namespace Ixtefen.DegreesRegister.Forms
 							int i2 = 1;
 							while (i2 <= terms_Rows.Count())
 							{
-								if (txt.Contains("RḪ" + terms_Rows[i2 - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms_Rows[i2 - 1]["result"].ToString()))
+								if (!string.IsNullOrEmpty(terms_Rows[i2 - 1]["result"].ToString()))
 								{
 									txt = txt.Replace(terms_Rows[i2 - 1]["result"].ToString(), "RḪn" + o.ToString());
 									o += 1;
@@ -147,7 +147,7 @@ namespace Ixtefen.DegreesRegister.Forms
 							int i2 = 1;
 							while (i2 <= terms_Rows.Count())
 							{
-								if (txt.Contains("RḪ" + terms_Rows[i2 - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms_Rows[i2 - 1]["result"].ToString()))
+								if (!string.IsNullOrEmpty(terms_Rows[i2 - 1]["result"].ToString()))
 								{
 									txt = txt.Replace(terms_Rows[i2 - 1]["result"].ToString(), "RḪn" + o.ToString());
 									o += 1;
@@ -284,7 +284,7 @@ namespace Ixtefen.DegreesRegister.Forms
 							int i2 = 1;
 							while (i2 <= terms_Rows.Count())
 							{
-								if (txt.Contains("RḪ" + terms_Rows[i2 - 1]["result"].ToString()) && !string.IsNullOrEmpty(terms_Rows[i2 - 1]["result"].ToString()))
+								if (!string.IsNullOrEmpty(terms_Rows[i2 - 1]["result"].ToString()))
 								{
 									txt = txt.Replace(terms_Rows[i2 - 1]["result"].ToString(), "RḪn" + o.ToString());
 									o += 1;

@@ -353,12 +353,12 @@ namespace Ixtefen.DegreesRegister.Forms
 
                                 int resnum = 1;
                                 // Terms are numbered by their 1-based position in the term rows.
-                                // resnum counts only those terms whose non-empty result value is
-                                // actually found in the string. So if just the second of three
-                                // terms matches, it becomes result number 1.
+                                // resnum counts only those terms with a non-empty result value. So
+                                // if just the second of three terms has one, it becomes result
+                                // number 1.
                                 for (int termnum = 1; termnum <= termstable.Count(); termnum++)
                                 {
-                                    if (deg.Contains("RḪ" + termstable[termnum - 1]["result"].ToString()) && !string.IsNullOrEmpty(termstable[termnum - 1]["result"].ToString()))
+                                    if (!string.IsNullOrEmpty(termstable[termnum - 1]["result"].ToString()))
                                     {
                                         deg = deg.Replace(termstable[termnum - 1]["result"].ToString(), "RḪn" + resnum.ToString());
                                         resnum++;
