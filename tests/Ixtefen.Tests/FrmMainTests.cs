@@ -318,6 +318,21 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
+        public void Bonus_points_a_term_could_not_grant_stay_in_the_pool_of_the_term_that_shares_it()
+        {
+            var w = Window("أحمد", "1");
+            // الفصل الأول may lift 5 points and نصف السنة shares its pool; أحمد needs 8, then 6.
+            DataRow first = Open.terms_dt.Select("cid = '" + Class + "' and namee = '" + Term1 + "'")[0], half = Open.terms_dt.Select("cid = '" + Class + "' and namee = 'نصف السنة'")[0];
+            first["qarar"] = "5"; first["ek"] = "0";
+            half["qarar2"] = "_FA_"; half["ek"] = "0";
+            FrmMain.PreparepDegTextBox(Pupil("أحمد"));
+            Pupil("أحمد")["deg"] = Func.DegToTxt(Func.DegToTxt(Pupil("أحمد")["deg"].ToString(), Islamic, Term1, "42"), Islamic, "نصف السنة", "44");
+
+            Dialogs.Answer(() => Call(w, "ReAnalyseDeg_Click", null, EventArgs.Empty), DialogResult.OK);
+            Assert.Equal("", Func.QFromTxt(Pupil("أحمد")["deg"].ToString(), Islamic, "نصف السنة"));
+        }
+
+        [Fact]
         public void A_scanned_password_takes_the_typed_mark_and_packet_number()
         {
             var w = Window("أحمد", "1", "زينب", "2");

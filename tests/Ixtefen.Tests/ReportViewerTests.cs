@@ -207,6 +207,19 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
+        public void Course_pass_lists_read_the_result_of_their_course_and_round()
+        {
+            var rv = NewViewer();
+            // سعد passed the first course in its first round, so he has no second-round result for it.
+            AddPupil("c1", "سعد جاسم", "22", Result("نتيجة الكورس الأول - الدور الأول", "ناجح") + "Ṹ" + Result("نتيجة الكورس الثاني - الدور الأول", "ناجح"));
+            Assert.Contains("سعد جاسم", Run(rv, "كورسأولToolStripMenuItem3", DialogResult.No, Course));
+            string pages = Run(rv, "كورسأولدورثانيToolStripMenuItem2", DialogResult.No, Course);
+            Assert.Contains("زيد كريم", pages);
+            Assert.DoesNotContain("سعد جاسم", pages);
+            Assert.Contains("سعد جاسم", Run(rv, "كورسثانيToolStripMenuItem3", DialogResult.No, Course));
+        }
+
+        [Fact]
         public void Course_two_out_of_fifty_and_ministerial_sheets_print_their_sibling_reports()
         {
             var rv = NewViewer();

@@ -132,6 +132,22 @@ namespace Ixtefen.Tests
             DataRow zainab = Open.pupils_dt.Select("passworde = '33334444'")[0];
             Assert.Equal("", zainab["g"].ToString());
             Assert.Equal("60", Func.DegFromTxt(zainab["deg"].ToString(), "الرياضيات", "الفصل الأول"));
+
+            // "Save all" applies the oldest update first, so the newest mark and status stay; an
+            // excused mark replacing an absence between two others keeps them apart.
+            aliRow["g"] = "g|tok0@g|tok1@g|tok2";
+            add.CommandText = "insert into updates (sid, ukey, value, title, datetime) values (@sid, 'abs@x@tok1', @exc, 'غياب-الرياضيات|الفصل الأول', now() + interval 1 minute), " +
+                "(@sid, 'tdeg@x@2', @old, 'درجات-الرياضيات|الفصل الثاني', now() - interval 1 hour), (@sid, 'tdeg@x@3', @new, 'درجات-الرياضيات|الفصل الثاني', now() + interval 1 minute)";
+            add.Parameters.AddWithValue("@exc", "@" + ali + "|مجاز@");
+            add.Parameters.AddWithValue("@old", "@" + ali + "|70@");
+            add.Parameters.AddWithValue("@new", "@" + ali + "|88@");
+            add.Connection.Open(); add.ExecuteNonQuery(); add.Connection.Close();
+            Updates.mupdates_dt.Clear(); Updates.mpupils_dt.Clear();
+            Assert.True(Updates.LoadUpdates().Result);
+            Updates.mupdates_dt.DefaultView.Sort = "datetime DESC";
+            Dialogs.Answer(() => typeof(Updates).GetMethod("saveall_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }), DialogResult.OK);
+            Assert.Equal("g|tok0@g|tok2@m|tok1", aliRow["g"]);
+            Assert.Equal("88", Func.DegFromTxt(aliRow["deg"].ToString(), "الرياضيات", "الفصل الثاني"));
         }
 
         [Fact]
