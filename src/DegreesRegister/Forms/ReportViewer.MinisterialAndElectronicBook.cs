@@ -82,7 +82,7 @@ namespace Ixtefen.DegreesRegister.Forms
 
         /// <summary>
         /// The pupils of the ticked classes (with terms and subjects) as the sibling sheets build them
-        /// (ReportViewer.6.cs الخامس والسادس): subjects become their positions, terms "-k", results
+        /// (ReportViewer.ExamCards.cs الخامس والسادس): subjects become their positions, terms "-k", results
         /// n1…nk, then the school and pupil entries with a running number.
         /// </summary>
         private List<KeyValuePair<string, DataRow>> ClassesDegTexts()

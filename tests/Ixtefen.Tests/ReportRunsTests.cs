@@ -10,7 +10,7 @@ using Xunit;
 namespace Ixtefen.Tests
 {
     // Reports run on tables shaped as their callers in the report window build them.
-    public class ReportsPart2Tests
+    public class ReportRunsTests
     {
         static DataTable Table(params string[] columns)
         {

@@ -11,16 +11,16 @@ using Xunit;
 
 namespace Ixtefen.Tests
 {
-    // The lists and registers of the report window (issue 10), each run through the window's own
+    // The lists and registers of the report window, each run through the window's own
     // handler on a register with two classes and pupils who pass, resit and fail.
-    public class ReportsPart1Tests
+    public class ReportListsTests
     {
         const string Third = "الثالث المتوسط", Fourth = "الرابع العلمي";
 
         ReportViewer window;
         string general; // the general register file a job opens, once set
 
-        public ReportsPart1Tests()
+        public ReportListsTests()
         {
             Register.NewDegrees();
             FrmMain.HideEftriadi = false;
