@@ -286,10 +286,9 @@ namespace Ixtefen.DegreesRegister.Reports
 			{
 				// This rename must run after the first pass. The first pass has to match controls
 				// by their designed tags.
-				var renamed = new System.Collections.Generic.List<GrapeCity.ActiveReports.SectionReportModel.ARControl>();
+				var renamed = Detail.Controls.Cast<GrapeCity.ActiveReports.SectionReportModel.ARControl>().Where(c => c.Tag == "4" || c.Tag == "5" || c.Tag == "9" || c.Tag == "10").ToList();
 				foreach (GrapeCity.ActiveReports.SectionReportModel.ARControl c in Detail.Controls)
 				{
-					object t0 = c.Tag;
 					if (c.Tag == "4")
 					{
 						c.Tag = "2";
@@ -305,10 +304,6 @@ namespace Ixtefen.DegreesRegister.Reports
 					if (c.Tag == "10")
 					{
 						c.Tag = "8";
-					}
-					if (!object.Equals(t0, c.Tag))
-					{
-						renamed.Add(c);
 					}
 				}
 				// This second pass parses Deg.Text the same way as the first. Key matching now

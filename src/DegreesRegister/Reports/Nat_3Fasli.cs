@@ -211,10 +211,9 @@ namespace Ixtefen.DegreesRegister.Reports
 			// second time, and the tags are then restored.
 			if (tour2)
 			{
-				var remapped = new System.Collections.Generic.HashSet<ARControl>();
+				var remapped = Detail.Controls.Cast<ARControl>().Where(c => c.Tag == "4" || c.Tag == "5" || c.Tag == "9" || c.Tag == "10").ToList();
 				foreach (ARControl c in Detail.Controls)
 				{
-					object before = c.Tag;
 					
 					// Tag is an object, so these == tests compare references with the string
 					// literals. The remapped tags below are themselves literals, so the restore
@@ -227,8 +226,6 @@ namespace Ixtefen.DegreesRegister.Reports
 						c.Tag = "7";
 					if (c.Tag == "10")
 						c.Tag = "8";
-					if (!ReferenceEquals(before, c.Tag))
-						remapped.Add(c);
 				}
 				// This pass only writes marks into DegBox cells whose D is still blank after the
 				// first pass. A cell that already holds a mark keeps it and is shaded instead.
@@ -283,10 +280,8 @@ namespace Ixtefen.DegreesRegister.Reports
 				// The restore must mirror the remap exactly. If it did not, the next record would
 				// be matched against the wrong keys, because the tags persist across BeforePrint
 				// calls.
-				foreach (ARControl c in Detail.Controls)
+				foreach (ARControl c in remapped)
 				{
-					if (!remapped.Contains(c))
-						continue;
 					if (c.Tag == "2")
 						c.Tag = "4";
 					if (c.Tag == "3")
