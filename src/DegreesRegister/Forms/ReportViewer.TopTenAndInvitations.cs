@@ -268,6 +268,14 @@ namespace Ixtefen.DegreesRegister.Forms
             int trank = 0;
             foreach (DataRowView Drv3 in dt.DefaultView)
             {
+                // The break runs before a row with a new sum is added once rank 10 is reached, so
+                // every pupil tied on the rank 10 sum is kept. The list can hold more than ten
+                // rows when ranks share sums.
+                if (trank == 10 && Drv3["sum"].ToString() != last)
+                {
+                    break;
+                }
+
                 // Dense ranking: pupils with equal sums share a rank and the next distinct sum
                 // takes the next number. Sums 480, 480, 470 give ranks 1, 1, 2. Comparison is on
                 // the text of the sum, which is exact for integers.
@@ -280,14 +288,6 @@ namespace Ixtefen.DegreesRegister.Forms
                 else
                 {
                     dt2.Rows.Add(Drv3["name"], Drv3["class"], Drv3["sum"].ToString(), Drv3["ava"], trank);
-                }
-
-                // The break runs after the row is added, so the first pupil reaching rank 10 is
-                // kept but any others tied on that sum are dropped. The list can hold more than
-                // ten rows when earlier ranks share sums.
-                if (trank == 10)
-                {
-                    break;
                 }
             }
 
@@ -356,6 +356,11 @@ namespace Ixtefen.DegreesRegister.Forms
             int trank = 0;
             foreach (DataRowView Drv3 in dt.DefaultView)
             {
+                if (trank == 10 && Drv3["sum"].ToString() != last)
+                {
+                    break;
+                }
+
                 if (Drv3["sum"].ToString() != last)
                 {
                     last = Drv3["sum"].ToString();
@@ -365,11 +370,6 @@ namespace Ixtefen.DegreesRegister.Forms
                 else
                 {
                     dt2.Rows.Add(Drv3["name"], Drv3["class"], Drv3["sum"], Drv3["ava"], trank);
-                }
-
-                if (trank == 10)
-                {
-                    break;
                 }
             }
 
