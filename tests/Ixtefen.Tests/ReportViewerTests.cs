@@ -220,6 +220,24 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
+        public void Top_ten_of_each_course_keeps_every_pupil_tied_on_the_tenth_sum()
+        {
+            var rv = NewViewer();
+            // Sums 99 down to 90: the tenth sum, 90, is shared by the last two pupils.
+            for (int i = 0; i < 11; i++)
+            {
+                string deg = Math.Max(99 - i, 90).ToString();
+                AddPupil("c1", "طالب " + i, (30 + i).ToString(), Mark("الرياضيات", "الكورس الأول - الدور الأول", deg) + "Ṹ" + Mark("الرياضيات", "الكورس الثاني - الدور الأول", deg));
+            }
+            foreach (string item in new[] { "الكورسالأولToolStripMenuItem", "الكورسالثانيToolStripMenuItem" })
+            {
+                string pages = Run(rv, item, DialogResult.OK, Course);
+                Assert.Contains("طالب 9", pages);
+                Assert.Contains("طالب 10", pages);
+            }
+        }
+
+        [Fact]
         public void Course_two_out_of_fifty_and_ministerial_sheets_print_their_sibling_reports()
         {
             var rv = NewViewer();
