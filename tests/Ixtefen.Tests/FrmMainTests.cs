@@ -266,6 +266,15 @@ namespace Ixtefen.Tests
         }
 
         [Fact]
+        public void Resizing_rebuilds_the_boxes_with_the_marks_and_passes_over_a_result_the_class_no_longer_has()
+        {
+            var w = Window("أحمد", "1");
+            w.pDegText.Text = "RḪنتيجة حذفت من الصفḹناجحḹṸdḪ" + Islamic + "Ḫ" + Term1 + "ḹ60ḹ";
+            Call(w, "FrmMain_ResizeEnd", null, EventArgs.Empty);
+            Assert.Equal("60", Box(w, Islamic, Term1).D);
+        }
+
+        [Fact]
         public void Marks_typed_for_two_pupils_are_stored_with_the_formula_and_the_result()
         {
             var w = Window("أحمد", "1", "زينب", "2");

@@ -894,7 +894,7 @@ namespace Ixtefen.DegreesRegister.Forms
         private void FrmMain_ResizeEnd(object sender, EventArgs e)
         {
             // Resizing rebuilds the boxes through pClass_TextChanged, so the values in pDegText
-            // are copied back afterwards. Boxes that are not found are skipped.
+            // are copied back afterwards. Boxes and result labels that are not found are skipped.
             if (!string.IsNullOrEmpty(pDegText.Text))
             {
                 pClass_TextChanged(sender, e);
@@ -919,8 +919,14 @@ namespace Ixtefen.DegreesRegister.Forms
                     }
                     else if (xx[0].ToString().Contains("RḪ"))
                     {
-                        Label R = (Label)Results.Controls.Find(xx[0].ToString(), true)[0];
-                        R.Text = xx[1];
+                        try
+                        {
+                            Label R = (Label)Results.Controls.Find(xx[0].ToString(), true)[0];
+                            R.Text = xx[1];
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
             }

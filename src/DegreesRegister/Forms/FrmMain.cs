@@ -179,8 +179,8 @@ namespace Ixtefen.DegreesRegister.Forms
 								bool badAlert = false;
 								foreach (DataRow s in sDR)
 								{
-									// Cleaner3 output must convert to an int; an empty grade here
-									// throws and stops all remaining rules.
+									// Cleaner3 output must convert to an int (an empty grade gives
+									// 0); other text throws and stops all remaining rules.
 									sumDeg += Convert.ToInt32(Func.Cleaner3(Func.DegFromTxt(degTextToReturn, s["namee"].ToString(), t["namee"].ToString())));
 									if (Convert.ToInt32(Func.Cleaner3(Func.DegFromTxt(degTextToReturn, s["namee"].ToString(), t["namee"].ToString()))) < Convert.ToInt32(rest[2]))
 										badAlert = true;
