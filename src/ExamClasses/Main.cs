@@ -934,7 +934,7 @@ namespace Ixtefen.ExamClasses
                                         rep1.Rows.Add(cname.Replace("\n", ""));
                                         string ssName = "";
                                         ssName = classR1.First()["namee"].ToString().Replace("@", Environment.NewLine).Replace("\t", Environment.NewLine);
-                                        var newStudent = new StudentMapItem(){Name = ssName, Class = cname.Replace("\n", ""), Room = roomrow["namee"].ToString(), Barcode = ""};
+                                        var newStudent = new StudentMapItem(){Name = classR1.First()["namee"].ToString().Split('@', '\t')[0], Class = cname.Replace("\n", ""), Room = roomrow["namee"].ToString(), Barcode = ""};
                                         StudentMap.Add(newStudent);
                                         if (autoclass || autonum)
                                             ssName += Environment.NewLine;

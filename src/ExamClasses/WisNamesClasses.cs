@@ -54,7 +54,7 @@ namespace Ixtefen.ExamClasses
                 try
                 {
                     string mood = words[2].ToString();
-                    if (!(mood == "دیعم" || mood == "حجان" || mood == "بسار"))
+                    if (!(mood == "دیعم" || mood == "حجان" || mood == "بسار") || words.Length < 11)
                         continue;
                 }
                 catch (Exception)
@@ -77,7 +77,7 @@ namespace Ixtefen.ExamClasses
                 {
                     try
                     {
-                        if (!IsNumeric(words[i].Substring(0, 3)))
+                        if (!IsNumeric(words[i].Substring(0, Math.Min(3, words[i].Length))))
                         {
                             tmpName = tmpName + " " + words[i];
                         }
@@ -114,7 +114,8 @@ namespace Ixtefen.ExamClasses
             {
                 string[] words = line.Split('\t');
                 int scIdx = Array.IndexOf(words, "");
-                if (scIdx >= 0)
+                // A student row may have blank mark cells, so only a row without a result word is a header.
+                if (scIdx >= 2 && words[1] != "ϝϣϛϣ" && words[1] != "Ώγ\u038Dέ")
                 {
                     currentScLevel = words[scIdx - 2];
                     continue;
@@ -126,7 +127,7 @@ namespace Ixtefen.ExamClasses
                     try
                     {
                         string mood = words[1].ToString();
-                        if (!(mood == "ϝϣϛϣ" || mood == "Ώγ\u038Dέ"))
+                        if (!(mood == "ϝϣϛϣ" || mood == "Ώγ\u038Dέ") || words.Length < 13)
                             continue;
                     }
                     catch (Exception)

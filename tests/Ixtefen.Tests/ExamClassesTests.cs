@@ -298,7 +298,8 @@ namespace Ixtefen.Tests
                 insert.Parameters.AddWithValue("@p", "KX4471");
                 insert.ExecuteNonQuery();
             }
-            var form = Open(Settings + Pupils + Room(A + "Ð Ð Ð "));
+            // The pupil's line carries the fields a ministerial names window writes after the name.
+            var form = Open(Settings + Pupils.Replace("علي حسن", "علي حسن@إعدادية المثال@161812345@50-60") + Room(A + "Ð Ð Ð "));
             Dialogs.Answer(() => form.Button5.PerformClick(), DialogResult.OK);
             form.TabControl1.SelectedIndex = 0;
             Dialogs.Answer(() => form.button11.PerformClick(), SaveAs(sato));
@@ -315,17 +316,19 @@ namespace Ixtefen.Tests
             Dialogs.Answer(() => form.button2.PerformClick(), Pick("وزاري د2 - v1"));
             var wis = Application.OpenForms.OfType<WisNames>().Single();
             Control Box(Form f, string name) => f.Controls[name];
-            Box(wis, "textBox1").Text = "ةرصبلا ةيبرتلا :ةیریدملا ةیدادعإ ةعيبر\nةــــــسردملا\nab cd حجان 50 60 70 80 90 55 65 يلع نسح 161812345 xy ef gh بسار 40 41 42 43 44 45 46 رفص دمحم دمحا 161912346 zz";
+            // A two-letter name part stays in the name; a cut-off line is passed over.
+            Box(wis, "textBox1").Text = "ةرصبلا ةيبرتلا :ةیریدملا ةیدادعإ ةعيبر\nةــــــسردملا\nab cd حجان 50 60 70 80 90 55 65 يلع نسح لآ 161812345 xy ef gh بسار 40 41 42 43 44 45 46 رفص دمحم دمحا 161912346 zz\nqq ww حجان 50 60";
             ((Button)Box(wis, "button2")).PerformClick();
-            Assert.Equal("حسن علي@ربيعة إعدادیة  التربية البصرة@161812345@65-55-90-80-70-60-50", Box(wis, "textBox3").Text.Split('\n')[0]);
+            Assert.Equal("آل حسن علي@ربيعة إعدادیة  التربية البصرة@161812345@65-55-90-80-70-60-50", Box(wis, "textBox3").Text.Split('\n')[0]);
             Assert.Equal("عدد الطلاب: 2", Box(wis, "label2").Text);
             wis.Dispose();
 
             Dialogs.Answer(() => form.button2.PerformClick(), Pick("وزاري د2"));
             var common = Application.OpenForms.OfType<WisNamesCommon>().Single();
-            Box(common, "textBox1").Text = "a\tإعدادية المثال\tb\t\n1\tϝϣϛϣ\t50\t60\t70\t80\t90\t55\t65\t45\t40\tعلي حسن\t161912345";
+            // A row with a blank mark is a pupil, not a school; a cut-off row is passed over.
+            Box(common, "textBox1").Text = "a\tإعدادية المثال\tb\t\n1\tϝϣϛϣ\t50\t60\t70\t80\t90\t55\t65\t45\t40\tعلي حسن\t161912345\n2\tϝϣϛϣ\t50\t\t70\t80\t90\t55\t65\t45\t40\tزيد علي\t161912346\n3\tϝϣϛϣ\t50\t60";
             ((Button)Box(common, "button2")).PerformClick();
-            Assert.Equal("علي حسن@إعدادية المثال@161912345@40-45-65-55-90-80-70-60-50", Box(common, "textBox3").Text);
+            Assert.Equal("علي حسن@إعدادية المثال@161912345@40-45-65-55-90-80-70-60-50" + Environment.NewLine + "زيد علي@إعدادية المثال@161912346@40-45-65-55-90-80-70-50", Box(common, "textBox3").Text);
             common.Dispose();
 
             Dialogs.Answer(() => form.button2.PerformClick(), Pick("غير منتهية دور ثاني"));
