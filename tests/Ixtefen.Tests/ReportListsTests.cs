@@ -118,6 +118,9 @@ namespace Ixtefen.Tests
             var lines = Run("السادسالأدبيToolStripMenuItem1_Click", new[] { Third });
             Assert.Contains("السادس الأدبي", lines);
             Assert.Equal("81|82|83|84|61", Row(lines, " أحمد", 5));
+            // باسم's fifth-year mark stays in its column when he has no fourth-year record.
+            string sep = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator;
+            Assert.Equal(new[] { "", "", "73", "" }, ReportViewer.ExpString.Split('\n').Single(l => l.Contains("باسم")).Split(new[] { sep }, StringSplitOptions.None).Skip(2).Take(4));
         }
 
         [Fact]

@@ -101,13 +101,13 @@ namespace Ixtefen.DegreesRegister.Forms
                                     f += DegFromDegs(pup.First()["deg"].ToString(), "الرابع الأدبي-الكورس الأول", "الرابع العلمي-الكورس الأول", "الرابع الأدبي", "AAAA", item2);
                                     if (!f.EndsWith("-"))
                                     {
-                                        if (!string.IsNullOrEmpty(f))
+                                        if (f != null)
                                         {
                                             f += "@";
                                         }
                                         f += DegFromDegs(pup.First()["deg"].ToString(), "الرابع الأدبي-الكورس الثاني", "الرابع العلمي-الكورس الثاني", "AAAA", "AAAA", item2);
                                     }
-                                    if (!string.IsNullOrEmpty(f))
+                                    if (f != null)
                                     {
                                         f += "@";
                                     }
@@ -117,13 +117,13 @@ namespace Ixtefen.DegreesRegister.Forms
                                     f += DegFromDegs(pup.First()["deg"].ToString(), "الخامس الأدبي-الكورس الأول", "الخامس العلمي-الكورس الأول", "الخامس الأدبي", "AAAA", item2);
                                     if (!f.EndsWith("-"))
                                     {
-                                        if (!string.IsNullOrEmpty(f))
+                                        if (f != null)
                                         {
                                             f += "@";
                                         }
                                         f += DegFromDegs(pup.First()["deg"].ToString(), "الخامس الأدبي-الكورس الثاني", "الخامس العلمي-الكورس الثاني", "AAAA", "AAAA", item2);
                                     }
-                                    if (!string.IsNullOrEmpty(f))
+                                    if (f != null)
                                     {
                                         f += "@";
                                     }
