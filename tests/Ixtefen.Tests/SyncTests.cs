@@ -49,6 +49,17 @@ namespace Ixtefen.Tests
             Assert.True(us.mSaveAll().Result);
         }
 
+        // What the download does once the check has passed: load, transfer, turn symbols back into names.
+        static void Download(UpdateServer us)
+        {
+            Assert.True(us.LoadPupils().Result);
+            Assert.True(us.DownTransfer().Result);
+            foreach (DataRow r in Open.pupils_dt.Rows)
+                if (r.RowState != DataRowState.Deleted)
+                    r["deg"] = Func.SubjToSumbol(Func.TermToSymbol(r, false), "EA");
+            Assert.True(Open.SaveAllChanges());
+        }
+
         static DataTable ServerRows(string table)
         {
             var dt = new DataTable();
@@ -85,15 +96,17 @@ namespace Ixtefen.Tests
             Register.NewDegrees();
             Open.classes_dt.Rows.Cast<DataRow>().ToList().ForEach(r => r.Delete());
             Open.SaveAllChanges();
-            Assert.True(us.LoadPupils().Result);
-            Assert.True(us.DownTransfer().Result);
-            foreach (DataRow r in Open.pupils_dt.Rows)
-                if (r.RowState != DataRowState.Deleted)
-                    r["deg"] = Func.SubjToSumbol(Func.TermToSymbol(r, false), "EA");
-            Assert.True(Open.SaveAllChanges());
+            Download(us);
             Assert.Equal(7, Open.classes_dt.Rows.Count);
             Assert.Equal(Marks, Open.pupils_dt.Select("namee = 'علي حسن'")[0]["deg"]);
             Assert.Equal(8, Open.pupils_dt.Select("namee = 'زينب علي'")[0]["passworde"].ToString().Length);
+
+            // A mark changed on the server reaches a pupil the register already has.
+            var change = new MySqlCommand("update pupils set deg = replace(deg, '!60!', '!75!') where sid = @sid", new MySqlConnection(Server));
+            change.Parameters.AddWithValue("@sid", UpdateServer.mschool_dr["ssid"]);
+            change.Connection.Open(); change.ExecuteNonQuery(); change.Connection.Close();
+            Download(us);
+            Assert.Equal("75", Func.DegFromTxt(Open.pupils_dt.Select("namee = 'علي حسن'")[0]["deg"].ToString(), "الرياضيات", "الفصل الأول"));
         }
 
         [Fact]

@@ -464,7 +464,7 @@ namespace Ixtefen.DegreesRegister.Forms
                         {
                             DataRow mr = Open.pupils_dt.Select("passworde = '" + r["passworde"].ToString() + "'")[0];
 
-                            string[] columns = ("namee/q/gender/birth/mother/fmobile/num/datee/ssite/way/money/cid/others/g/m").Split('/');
+                            string[] columns = ("namee/q/gender/birth/mother/fmobile/num/datee/ssite/way/money/cid/others/g/m/deg").Split('/');
                             foreach (var i in columns)
                             {
                                 if (mr[i.ToString()].ToString() != r[i.ToString()].ToString())
