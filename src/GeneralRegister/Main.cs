@@ -262,6 +262,8 @@ namespace Ixtefen.GeneralRegister
         /// </summary>
         private void Deg_TextChanged(object sender, EventArgs e)
         {
+            foreach (Control card in Degrees.Controls.Cast<Control>().ToList())
+                card.Dispose();
             Degrees.Controls.Clear();
             // Sizes are given for a 120-DPI layout and scaled by the form's current font height.
             // For example, a height of 96 gives 0.8, so a 230-wide card becomes 184.

@@ -153,8 +153,10 @@ namespace Ixtefen.Tests
             var w = Window();
             string first = Marks.Split('@')[1], second = Marks.Split('@')[2];
             w.currentDegTitle = first;
+            var oldCard = w.Degrees.Controls[0];
             Call(w, "ContextClick", new ToolStripItemClickedEventArgs(new ToolStripMenuItem("إلى اليسار")));
             Assert.Equal("@" + second + "@" + first, w.Deg.Text);
+            Assert.True(oldCard.IsDisposed); // the cards taken off are released, not left to leak
             Assert.Equal("الثالث المتوسط", w.Degrees.Controls[0].Controls[0].Text);
             Call(w, "ContextClick", new ToolStripItemClickedEventArgs(new ToolStripMenuItem("حذف")));
             Assert.Equal("@" + second, w.Deg.Text);
